@@ -1,0 +1,8 @@
+namespace BELDAVIK.InventoryManagement.Presentation.Request
+{
+    public partial class FrmCollectionRequest
+    {
+        protected global::System.Web.UI.WebControls.Panel Panel1;
+        protected global::System.Web.UI.WebControls.GridView gvList;
+    }
+}

@@ -1,0 +1,234 @@
+using System;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using BELDAVIK.InventoryManagement.Presentation.SupplyChain;
+using System.Data.SqlClient;
+
+namespace BELDAVIK.InventoryManagement.Presentation.Request
+{
+    public partial class Test : System.Web.UI.Page
+    {
+        SupplyChainRepository scr = new SupplyChainRepository();
+        DataTable dtFirst;
+        DataTable dtSecond;
+        string strconn = ConfigurationManager.ConnectionStrings["DBConnStr"].ConnectionString;
+        /// <summary>
+        /// Unfiltered rows and checked-rows tables; both are kept in ViewState between postbacks,
+        /// so they must stay serializable.
+        /// </summary>
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            if (!IsPostBack)
+            {
+                // Both state lists are filled only on first load so a postback keeps the user's
+                // selections.
+                PopulateStates();
+                PopulateStates2();
+
+                // On first load the warehouse list is still empty, so this reads an empty
+                // selection; the result is not bound to any grid here.
+                string id = "0";
+                id = ddlWarehouse.SelectedValue;
+                SqlDataAdapter da = new SqlDataAdapter();
+                DataSet ds = scr.SerachWarehouse(id);
+                DataTable Result = ds.Tables[0];
+            }
+
+
+        }
+
+        private void PopulateStates()
+        {
+            ddlState1.DataSource = scr.GetStates();
+            ddlState1.DataValueField = "StateID";
+            ddlState1.DataTextField = "StateName";
+            ddlState1.DataBind();
+            ddlState1.Items.Insert(0, new ListItem("Select State"));
+        }
+
+        private void PopulateStates2()
+        {
+            ddlState2.DataSource = scr.GetStates();
+            ddlState2.DataValueField = "StateID";
+            ddlState2.DataTextField = "StateName";
+            ddlState2.DataBind();
+            ddlState2.Items.Insert(0, new ListItem("Select State"));
+        }
+        protected void ddlState_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // The "Select State" item has no explicit value, so its value is its text and
+            // int.Parse throws if the placeholder is chosen.
+            long ID = int.Parse(ddlState1.SelectedItem.Value);
+            // Only positive state IDs load warehouses; the warehouse list keeps its old entries
+            // otherwise.
+            if (ID > 0)
+            {
+                DataTable dt = new DataTable();
+                dt = scr.ScrWareHouse(ID);
+                ddlWarehouse.DataSource = dt;
+                ddlWarehouse.DataValueField = "WareHouseID";
+                ddlWarehouse.DataTextField = "WareHouseName";
+                ddlWarehouse.DataBind();
+                ddlWarehouse.Items.Insert(0, new ListItem("Select Warehouse"));
+            }
+        }
+
+
+
+        protected void ddlState2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            long ID = int.Parse(ddlState2.SelectedItem.Value);
+            if (ID > 0)
+            {
+                DataTable dt = new DataTable();
+                dt = scr.ScrWareHouse(ID);
+                ddlWarehouse2.DataSource = dt;
+                ddlWarehouse2.DataValueField = "WareHouseID";
+                ddlWarehouse2.DataTextField = "WareHouseName";
+                ddlWarehouse2.DataBind();
+                ddlWarehouse2.Items.Insert(0, new ListItem("Select Warehouse"));
+            }
+        }
+
+        /// <summary>
+        /// Rebinds the source grid for the chosen warehouse and resets the transfer grid to an
+        /// empty table with the same columns.
+        /// </summary>
+        protected void ddlWarehouse_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string id = "0";
+            id = ddlWarehouse.SelectedValue;
+            SqlDataAdapter da = new SqlDataAdapter();
+            DataSet ds = scr.SerachWarehouse(id);
+            DataTable Result = ds.Tables[0];
+            gvlist.DataSource = Result;
+            gvlist.DataBind();
+            if (ds.Tables[0].Rows.Count > 0)
+            {
+
+                gvlist.DataSource = ds;
+                gvlist.DataBind();
+            }
+           
+            Result = ds.Tables[0];
+            // Clone copies the schema only, so the transfer table starts empty but accepts rows
+            // shaped like the source table.
+            dtSecond = Result.Clone();
+            gvTranferRows.DataSource = dtSecond;
+            gvTranferRows.DataBind();
+
+            // Both tables are saved so the move buttons can rebuild the grids without querying
+            // again.
+            ViewState["dtFirst"] = Result;
+            ViewState["dtSecond"] = dtSecond;
+          
+        }
+
+        protected void gvdetails_PageIndexChanging(object sender, GridViewPageEventArgs e)
+        {
+            string id = "0";
+            id = ddlWarehouse.SelectedValue;
+            // Paging requeries the warehouse rather than reading ViewState, so rows already moved
+            // out reappear in the source grid.
+            gvlist.PageIndex = e.NewPageIndex;
+            gvlist.DataSource = scr.SerachWarehouse(id);
+            gvlist.DataBind();
+        }
+
+        protected void gvTranferRows_PageIndexChanging(object sender, GridViewPageEventArgs e)
+        {
+            gvlist.PageIndex = e.NewPageIndex;
+            // Reads the "GetRecords" key, which nothing on this page writes, so the table bound
+            // here is null.
+            DataTable dt1 = (DataTable)ViewState["GetRecords"];
+            gvTranferRows.DataSource = dt1;
+            gvTranferRows.DataBind();
+
+        }
+       
+        protected void btnMoveDown_Click(object sender, EventArgs e)
+        {
+        
+            // Working tables come from ViewState; if the warehouse list has not been changed yet
+            // both are null.
+            dtFirst = (DataTable)ViewState["dtFirst"];
+            dtSecond = (DataTable)ViewState["dtSecond"];
+            int deleteRowCounter = 0;
+            // DataItemIndex is the row's position in the bound table, which matches the DataTable
+            // index only while the grid is on its first page.
+            foreach (GridViewRow gvr in gvTranferRows.Rows)
+            {
+                if (((CheckBox)gvr.FindControl("chk")).Checked) //checking for CheckBox true
+                {
+                    // Column order must match the table schema: the data key first, then cells 1
+                    // to 7 as text.
+                    dtSecond.Rows.Add(gvTranferRows.DataKeys[gvr.DataItemIndex].Value, gvr.Cells[1].Text, gvr.Cells[2].Text, gvr.Cells[3].Text, gvr.Cells[4].Text, gvr.Cells[5].Text, gvr.Cells[6].Text, gvr.Cells[7].Text);
+                    // Each earlier removal shifts later rows up by one; with checked rows at 2 and
+                    // 5 the second removal uses 5 - 1 = 4.
+                    dtFirst.Rows.RemoveAt(gvr.DataItemIndex - deleteRowCounter);
+                    deleteRowCounter++;
+
+                    //adding checked rows to DataTable and avoiding ArgumentOutOfRangeException 
+                    //by subtracting the deleteRowCounter from rowIndex as rows are deleted    
+                }
+            }
+            gvTranferRows.DataSource = dtSecond;
+            gvTranferRows.DataBind();
+            gvlist.DataSource = dtFirst;
+            gvlist.DataBind();
+            ViewState["dtFirst"] = dtFirst;
+            ViewState["dtSecond"] = dtSecond;
+            
+        }
+
+        protected void btnMoveUp_Click(object sender, EventArgs e)
+        {
+
+            dtFirst = (DataTable)ViewState["dtFirst"];
+            dtSecond = (DataTable)ViewState["dtSecond"];
+            int deleteRowCounter = 0;
+            foreach (GridViewRow gvr in gvTranferRows.Rows)
+            {
+                if (((CheckBox)gvr.FindControl("chk")).Checked) //checking for CheckBox true
+                {
+                    // Adds three values: the key from the source grid at the same index, the
+                    // ProductID label text, and "0"; the table must accept this shape.
+                    dtFirst.Rows.Add(gvlist.DataKeys[gvr.DataItemIndex].Value, ((Label)gvr.FindControl("ProductID")).Text, "0");
+                    dtSecond.Rows.RemoveAt(gvr.DataItemIndex - deleteRowCounter);
+                    deleteRowCounter++;
+                   
+                    //adding checked rows to DataTable and avoiding ArgumentOutOfRangeException 
+                    //by subtracting the deleteRowCounter from rowIndex as rows are deleted    
+                }
+
+                
+            }
+
+            // A zero counter means no box was checked, so the grids and ViewState stay unchanged
+            // and only the message is shown.
+            if (deleteRowCounter == 0)
+                lblMsg.Text = "Please select any row to move up";
+                else
+                {
+                    lblMsg.Text = string.Empty;
+                    gvTranferRows.DataSource = dtSecond;
+                    gvTranferRows.DataBind();
+                    gvlist.DataSource = dtFirst;
+                    gvlist.DataBind();
+                    ViewState["dtFirst"] = dtFirst;
+                    ViewState["dtSecond"] = dtSecond;
+                }
+
+
+        }
+    }
+
+
+}

@@ -1,0 +1,164 @@
+using System;
+using System.Linq;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using BELDAVIK.InventoryManagement.Core.Model;
+using BELDAVIK.InventoryManagement.Core.Repository;
+using System.Data;
+using System.Data.SqlClient;
+using System.Data.SqlTypes;
+using CrystalDecisions.Shared;
+using CrystalDecisions.CrystalReports.Engine;
+
+namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
+{
+    public partial class StockOutward : System.Web.UI.Page
+    {
+        SupplyChainRepository scr = new SupplyChainRepository();
+        /// <summary>
+        /// A second data context used directly for the ID lookup after saving, separate from the
+        /// repository.
+        /// </summary>
+        IMSEntities db = new IMSEntities();
+
+         protected void Page_Load(object sender, EventArgs e)
+         {
+             Response.Cache.SetCacheability(HttpCacheability.NoCache);
+             Response.Cache.SetExpires(DateTime.UtcNow.AddHours(-1));
+             Response.Cache.SetNoStore();
+
+             if (!Page.IsPostBack)
+             {
+                 PopulateGrid();
+                 // Lists all items by category 0 for picking an asset code; loaded only on first
+                 // visit.
+                 gvitems.DataSource = scr.GetItemsByCategory(0);
+                 gvitems.DataBind();
+             }
+
+         }
+         /// <summary>
+         /// Order matters: the register row must be saved before its ID can be read, and the item
+         /// is updated with that ID before the report is built from it.
+         /// </summary>
+         protected void btnSave_Click(object sender, EventArgs e)
+         {
+             InOutRegister OUT = new InOutRegister();
+             OUT.CreatedDate = DateTime.Now;
+             OUT.Delivery_Type = Convert.ToString(ddlDeliveryType.SelectedValue);
+             OUT.Delivery_By = Convert.ToString(txtDeliveryBy.Text);
+             OUT.Delivery_Proof_Type = Convert.ToString(ddlProofType.SelectedValue);
+             OUT.Delivery_Proof_No = Convert.ToString(txtProofNo.Text);
+             OUT.IO_Against = Convert.ToString(txtAgainst.Text);
+             // Requires the "against" text to be numeric; anything else throws before any save.
+             OUT.PartRequestID = Convert.ToInt64(txtAgainst.Text);
+             OUT.IO_Code ="OUT "+  Convert.ToString(DateTime.Now);
+             OUT.IO_Note = Convert.ToString(txtNote.Text);
+             OUT.IO_ReasonType = Convert.ToString(ddlReason.SelectedValue);
+             OUT.IO_Type = "OUT";
+             OUT.Product_ItemCode = Convert.ToString(txtAssetCode.Text);
+             OUT.Product_AssetCode = Convert.ToString(txtAssetCode.Text);
+             OUT.Product_Category = Convert.ToString(txtCategory.Text);
+             OUT.Product_Make = Convert.ToString(txtMake.Text);
+             OUT.Product_Model = Convert.ToString(txtModel.Text);
+             OUT.Product_SerialNo = Convert.ToString(txtSN.Text);
+             OUT.Product_SubCategory = Convert.ToString(txtSubCategory.Text);
+             OUT.Warehouse = Convert.ToString(txtWarehouse.Text);
+             scr.AddRegisterEntry(OUT);
+             //---Report Start----
+             var query = from s in db.InOutRegister where s.IO_Type == "OUT" select s.IO_ID;
+             // Takes the highest OUT register ID as the row just added. Two saves at the same
+             // moment can both read the same value.
+             long ioid = query.Max();
+             // The PDF is named after the register ID, e.g. ID 57 gives "57.pdf".
+             string filename = ioid + ".pdf";
+             scr.UpdateItemDetails(Convert.ToInt64(txtItemID.Text.Trim()), ioid, filename);
+             //---Report End----
+             PopulateGrid();
+             txtAssetCode.Text = "";
+             txtWarehouse.Text = "";
+             txtPartNo.Text = "";
+             txtSN.Text = "";
+             txtAgainst.Text = "";
+             txtCategory.Text = "";
+             txtSubCategory.Text = "";
+             txtMake.Text = "";
+             txtModel.Text = "";
+             txtNote.Text = "";
+             txtDeliveryBy.Text = "";
+             txtProofNo.Text = "";
+
+             // Runs last because exporting to the HTTP response ends the current response; nothing
+             // after it would run.
+             GenerateReport(ioid, filename);
+
+         }
+        public void PopulateGrid()
+        {
+            gvlist.DataSource = scr.GetOutwardRegister();
+            gvlist.DataBind();
+        }
+        protected void btnReport_Click(object sender, EventArgs e)
+        {
+            // Builds the challan for register entry 26 only, whatever is on the form.
+            string filename = 26 + ".pdf";
+
+            GenerateReport(26, filename);
+
+        }
+        /// <summary>
+        /// Exports once to the PDF folder on disk and once to the browser as an attachment named
+        /// "Delivery Challan"; the folder must exist and be writable.
+        /// </summary>
+        protected void GenerateReport(long reqid, string filename)
+        {
+            string PDFfolder = Server.MapPath("~/PDF Files");
+            string filepath = PDFfolder + "//" + filename;
+
+            ReportDocument rptdoc = new ReportDocument();
+            rptdoc.Load(Server.MapPath("~/Print/DeliveryChallan.rpt"));
+            rptdoc.SetDataSource(scr.GetOutwardRegisterByID(reqid));
+            rptdoc.ExportToDisk(ExportFormatType.PortableDocFormat, filepath);
+            rptdoc.ExportToHttpResponse(ExportFormatType.PortableDocFormat, Response, true, "Delivery Challan");
+            crvdc.ReportSource = rptdoc;
+
+        }
+        protected void txtAgainst_TextChanged(object sender, EventArgs e)
+        {
+            DataTable dt = new DataTable();
+            long id = Convert.ToInt64(txtAgainst.Text);
+            dt = scr.GetPartRequestByID(id);
+            if (dt.Rows.Count > 0)
+            {
+                txtCustomer.Text = Convert.ToString(dt.Rows[0]["Customer"]);
+                txtClient.Text = Convert.ToString(dt.Rows[0]["Client"]);
+                txtDispatchLocation.Text = Convert.ToString(dt.Rows[0]["DispatchLocation"]);
+                txtCategory.Text = Convert.ToString(dt.Rows[0]["Category"]);
+                txtSubCategory.Text = Convert.ToString(dt.Rows[0]["SubCategory"]);
+                txtMake.Text = Convert.ToString(dt.Rows[0]["Make"]);
+                txtModel.Text = Convert.ToString(dt.Rows[0]["Model"]);
+            }
+        }
+        /// <summary>
+        /// Fills the item fields from the typed asset code; nothing changes if no row matches, so
+        /// earlier values stay.
+        /// </summary>
+        protected void txtAssetCode_TextChanged(object sender, EventArgs e)
+        {
+            DataTable dt = new DataTable();
+            string asid = Convert.ToString(txtAssetCode.Text);
+            dt = scr.GetItemDetailsByItemCode(asid);
+            if (dt.Rows.Count > 0)
+            {
+                txtItemID.Text = Convert.ToString(dt.Rows[0]["ItemID"]);
+                txtCost.Text = Convert.ToString(dt.Rows[0]["SellingPrice"]);
+                // The part number box shows the item's asset code, not its part number.
+                txtPartNo.Text = Convert.ToString(dt.Rows[0]["AssetCode"]);
+                txtSN.Text = Convert.ToString(dt.Rows[0]["SerialNumber"]);
+                txtSupplier.Text = Convert.ToString(dt.Rows[0]["Supplier"]);
+                txtWarehouse.Text = Convert.ToString(dt.Rows[0]["WareHouseName"]);
+            }
+        }
+    }
+}

@@ -1,0 +1,138 @@
+using System;
+using System.Linq;
+using System.Web;
+using System.Data.Entity;
+using System.Data;
+
+namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
+{
+    public partial class SupplyChainRepository
+    {
+        #region Products
+
+        public IQueryable GetParametersByModel(int catid, string model)
+        {
+            // Joining through Product_Master restricts names to products of this category and
+            // model; a name shared by several such products is returned once because of the
+            // Distinct below.
+            var parameters = from pp in imsdb.Product_Parameter
+                             join pm in imsdb.Product_Master on pp.ProductID equals pm.ProductID
+                             where pm.Category == catid && pm.Model_Type == model
+                             select pp.ParameterName;
+
+            return parameters.Distinct();
+        }
+
+        public IQueryable GetParameterValues(string parametername, int catid)
+        {
+
+            // Values are filtered by parameter name and by the owning product's category, so equal
+            // values from different products in the category collapse to one entry.
+            var values = from p in imsdb.Product_Parameter
+                         where p.ParameterName == parametername
+                         join pm in imsdb.Product_Master on p.ProductID equals pm.ProductID
+                         where pm.Category==catid
+                         select p.ParameterValue;
+
+            return values.Distinct();
+        }
+
+        public void AddProduct(Product_Master pmobj)
+        {
+            imsdb.Product_Master.AddObject(pmobj);
+            imsdb.SaveChanges();
+        }
+
+        public long GetMaxProductID()
+        {
+            // Max over an empty table has no value to return, so this throws when no products
+            // exist rather than returning zero.
+            long id= imsdb.Product_Master.Select(p => p.ProductID).Max();
+
+            return id;
+        }
+
+        public void AddProductParameter(long proid,DataTable paradt,int uid)
+        {
+            
+            long id=proid;
+            DataTable pdt=paradt;
+
+            if (pdt!= null)
+            {
+                int rowcount=pdt.Rows.Count;
+                if (rowcount > 0)
+                {
+                    // SaveChanges runs once per row, so a failure partway leaves the earlier rows
+                    // stored; a null or empty table stores nothing.
+                    for (int i = 0; i < rowcount; i++)
+                    {
+                        Product_Parameter ppobj = new Product_Parameter();
+                        // The table must carry columns named exactly "Parameter Name" and
+                        // "Parameter Value", or the indexer throws.
+                        ppobj.ParameterName = Convert.ToString(pdt.Rows[i]["Parameter Name"]);
+                        ppobj.ParameterValue = Convert.ToString(pdt.Rows[i]["Parameter Value"]);
+                        // Uses proid directly; the id and pdt copies are not used for this.
+                        ppobj.ProductID = proid;
+                        ppobj.CreatedBy = uid;
+                        ppobj.CreatedOn = System.DateTime.Now;
+                        ppobj.IsActive = true;
+
+                        imsdb.Product_Parameter.AddObject(ppobj);
+                        imsdb.SaveChanges();
+                    }
+                }
+            }
+
+        }
+
+        public IQueryable GetProducts()
+        {
+            var products = from p in imsdb.Product_Master
+                           join pc in imsdb.Product_Category on p.Category equals pc.CatID
+                           orderby pc.CatName,p.ProductName
+                           select new { p.ProductID, pc.CatName, p.ProductName, p.Make_Brand, p.Model_Type, p.ROL };
+
+            return products;
+                          
+
+        }
+
+        public DataTable GetProductDetails(long pid)
+        {
+
+            var parameters = from pp in imsdb.Product_Parameter
+                             where pp.ProductID == pid
+                             orderby pp.ParameterName
+                             select new { pp.ParameterName, pp.ParameterValue };
+
+            DataTable dt = LINQToDataTable(parameters);
+            return dt;
+
+        }
+
+        public IQueryable SearchProducts(string name,int cat, int subcat, string make, string model)
+        {
+            // Any single matching field includes a product, so criteria widen the result instead
+            // of narrowing it; subcat is not used.
+            var products = from p in imsdb.Product_Master
+                           where (p.ProductName == name || p.Category==cat || p.Make_Brand==make || p.Model_Type==model)
+                           select new { p.ProductName, p.Category, p.Make_Brand,p.Model_Type,p.ROL };
+
+            return products;
+        }
+
+        #endregion
+
+
+        #region Items
+
+        public void AddItems(Product_Items piobj)
+        {
+            imsdb.Product_Items.AddObject(piobj);
+            imsdb.SaveChanges();
+        }
+
+        #endregion
+    }
+}
