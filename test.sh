@@ -10,13 +10,17 @@ if ! dotnet build BELDAVIK.slnx; then echo "build failed"; echo "0 passed, 1 fai
 trap stop_all EXIT
 ./start.sh || { echo "start failed"; echo "0 passed, 1 failed"; exit 1; }
 dotnet test tests/WebTests --no-build --logger "trx;LogFileName=web.trx" --results-directory "$results"
+packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
+mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
+    tests/LibraryTests/bin/Debug/net48/LibraryTests.dll -noshadow -xml "$results/library.xml"
 passed=0; failed=0
-for f in "$results"/*.trx; do
-    [ -e "$f" ] || continue
-    c=$(grep -o '<Counters [^>]*' "$f")
+count() { # result file, element whose passed/failed attributes count; a missing file counts as a failure
+    [ -e "$1" ] || { failed=$((failed + 1)); return; }
+    local c; c=$(grep -o "<$2 [^>]*" "$1" | head -1)
     passed=$((passed + $(sed -n 's/.* passed="\([0-9]*\)".*/\1/p' <<<"$c")))
     failed=$((failed + $(sed -n 's/.* failed="\([0-9]*\)".*/\1/p' <<<"$c")))
-done
-[ "$passed" -gt 0 ] || failed=$((failed + 1))
+}
+count "$results/web.trx" Counters
+count "$results/library.xml" assembly
 echo "$passed passed, $failed failed"
-[ "$failed" -eq 0 ]
+[ "$failed" -eq 0 ] && [ "$passed" -gt 0 ]

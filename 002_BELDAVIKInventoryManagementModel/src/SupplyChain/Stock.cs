@@ -1,4 +1,7 @@
 using System;
+using System.Linq;
+using BELDAVIK.Inventory.Infrastructure.Repository.SupplyChain;
+using StoredStock = BELDAVIK.Inventory.Infrastructure.Repository.SupplyChain.Stock;
 using BELDAVIK.InventoryManagement.Model.Organization;
 
 namespace BELDAVIK.InventoryManagement.Model.SupplyChain
@@ -192,24 +195,88 @@ namespace BELDAVIK.InventoryManagement.Model.SupplyChain
 
         private void NewStockId()
         {
-            string id = "10001";
-            stock_id = id;
+            // The next free number from 10001 up among the stored stock ids.
+            using (SupplyChainEntities db = new SupplyChainEntities())
+            {
+                var ids = db.Stocks.Select(s => s.Stock_Id).ToList();
+                int id = 10001;
+                while (ids.Contains(id.ToString()))
+                {
+                    id++;
+                }
+                stock_id = id.ToString();
+            }
         }
 
         public void SearchStock()
         {
+            using (SupplyChainEntities db = new SupplyChainEntities())
+            {
+                StoredStock stored = db.Stocks.FirstOrDefault(s => s.Stock_Title == stock_title);
+                if (stored != null)
+                {
+                    stock_id = stored.Stock_Id;
+                    stock_entrydate = stored.Stock_EntryDate;
+                    stock_category = stored.Stock_Category;
+                    stock_subcategory = stored.Stock_SubCategory;
+                    stock_model = stored.Stock_Model;
+                    stock_manufacturer = stored.Stock_Manufacturer;
+                    stock_reorderlevel = stored.Stock_ROL;
+                    stock_qtyonhand = stored.Stock_QOH;
+                    stock_partno = stored.Stock_PartNo;
+                    stock_notes = stored.Stock_Notes;
+                    stock_active = Convert.ToBoolean(stored.Stock_Active);
+                }
+            }
         }
 
         public void Create()
         {
+            NewStockId();
+            using (SupplyChainEntities db = new SupplyChainEntities())
+            {
+                StoredStock stored = new StoredStock();
+                CopyTo(stored);
+                db.AddToStocks(stored);
+                db.SaveChanges();
+            }
         }
 
         public void Edit(string id)
         {
+            using (SupplyChainEntities db = new SupplyChainEntities())
+            {
+                StoredStock stored = db.Stocks.First(s => s.Stock_Id == id);
+                CopyTo(stored);
+                stored.Stock_Id = id;
+                db.SaveChanges();
+            }
         }
 
         public void Delete(string id)
         {
+            using (SupplyChainEntities db = new SupplyChainEntities())
+            {
+                db.DeleteObject(db.Stocks.First(s => s.Stock_Id == id));
+                db.SaveChanges();
+            }
+        }
+
+        // The stored columns take no nulls, so unset texts are stored empty.
+        private void CopyTo(StoredStock stored)
+        {
+            stored.Stock_Id = stock_id ?? "";
+            stored.Stock_Title = stock_title ?? "";
+            stored.Stock_EntryDate = stock_entrydate;
+            stored.Stock_Category = stock_category ?? "";
+            stored.Stock_SubCategory = stock_subcategory ?? "";
+            stored.Stock_Model = stock_model ?? "";
+            stored.Stock_Manufacturer = stock_manufacturer ?? "";
+            stored.Stock_ROL = stock_reorderlevel;
+            stored.Stock_QOH = stock_qtyonhand;
+            stored.Stock_PartNo = stock_partno ?? "";
+            stored.Stock_Notes = stock_notes ?? "";
+            stored.Stock_Active = stock_active.ToString();
         }
     }
 }
