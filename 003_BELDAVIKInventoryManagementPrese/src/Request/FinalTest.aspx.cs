@@ -833,7 +833,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             ReportDocument cryRpt = new ReportDocument();
             cryRpt.Load(Server.MapPath("~/Print/TransferChallan.rpt"));
             cryRpt.SetDataSource(scr.GetTransferRequestByID(regid));
-            string challanFolder = Path.GetFullPath("D://IMSPDF/TC/");
+            string challanFolder = Path.GetFullPath(Server.MapPath("~/IMSPDF/TC/"));
             string challanPath = Path.GetFullPath(Path.Combine(challanFolder, regid + ".pdf"));
             if (!challanPath.StartsWith(challanFolder, StringComparison.OrdinalIgnoreCase))
             {

@@ -515,7 +515,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             CrystalDecisions.CrystalReports.Engine.ReportDocument r = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
             r.Load(Server.MapPath("~/Print/DeliveryChallan.rpt")); // Path of Rpt
             r.SetDataSource(scr.GetOutwardRegisterByID(regid));
-            r.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat,"D://IMSPDF/DC/" + regid + "-" + prreqid + ".pdf");
+            r.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat,Server.MapPath("~/IMSPDF/DC/" + regid + "-" + prreqid + ".pdf"));
             crvDeliveryChallan.ReportSource = r; 
         }
 
@@ -553,18 +553,17 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
         {
             long partreq = Convert.ToInt64(txtPRID.Text);
             string refff = imsdb.InOutRegister.Where(i => i.PartRequestID == partreq).Select(i => i.DC_FileName).First();
-            string path = "D://IMSPDF/DC/" + refff;
+            string path = Server.MapPath("~/IMSPDF/DC/" + refff);
             if (refff!=null)
             {
-                System.Net.WebClient Client = new System.Net.WebClient();
-
                 // Read the file into a byte array
-                byte[] buffer = Client.DownloadData(path);
+                byte[] buffer = System.IO.File.ReadAllBytes(path);
                 if (buffer != null)
                 {
                     Response.ContentType = "application/pdf";
                     Response.AddHeader("content-length", buffer.Length.ToString());
                     Response.BinaryWrite(buffer);
+                    Response.End();
                 }
             }
         }
