@@ -5,6 +5,7 @@ using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
+[assembly: EdmSchemaAttribute()]
 namespace BELDAVIK.Inventory.Infrastructure.Repository.SupplyChain
 {
     /// <summary>

@@ -12,6 +12,8 @@ namespace BELDAVIK.InventoryManagement.Presentation
     {
         void Application_Start(object sender, EventArgs e)
         {
+            // EF4's schema resources must be in place before the first ObjectContext is created.
+            BELDAVIK.Inventory.Infrastructure.EdmSchemaResources.Register();
 
         }
 

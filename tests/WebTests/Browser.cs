@@ -20,6 +20,8 @@ public class Browser
     public Browser()
     {
         http = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }) { BaseAddress = new Uri(Root), Timeout = TimeSpan.FromMinutes(3) };
+        // A browser's name, so that the site renders its client-side validation and scripts.
+        http.DefaultRequestHeaders.UserAgent.ParseAdd("Mozilla/5.0 (X11; Linux x86_64) AppleWebKit/537.36 (KHTML, like Gecko) Chrome/120.0 Safari/537.36");
     }
 
     public Browser Get(string path) => Send(new HttpRequestMessage(HttpMethod.Get, path));

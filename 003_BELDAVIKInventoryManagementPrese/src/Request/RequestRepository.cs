@@ -280,6 +280,61 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             return pt;
         }
 
+        public DataTable GetPartRequestTickets(int roleId, int userId)
+        {
+            // Requestors (roles 1 and 2) see only the requests they created; other roles see all.
+            var pt = from p in imsdb.PartRequests.Join(imsdb.RequestStatusReasons, p => p.StatusReason, sr => sr.StatusReasonID, (p, sr) => new { p, sr })
+                     where (roleId != 1 && roleId != 2) || p.p.CreatedBy == userId
+                     orderby p.p.CreatedOn descending
+                     select new
+                     {
+                         p.p.PRID,
+                         p.p.BELDAVIKTicketID,
+                         p.p.CreatedOn,
+                         p.p.PRStatus,
+                         p.sr.StatusReasonName,
+                         p.p.RequiredFor,
+                         p.p.DispatchLocation,
+                         p.p.SiteIncharge,
+                         p.p.SiteContactNo,
+                         p.p.SiteAddress
+                     };
+            return LINQToDataTable(pt);
+        }
+
+        public DataTable GetPartRequestByID(long prid)
+        {
+            // Category and State hold ids; the names come from Product_Category and States.
+            var pt = from p in imsdb.PartRequests
+                     join c in imsdb.Product_Category on p.Category equals c.CatID
+                     join s in imsdb.States on p.State equals s.StateID
+                     where p.PRID == prid
+                     select new
+                     {
+                         p.PRID,
+                         p.BELDAVIKTicketID,
+                         p.PRStatus,
+                         p.StatusReason,
+                         p.RequiredFor,
+                         p.DispatchLocation,
+                         p.DispatchAddress,
+                         p.Client,
+                         p.Customer,
+                         CategoryID = c.CatID,
+                         Category = c.CatName,
+                         p.Make,
+                         p.Model,
+                         p.SerialNo,
+                         p.AssetCode,
+                         p.FaultyCollection,
+                         p.SiteIncharge,
+                         p.SiteContactNo,
+                         p.SiteAddress,
+                         State = s.StateName
+                     };
+            return LINQToDataTable(pt);
+        }
+
         /// <summary>
         /// Gives the status reasons that may follow the current one. The argument is the current
         /// reason ID as text, or "Blank" when there is none. The mapping is: Blank gives all

@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Web;
-using BELDAVIK.InventoryManagement.Presentation.BusinessFacadeLayer;
 using System.Data.SqlClient;
 namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
 {

@@ -1,12 +1,9 @@
 using System;
 using System.Linq;
-using BELDAVIK.InventoryManagement.Data;
 using System.Data.Objects;
 using System.Data.SqlClient;
 using System.Data.Objects.SqlClient;
 using System.Data;
-using BELDAVIK.InventoryManagement.Business.Implementation;
-using BELDAVIK.InventoryManagement.DBOManager.Implementation;
 
 namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
 {
@@ -541,7 +538,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
         public IQueryable GetProductMake(int pcid)
         {
             // Zero has no special meaning here. It matches only products whose Category is zero.
-            var fpm = imsdb.Product_Master.Where(pm => pm.Category == pcid);
+            var fpm = imsdb.Product_Master.Where(m => m.Category == pcid);
 
             // Distinct gives each Make_Brand value once, however many products in the category
             // share it.

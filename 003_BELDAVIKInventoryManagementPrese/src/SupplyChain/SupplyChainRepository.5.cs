@@ -133,6 +133,27 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
             imsdb.SaveChanges();
         }
 
+        public DataTable SearchItems(int catid, int proid, int whid)
+        {
+            // Zero for category, product or warehouse means no filter.
+            var items = from i in imsdb.Product_Items
+                        join p in imsdb.Product_Master on i.ProductID equals p.ProductID
+                        join w in imsdb.WareHouse on i.Warehouse equals w.WareHouseID
+                        where (catid == 0 || p.Category == catid) && (proid == 0 || p.ProductID == proid) && (whid == 0 || w.WareHouseID == whid)
+                        select new { i.ItemID, p.ProductName, i.AssetCode, i.SerialNumber, i.PartNumber, w.WareHouseName, i.PurchaseType, i.ItemStatus };
+            return LINQToDataTable(items);
+        }
+
+        public DataTable GetItems()
+        {
+            return SearchItems(0, 0, 0);
+        }
+
+        public DataTable GetItemsByCategory(int catid)
+        {
+            return SearchItems(catid, 0, 0);
+        }
+
         #endregion
     }
 }

@@ -96,6 +96,14 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
             return records;
         }
 
+        public DataTable GetOutwardRegisterByID(long ioid)
+        {
+            var records = from io in imsdb.InOutRegister where io.IO_ID == ioid
+                          select new { io.IO_ID,io.IO_Code,io.IO_Against,io.IO_ReasonType,io.CreatedDate,io.ETD,io.Warehouse,io.Product_Category,io.Product_Make,
+                                        io.Product_Model,io.Product_SerialNo,io.Product_AssetCode,io.Delivery_Type,io.Delivery_By,io.Delivery_Proof_Type,io.Delivery_Proof_No,io.IO_Note };
+            return LINQToDataTable(records);
+        }
+
         public DataTable GetTransferRequestByID(string regid)
         {
             DataTable dt = new DataTable();

@@ -106,5 +106,24 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
             // at that point.
             return stockDashboard;
         }
+
+        /// <summary>
+        /// Gets the count of items per product category
+        /// </summary>
+        public IQueryable GetCategoryDashboard()
+        {
+            var categoryDashboard = from i in imsdb.Product_Items
+                                    join p in imsdb.Product_Master on i.ProductID equals p.ProductID
+                                    join c in imsdb.Product_Category on p.Category equals c.CatID
+                                    group c by new { c.CatID, c.CatName } into grp
+                                    orderby grp.Key.CatName
+                                    select new
+                                    {
+                                        CatID = grp.Key.CatID,
+                                        Category = grp.Key.CatName,
+                                        QIH = grp.Count()
+                                    };
+            return categoryDashboard;
+        }
     }
 }

@@ -103,6 +103,14 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
 
             
         }
+
+        /// <summary>
+        /// Items of one product, for the product dashboard
+        /// </summary>
+        public DataTable GetProductDashboard(int proid)
+        {
+            return SearchItems(0, proid, 0);
+        }
         /// <summary>
         /// To parse linq entities to Datatable
         /// </summary>

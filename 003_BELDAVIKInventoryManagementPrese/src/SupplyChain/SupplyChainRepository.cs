@@ -29,6 +29,16 @@ userbyloginresult = this.LINQToDataTable(q);
                      select new { w.WareHouseID, w.WareHouseName });
             return warehouses;
         }
+        public DataTable GetWarehouseByCategoryProduct(int catid, long proid)
+        {
+            // Zero for category or product means no filter; only warehouses holding such items are listed.
+            var warehouses = (from i in imsdb.Product_Items
+                              join p in imsdb.Product_Master on i.ProductID equals p.ProductID
+                              join w in imsdb.WareHouse on i.Warehouse equals w.WareHouseID
+                              where (catid == 0 || p.Category == catid) && (proid == 0 || p.ProductID == proid)
+                              select new { w.WareHouseID, w.WareHouseName }).Distinct();
+            return LINQToDataTable(warehouses);
+        }
         public void AddWareHouse(WareHouse wobj)
         {
             imsdb.WareHouse.AddObject(wobj);

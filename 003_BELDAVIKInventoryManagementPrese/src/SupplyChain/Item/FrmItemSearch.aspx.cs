@@ -3,7 +3,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using BELDAVIK.InventoryManagement.Presentation.SupplyChain;
-using BELDAVIK.InventoryManagement.Presentation.Order;
 using System.Data;
 
 

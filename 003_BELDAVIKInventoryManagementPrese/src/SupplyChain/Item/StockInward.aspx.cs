@@ -2,8 +2,6 @@ using System;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using BELDAVIK.InventoryManagement.Core.Model;
-using BELDAVIK.InventoryManagement.Core.Repository;
 using System.Data;
 using System.Data.SqlClient;
 

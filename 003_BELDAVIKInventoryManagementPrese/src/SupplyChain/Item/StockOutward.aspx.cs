@@ -3,8 +3,6 @@ using System.Linq;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using BELDAVIK.InventoryManagement.Core.Model;
-using BELDAVIK.InventoryManagement.Core.Repository;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;

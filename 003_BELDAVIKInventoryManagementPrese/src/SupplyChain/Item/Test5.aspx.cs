@@ -3,7 +3,6 @@ using System.Linq;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using BELDAVIK.InventoryManagement.Core.Repository;
 using System.Data.SqlClient;
 using System.Data;
 using System.Configuration;

@@ -6,8 +6,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using BELDAVIK.InventoryManagement.Core.Model;
-using BELDAVIK.InventoryManagement.Core.Repository;
 
 namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Product
 {

@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="BELDAVIK.InventoryManagement.Presentation.Global" Language="C#" %>
