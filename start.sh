@@ -6,4 +6,6 @@ if [ "${1:-}" = stop ]; then stop_all; exit 0; fi
 stop_all
 start_mariadb
 load_database
+start_sqlserver
+start_web
 echo "started: http://127.0.0.1:$WEB_PORT/"

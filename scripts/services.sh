@@ -46,7 +46,7 @@ load_database() {
 
 # The SQL Server replacement that Mono's SqlClient talks to (stubs/SqlServer).
 start_sqlserver() {
-    dotnet "$ROOT/stubs/SqlServer/bin/SqlServer.dll" --port "$TDS_PORT" \
+    dotnet "$ROOT/stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll" --port "$TDS_PORT" \
         --mysql "Server=127.0.0.1;Port=$MYSQL_PORT;User ID=ims;Password=ims" >"$RUN/sqlserver.log" 2>&1 &
     echo $! >"$RUN/sqlserver.pid"
     wait_port 127.0.0.1 "$TDS_PORT" 60
