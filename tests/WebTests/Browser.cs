@@ -85,10 +85,11 @@ public class Browser
             switch (e)
             {
                 case IHtmlInputElement i when i.Type is "checkbox" or "radio":
-                    if (i.IsChecked) list.Add((name, i.Value)); break;
+                    if (i.IsChecked || i.HasAttribute("checked")) list.Add((name, i.Value)); break;
                 case IHtmlInputElement i when i.Type is "submit" or "image" or "button" or "file": break;
                 case IHtmlInputElement i: list.Add((name, i.Value)); break;
-                case IHtmlSelectElement s: list.Add((name, s.Value ?? "")); break;
+                case IHtmlSelectElement s when s.Options.Length > 0: // as a browser: the selected option, else the first
+                    list.Add((name, (s.Options.FirstOrDefault(o => o.HasAttribute("selected")) ?? s.Options[0]).Value)); break;
                 case IHtmlTextAreaElement t: list.Add((name, t.Value)); break;
             }
         }
