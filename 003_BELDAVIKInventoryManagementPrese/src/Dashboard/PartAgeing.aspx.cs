@@ -34,7 +34,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Dashboard
         {
             string selcat = Convert.ToString(GridView1.SelectedDataKey.Value);
             Session["SelectedCat"] = (selcat);
-            Response.Redirect("~/SupplyChain/Item/Test3.aspx");
+            Response.Redirect("~/Dashboard/StockDashboard.aspx");
         }
 
 

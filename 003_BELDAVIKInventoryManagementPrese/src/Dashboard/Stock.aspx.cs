@@ -30,7 +30,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Dashboard
         {
             string selcat = Convert.ToString(gvlist.SelectedDataKey.Value);
             Session["SelectedCat"] = (selcat);
-            Response.Redirect("~/SupplyChain/Item/Test3.aspx");
+            Response.Redirect("~/Dashboard/StockDashboard.aspx");
         }
     }
 }

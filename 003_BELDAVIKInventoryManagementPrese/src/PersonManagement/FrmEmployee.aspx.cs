@@ -32,7 +32,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.PersonManagement
         /// </summary>
         protected void BtnAddImage_Click(object sender, EventArgs e)
         {
-            string path = "E:\\06 -- Applications\\WebApps\\BELDAVIK.InventoryManagement\\BELDAVIK.InventoryManagement.Presentation\\Images\\";
+            string path = Server.MapPath("~/Images/");
 
             if (TxtUploadFile.HasFile)
             {

@@ -12,7 +12,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
         /// value is returned, not only those matching all. With state 0 and all strings empty,
         /// every warehouse is returned.
         /// </summary>
-        public IQueryable SearchWareHouse(int wstate, string wcity, string warea, string wpin)
+        public System.Data.DataTable SearchWareHouse(int wstate, string wcity, string warea, string wpin)
         {
             // Inner join on state, so a warehouse whose state has no matching row in States is
             // never returned by any branch.
@@ -98,9 +98,8 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
                       };
             }
 
-            // The query is deferred; it runs against the database only when the caller enumerates
-            // it.
-            return med;
+            // Materialised: a paged GridView on Mono takes only an ICollection.
+            return LINQToDataTable(med);
         }
         #endregion
         #region Products

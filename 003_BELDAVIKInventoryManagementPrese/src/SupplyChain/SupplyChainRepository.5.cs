@@ -18,7 +18,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
             var parameters = from pp in imsdb.Product_Parameter
                              join pm in imsdb.Product_Master on pp.ProductID equals pm.ProductID
                              where pm.Category == catid && pm.Model_Type == model
-                             select pp.ParameterName;
+                             select new { ParameterName = pp.ParameterName };
 
             return parameters.Distinct();
         }
@@ -32,7 +32,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
                          where p.ParameterName == parametername
                          join pm in imsdb.Product_Master on p.ProductID equals pm.ProductID
                          where pm.Category==catid
-                         select p.ParameterValue;
+                         select new { ParameterValue = p.ParameterValue };
 
             return values.Distinct();
         }
@@ -136,11 +136,14 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
         public DataTable SearchItems(int catid, int proid, int whid)
         {
             // Zero for category, product or warehouse means no filter.
+            // PRID: the part request the item is allocated to (0 if none), the key FrmItemSearch opens.
             var items = from i in imsdb.Product_Items
                         join p in imsdb.Product_Master on i.ProductID equals p.ProductID
                         join w in imsdb.WareHouse on i.Warehouse equals w.WareHouseID
+                        join r in imsdb.PartRequests.Where(r => r.AssetCode != null) on i.AssetCode equals r.AssetCode into rs
+                        from r in rs.DefaultIfEmpty()
                         where (catid == 0 || p.Category == catid) && (proid == 0 || p.ProductID == proid) && (whid == 0 || w.WareHouseID == whid)
-                        select new { i.ItemID, p.ProductName, i.AssetCode, i.SerialNumber, i.PartNumber, w.WareHouseName, i.PurchaseType, i.ItemStatus };
+                        select new { i.ItemID, p.ProductName, i.AssetCode, i.SerialNumber, i.PartNumber, w.WareHouseName, i.PurchaseType, i.ItemStatus, PRID = (long?)r.PRID ?? 0 };
             return LINQToDataTable(items);
         }
 

@@ -75,11 +75,10 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
 
         public IQueryable GetInwardRegister()
         {
-            // This is an inner join, so an inward entry whose PartRequestID has no matching PRID
-            // is left out of the list.
+            // Left join: entries saved without a part request are listed too.
             var records = from io in imsdb.InOutRegister
                           join pr in imsdb.PartRequests
-                          on io.PartRequestID equals pr.PRID
+                          on io.PartRequestID equals pr.PRID into prs from pr in prs.DefaultIfEmpty()
                           where io.IO_Type == "IN"
                           orderby io.CreatedDate descending
                           select new { io.IO_ID,io.IO_Code,io.IO_Type,io.IO_ReasonType,io.IO_Against,

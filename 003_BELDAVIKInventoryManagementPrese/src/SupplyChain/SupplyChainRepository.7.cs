@@ -72,7 +72,9 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
 
         public void UpdateItemDetails(long SelItemID, long OutID, string DCFileName)
         {
-            
+            imsdb.Product_Items.Where(i => i.ItemID == SelItemID).First().ItemStatus = "Dispatched";
+            imsdb.InOutRegister.Where(r => r.IO_ID == OutID).First().DC_FileName = DCFileName;
+            imsdb.SaveChanges();
         }
 
 
@@ -81,7 +83,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
         /// </summary>
         /// <param name="catid"></param>
         /// <returns></returns>
-        public IQueryable GetStockDashboard(int catid)
+        public DataTable GetStockDashboard(int catid)
         {
             // QIH is the number of Product_Items rows per product, so it counts items rather than
             // summing a quantity. The inner join drops products in the category that have no items
@@ -102,15 +104,14 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
                                      QIH = grp.Count()
                                  };
 
-            // The query is deferred and runs only when enumerated, so imsdb must still be usable
-            // at that point.
-            return stockDashboard;
+            // Materialised: a paged GridView on Mono takes only an ICollection.
+            return LINQToDataTable(stockDashboard);
         }
 
         /// <summary>
         /// Gets the count of items per product category
         /// </summary>
-        public IQueryable GetCategoryDashboard()
+        public DataTable GetCategoryDashboard()
         {
             var categoryDashboard = from i in imsdb.Product_Items
                                     join p in imsdb.Product_Master on i.ProductID equals p.ProductID
@@ -123,7 +124,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
                                         Category = grp.Key.CatName,
                                         QIH = grp.Count()
                                     };
-            return categoryDashboard;
+            return LINQToDataTable(categoryDashboard);
         }
     }
 }

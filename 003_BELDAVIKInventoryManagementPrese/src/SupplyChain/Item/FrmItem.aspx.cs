@@ -115,7 +115,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
             }
             else
             {
-                Response.Redirect("~/Login");
+                Response.Redirect("~/Login.aspx");
             }
             
 

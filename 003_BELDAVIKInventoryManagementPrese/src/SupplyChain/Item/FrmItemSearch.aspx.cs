@@ -148,7 +148,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
             // The key is narrowed to Int32 before being stored as Int64 in the session.
             int id1 = Convert.ToInt32(gvlist.SelectedDataKey.Value);
             Session["RequestID"] = Convert.ToInt64(id1);
-            Response.Redirect("~/Request/FrmItemSearch.aspx");
+            Response.Redirect("~/Request/FrmPartRequestDetails.aspx");
         }
     }
 }

@@ -42,6 +42,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
              InOutRegister INO = new InOutRegister();
              INO.CreatedDate = DateTime.Now;
              INO.IO_Against = Convert.ToString(txtAgainst.Text);
+             INO.PartRequestID = Convert.ToInt64(txtAgainst.Text);
              // The code carries the server's current culture date format, so its text differs
              // between machines with different regional settings.
              INO.IO_Code = "IN "+Convert.ToString(DateTime.Now);
@@ -96,7 +97,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
         {
             ddlProduct.DataSource = scr.GetProductsNameID(0);
             ddlProduct.DataValueField = "ProductID";
-            ddlProduct.DataTextField = "Name";
+            ddlProduct.DataTextField = "ProductName";
             ddlProduct.DataBind();
             ddlProduct.Items.Insert(0, " -- Select Product -- ");
         }
@@ -119,7 +120,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
 
             DateTime ExDate = PEDate.AddMonths(months);
             ExDate = ExDate.AddDays(-1);
-            txtExpiryDate.Text = ExDate.ToString("dd/MM/yyyy");
+            txtExpiryDate.Text = ExDate.ToShortDateString();
         }
         /// <summary>
         /// Looks up the part request by the typed ID and fills the supplier box with its category

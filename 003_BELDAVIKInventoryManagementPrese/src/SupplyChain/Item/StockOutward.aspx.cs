@@ -99,10 +99,12 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
         }
         protected void btnReport_Click(object sender, EventArgs e)
         {
-            // Builds the challan for register entry 26 only, whatever is on the form.
-            string filename = 26 + ".pdf";
+            // The challan of the latest outward entry against the part request on the form.
+            long prid = Convert.ToInt64(txtAgainst.Text);
+            long ioid = (from s in db.InOutRegister where s.IO_Type == "OUT" && s.PartRequestID == prid select s.IO_ID).Max();
+            string filename = ioid + ".pdf";
 
-            GenerateReport(26, filename);
+            GenerateReport(ioid, filename);
 
         }
         /// <summary>
@@ -151,8 +153,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
             {
                 txtItemID.Text = Convert.ToString(dt.Rows[0]["ItemID"]);
                 txtCost.Text = Convert.ToString(dt.Rows[0]["SellingPrice"]);
-                // The part number box shows the item's asset code, not its part number.
-                txtPartNo.Text = Convert.ToString(dt.Rows[0]["AssetCode"]);
+                txtPartNo.Text = Convert.ToString(dt.Rows[0]["PartNumber"]);
                 txtSN.Text = Convert.ToString(dt.Rows[0]["SerialNumber"]);
                 txtSupplier.Text = Convert.ToString(dt.Rows[0]["Supplier"]);
                 txtWarehouse.Text = Convert.ToString(dt.Rows[0]["WareHouseName"]);

@@ -72,9 +72,9 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Product
             }
             
             IMSEntities imsE = new IMSEntities();
-            // The grid binds directly to the procedure result, so paging re-runs the query with
-            // the current filters rather than keeping cached rows.
-            gvlist.DataSource = imsE.usp_GetProducts(category, proid, paraname, paraval);
+            // Paging re-runs the query with the current filters; the rows are copied into a table
+            // because a paged GridView on Mono takes only an ICollection.
+            gvlist.DataSource = scr.LINQToDataTable(imsE.usp_GetProducts(category, proid, paraname, paraval));
             gvlist.DataBind();
                                 
         }
