@@ -85,10 +85,11 @@ BEGIN
   ORDER BY m.ProductName, i.SerialNumber;
 END //
 
--- FinalTest.aspx gvlist: the products held in one warehouse with their item counts.
+-- FinalTest.aspx gvlist: the products held in one warehouse with their item counts. Test.aspx keys its
+-- rows on SNo and copies a row as SNo and the seven columns after it.
 CREATE PROCEDURE Warehouse_to_Warehouse(IN WareHouseID VARCHAR(50))
 BEGIN
-  SELECT m.ProductID, m.ProductName, w.WareHouseID, w.WareHouseName,
+  SELECT ROW_NUMBER() OVER (ORDER BY m.ProductName, m.ProductID) AS SNo, m.ProductID, m.ProductName, w.WareHouseID, w.WareHouseName,
     IF(SUM(i.ItemStatus = 'Available') > 0, 'Available', 'Not Available') AS ItemStatus,
     COUNT(*) AS TotalQuantity, SUM(i.ItemStatus = 'Available') AS AvailableQuantity
   FROM Product_Items i JOIN Product_Master m ON m.ProductID = i.ProductID JOIN WareHouse w ON w.WareHouseID = i.Warehouse

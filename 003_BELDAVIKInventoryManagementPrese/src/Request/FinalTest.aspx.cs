@@ -253,7 +253,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             {
                 string u = Convert.ToString(Session["UserID"]);
                 DataTable Dt = new DataTable();
-                Dt = scr.PendingRejectedRequest(u);
+                Dt = scr.GetRejectRequestTicketByID(u);
                 GridRejectRequest.DataSource = Dt;
                 GridRejectRequest.PageIndex = e.NewPageIndex;
                 GridRejectRequest.DataBind();
@@ -276,7 +276,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             foreach (GridViewRow row in gvlist.Rows)
             {
                 
-                CheckBox chkChecked = row.FindControl("CheckBox1") as CheckBox;
+                CheckBox chkChecked = row.FindControl("chkRow") as CheckBox;
                 if (chkChecked.Checked)
                 {
                     String ReID = txtRequisitionid.Text;
@@ -748,7 +748,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             {
                 string u = Convert.ToString(Session["UserID"]);
                 DataTable Dt = new DataTable();
-                Dt = scr.SerachPendingRequesthWarehouse(u);
+                Dt = scr.GetCourierTicketByID(u);
                 gvCourier.DataSource = Dt;
                 gvCourier.PageIndex = e.NewPageIndex;
                 gvCourier.DataBind();
@@ -921,7 +921,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             {
                 string u = Convert.ToString(Session["UserID"]);
                 DataTable Dt = new DataTable();
-                Dt = scr.SerachPendingRequesthWarehouse(u);
+                Dt = scr.GetReceiverTicketByID(u);
                 gvReceived.DataSource = Dt;
                 gvReceived.PageIndex = e.NewPageIndex;
                 gvReceived.DataBind();
@@ -1042,7 +1042,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             if (Session["UserID"] != null)
             {
                 DataTable Dt = new DataTable();
-                Dt = scr.SearchallRequest();
+                Dt = scr.GetCourierTicketByID(Convert.ToString(Session["UserID"]));
                 GridViewAll.DataSource = Dt;
                 GridViewAll.PageIndex = e.NewPageIndex;
                 GridViewAll.DataBind();
@@ -1083,8 +1083,8 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                         txtViewDecription.Text = Convert.ToString(dt.Rows[0]["Requisition_Decription"]);
                         txtViewFrom.Text = Convert.ToString(dt.Rows[0]["WareHouseName"]);
                         txtViewTO.Text = Convert.ToString(dt.Rows[0]["ToWareHouseName"]);
-                        txtviewStatus.Text = Convert.ToString(dt.Rows[0]["ToWareHouseName"]);
-                        txtviewStatusReason.Text = Convert.ToString(dt.Rows[0]["ToWareHouseName"]);
+                        txtviewStatus.Text = Convert.ToString(dt.Rows[0]["StatusName"]);
+                        txtviewStatusReason.Text = Convert.ToString(dt.Rows[0]["StatusReasonName"]);
                         GridViewallRequest.DataSource = dt;
                         GridViewallRequest.DataBind();
                     }

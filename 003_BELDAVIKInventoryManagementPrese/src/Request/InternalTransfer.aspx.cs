@@ -35,6 +35,8 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                 PopulateStates2();
                 DivInsertRows.Visible = false;
                 DivSelectRows.Visible = false;
+                GridViewPending.DataSource = scr.SerachPendingRequesthWarehouse(Convert.ToString(Session["UserID"]));
+                GridViewPending.DataBind();
 
             }
         }
@@ -330,9 +332,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                 conn.Open();
 
 
-                // The positional VALUES list must match Internal_transfer's column order exactly,
-                // all 17 columns.
-                SqlCommand cmd = new SqlCommand("Insert into Internal_transfer values(@ReqID, @Requisition_Decription, @ProductID, @ProductName, @FromWareHouseID, @FromWareHouseName, @ToWareHouseID, @ToWareHouseName, @ItemStatus, @TotalQuantity, @AvailableQuantity, @RequireQuantity, @UserID, @IsActive, @Approve, @CreatedOn, @CreatedBy)", conn);
+                SqlCommand cmd = new SqlCommand("Insert into Internal_transfer (ReID, Requisition_Decription, ProductID, ProductName, WareHouseID, WareHouseName, ToWareHouseID, ToWareHouseName, ItemStatus, TotalQuantity, AvailableQuantity, RequireQty, UserID, IsActive, Approve, CreatedOn, CreatedBy) values(@ReqID, @Requisition_Decription, @ProductID, @ProductName, @FromWareHouseID, @FromWareHouseName, @ToWareHouseID, @ToWareHouseName, @ItemStatus, @TotalQuantity, @AvailableQuantity, @RequireQuantity, @UserID, @IsActive, @Approve, @CreatedOn, @CreatedBy)", conn);
                 cmd.Parameters.AddWithValue("@ReqID", ReqID);
                 cmd.Parameters.AddWithValue("@Requisition_Decription", Requisition_Decription);
                 cmd.Parameters.AddWithValue("@ProductID", lblProductID);
@@ -380,10 +380,8 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                     string ReqID = txtRequisitionid.Text;
                     string Requisition_Decription = txtRequisition_Decription.Text;
 
-                    // The target warehouse's display text goes into ToWareHouseID and its value
-                    // into the name argument.
-                    string ToWareHouseID = ddlWarehouse2.SelectedItem.Text;
-                    string ToWareHouseCode = ddlWarehouse2.SelectedItem.Value;
+                    string ToWareHouseID = ddlWarehouse2.SelectedItem.Value;
+                    string ToWareHouseCode = ddlWarehouse2.SelectedItem.Text;
                     string lblProductID = ((Label)gvRow.Cells[1].FindControl("lblProductID")).Text;
                     string lblProductName = ((Label)gvRow.Cells[2].FindControl("lblProductName")).Text;
                     string lblFromWareHouseID = ((Label)gvRow.Cells[3].FindControl("lblWareHouseID")).Text;

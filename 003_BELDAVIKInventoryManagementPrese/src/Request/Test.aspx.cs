@@ -163,13 +163,13 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             int deleteRowCounter = 0;
             // DataItemIndex is the row's position in the bound table, which matches the DataTable
             // index only while the grid is on its first page.
-            foreach (GridViewRow gvr in gvTranferRows.Rows)
+            foreach (GridViewRow gvr in gvlist.Rows)
             {
                 if (((CheckBox)gvr.FindControl("chk")).Checked) //checking for CheckBox true
                 {
                     // Column order must match the table schema: the data key first, then cells 1
                     // to 7 as text.
-                    dtSecond.Rows.Add(gvTranferRows.DataKeys[gvr.DataItemIndex].Value, gvr.Cells[1].Text, gvr.Cells[2].Text, gvr.Cells[3].Text, gvr.Cells[4].Text, gvr.Cells[5].Text, gvr.Cells[6].Text, gvr.Cells[7].Text);
+                    dtSecond.Rows.Add(gvlist.DataKeys[gvr.DataItemIndex].Value, gvr.Cells[1].Text, gvr.Cells[2].Text, gvr.Cells[3].Text, gvr.Cells[4].Text, gvr.Cells[5].Text, gvr.Cells[6].Text, gvr.Cells[7].Text);
                     // Each earlier removal shifts later rows up by one; with checked rows at 2 and
                     // 5 the second removal uses 5 - 1 = 4.
                     dtFirst.Rows.RemoveAt(gvr.DataItemIndex - deleteRowCounter);
