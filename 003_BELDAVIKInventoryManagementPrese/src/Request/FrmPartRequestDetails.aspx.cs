@@ -150,7 +150,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
         protected void gvList_SelectedIndexChanged(object sender, EventArgs e)
         {
             string LogID = Convert.ToString(gvList.SelectedDataKey.Value);
-            string url = "FrmCaseLog.aspx?ReqType=Part&Case=" + LogID;
+            string url = "CaseLog.aspx?ReqType=Part&Case=" + LogID;
             string s = "window.open('" + url + "', 'popup_window', 'width=500,height=300,left=100,top=100,resizable=yes');";
             ClientScript.RegisterStartupScript(GetType(), "script", s, true);
         }

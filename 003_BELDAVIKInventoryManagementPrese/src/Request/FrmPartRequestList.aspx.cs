@@ -29,7 +29,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
 
         protected void populategrid(Int32 valstr)
         {
-            gvlist.DataSource = null;
+            gvlist.DataSource = rr.GetPartRequestTickets(valstr, Convert.ToInt32(Session["UserID"]));
             gvlist.DataBind();
 
         }

@@ -46,11 +46,12 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
 
         public DataTable GetTicketDetails(string tid)
         {
-            // AsEnumerable pulls the tickets into memory, so the joins and the Convert calls run
+            // ToList reads the tickets first (Mono's Join opens its outer reader before reading the
+            // inner tables on the same connection), so the joins and the Convert calls run
             // in LINQ to Objects and not in SQL. That is also why States from the inventory
             // context can be joined with help-desk tables. Every other table in the join is loaded
             // in full for each call.
-            var tc = from t in hddb.ServiceTickets.AsEnumerable()
+            var tc = from t in hddb.ServiceTickets.ToList()
                      join c in hddb.Categories
                      on Convert.ToInt32(t.Category) equals Convert.ToInt32(c.CatID)
                      join sc in hddb.SubCategories
@@ -109,7 +110,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
         {
             // This runs in memory, like GetTicketDetails, so the Convert calls in the join keys
             // are allowed and each joined table is read in full.
-            var sl = from s in hddb.TicketStandbyProvideds.AsEnumerable()
+            var sl = from s in hddb.TicketStandbyProvideds.ToList()
                      join t in hddb.ServiceTickets
                      on Convert.ToInt64(s.TicketID) equals t.TicketID
                      join c in hddb.Categories
@@ -157,7 +158,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             imsdb.RepairRequests.AddObject(repobj);
             imsdb.SaveChanges();
         }
-        public IQueryable GetCollectionRequest()
+        public DataTable GetCollectionRequest()
         {
             // The inner join with RequestStatusReasons drops any request whose StatusReason has no
             // matching reason row.
@@ -177,7 +178,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                          p.p.SiteContactNo,
                          p.p.SiteAddress
                      };
-            return pt;
+            return LINQToDataTable(pt);
         }
 
         public IQueryable GetPurchaseRequest()
