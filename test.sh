@@ -10,9 +10,8 @@ if ! dotnet build BELDAVIK.slnx; then echo "build failed"; echo "0 passed, 1 fai
 trap stop_all EXIT
 ./start.sh || { echo "start failed"; echo "0 passed, 1 failed"; exit 1; }
 dotnet test tests/WebTests --no-build --logger "trx;LogFileName=web.trx" --results-directory "$results"
-packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
-mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
-    tests/LibraryTests/bin/Debug/net48/LibraryTests.dll -noshadow -xml "$results/library.xml"
+mono tests/LibraryTests/bin/Debug/net48/xunit.console.exe tests/LibraryTests/bin/Debug/net48/LibraryTests.dll \
+    -noshadow -appdomains denied -xml "$results/library.xml"
 passed=0; failed=0
 count() { # result file, element whose passed/failed attributes count; a missing file counts as a failure
     [ -e "$1" ] || { failed=$((failed + 1)); return; }
