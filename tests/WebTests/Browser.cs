@@ -50,7 +50,9 @@ public class Browser
     {
         var form = Fields(fields);
         form.RemoveAll(f => f.name is "__EVENTTARGET" or "__EVENTARGUMENT");
-        form.Add(("__EVENTTARGET", Find(target, true)?.GetAttribute("name") ?? target));
+        var e = Find(target, true); // a LinkButton has no name: its target is in its __doPostBack link
+        var link = System.Text.RegularExpressions.Regex.Match(e?.GetAttribute("href") ?? "", @"__doPostBack\('([^']*)'");
+        form.Add(("__EVENTTARGET", e?.GetAttribute("name") ?? (link.Success ? link.Groups[1].Value : target)));
         form.Add(("__EVENTARGUMENT", argument));
         return Post(form);
     }

@@ -1,0 +1,103 @@
+using System.Net.WebSockets;
+using System.Text.Json;
+
+namespace WebTests;
+
+/// <summary>The shell: Login.aspx with SystemUsers, the master's session check, role menus and log out.</summary>
+public class ShellTests
+{
+    static readonly string[] Menus = { "NavRequestor", "NavSCM", "NavStore", "NavTRC", "NavAdmin" };
+
+    [Theory]
+    [InlineData(1, "NavRequestor")] [InlineData(2, "NavRequestor")] [InlineData(3, "NavSCM")] [InlineData(4, "NavSCM")]
+    [InlineData(5, "NavStore")] [InlineData(6, "NavStore")] [InlineData(7, "NavTRC")] [InlineData(8, "NavTRC")]
+    [InlineData(9, "NavAdmin")] [InlineData(10, null)]
+    public void SignIn_ShowsWelcomeAndOnlyTheRolesMenu(int role, string menu)
+    {
+        var login = "shell" + Guid.NewGuid().ToString("N")[..10];
+        Db.Insert("INSERT INTO SystemUsers (LoginID, Password, FullName, RoleID) VALUES (@p0, 'pw1', @p1, @p2)", login, "Full " + login, role);
+        var b = Browser.SignIn(login, "pw1");
+        Assert.Equal("Welcome, Full " + login + " !", b.Text("lblUserName"));
+        Assert.Equal(Menus.Where(m => m == menu), Menus.Where(m => b.Has(m)));
+    }
+
+    [Fact]
+    public void SignIn_WrongPasswordShowsInvalidDetails()
+    {
+        var b = new Browser().Get("Login.aspx").Click("btnLogin", ("txtUserName", "admin"), ("txtPassword", "wrong"));
+        Assert.EndsWith("/Login.aspx", b.Url.AbsolutePath);
+        Assert.Equal("Invalid Details", b.Text("lblError"));
+    }
+
+    /// <summary>In a real browser (Debian's headless chromium): a click on Sign in with either field empty shows
+    /// that field's validator and posts nothing.</summary>
+    [Fact]
+    public async Task SignIn_EmptyFieldsAreStoppedByValidators()
+    {
+        var r = await InChromium("Login.aspx", """
+            (async () => {
+              const v = () => RequiredFieldValidator1.style.display + ',' + RequiredFieldValidator2.style.display;
+              txtPassword.value = 'admin'; btnLogin.click(); const a = v();
+              txtUserName.value = 'admin'; txtPassword.value = ''; btnLogin.click(); const b = v();
+              await new Promise(done => setTimeout(done, 1500));
+              return [a, b, location.pathname, document.body.innerText.includes('Invalid Details')].join('|');
+            })()
+            """);
+        Assert.Contains("\"value\":\"inline,none|none,inline|/Login.aspx|false\"", r);
+    }
+
+    /// <summary>Evaluates a script on a page of the site in headless chromium (DevTools protocol); returns the reply.</summary>
+    static async Task<string> InChromium(string path, string script)
+    {
+        var dir = Directory.CreateTempSubdirectory().FullName;
+        using var p = System.Diagnostics.Process.Start("chromium", "--headless --no-sandbox --disable-gpu --no-first-run --disable-background-networking " +
+            $"--disable-component-update --disable-sync --remote-debugging-port=0 --user-data-dir={dir} {Browser.Root}{path}");
+        try
+        {
+            string ws = null;
+            for (int i = 0; i < 150 && ws == null; i++)
+            {
+                await Task.Delay(200);
+                try
+                {
+                    var list = await new HttpClient().GetStringAsync($"http://127.0.0.1:{File.ReadLines(dir + "/DevToolsActivePort").First()}/json/list");
+                    ws = JsonDocument.Parse(list).RootElement.EnumerateArray()
+                        .First(t => t.GetProperty("url").GetString().EndsWith(path)).GetProperty("webSocketDebuggerUrl").GetString();
+                }
+                catch (Exception) { }
+            }
+            using var c = new ClientWebSocket();
+            await c.ConnectAsync(new Uri(ws), default);
+            int id = 0;
+            async Task<string> Eval(string js)
+            {
+                var call = new { id = ++id, method = "Runtime.evaluate", @params = new { expression = js, awaitPromise = true, returnByValue = true } };
+                await c.SendAsync(JsonSerializer.SerializeToUtf8Bytes(call), WebSocketMessageType.Text, true, default);
+                var (reply, buf) = (new MemoryStream(), new byte[65536]);
+                WebSocketReceiveResult got;
+                do { got = await c.ReceiveAsync(buf, new CancellationTokenSource(30000).Token); reply.Write(buf, 0, got.Count); } while (!got.EndOfMessage);
+                return System.Text.Encoding.UTF8.GetString(reply.ToArray());
+            }
+            for (int i = 0; i < 100 && !(await Eval("document.readyState + location.pathname")).Contains("complete/" + path); i++) await Task.Delay(200);
+            return await Eval(script);
+        }
+        finally { p.Kill(true); p.WaitForExit(); Directory.Delete(dir, true); }
+    }
+
+    [Fact]
+    public void PagesWithoutSessionGoToLogin()
+    {
+        foreach (var page in new[] { "Default.aspx", "About.aspx", "Account/ChangePassword.aspx" })
+            Assert.EndsWith("/Login.aspx", new Browser().Get(page).Url.AbsolutePath);
+    }
+
+    [Theory]
+    [InlineData("lnkLogOut")] [InlineData("ImgLogOut")]
+    public void LogOut_GoesToLoginAndEndsTheSession(string control)
+    {
+        var b = Browser.SignIn("admin", "admin");
+        if (control.EndsWith("lnkLogOut")) b.PostBack(control); else b.Click(control);
+        Assert.EndsWith("/Login.aspx", b.Url.AbsolutePath);
+        Assert.EndsWith("/Login.aspx", b.Get("Default.aspx").Url.AbsolutePath);
+    }
+}
