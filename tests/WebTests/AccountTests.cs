@@ -10,8 +10,6 @@ public class AccountTests
         return b.Click("StepNextButtonButton", ("$UserName", user), ("$Password", "secret1"), ("$ConfirmPassword", "secret1"), ("$Email", user + "@x.test"));
     }
 
-    static string NewUser() => "u" + Guid.NewGuid().ToString("N")[..12];
-
     static Browser LogIn(string user, string password) =>
         Browser.SignIn("admin", "admin").Get("Account/Login.aspx").Click("LoginButton", ("$UserName", user), ("$Password", password));
 
@@ -20,7 +18,7 @@ public class AccountTests
     [Fact]
     public void Register_CreatesUserAndSendsOn()
     {
-        var user = NewUser();
+        var user = "u" + Sfx();
         var b = Register(user, "?ReturnUrl=%2fAbout.aspx");
         Assert.EndsWith("/About.aspx", b.Url.AbsolutePath);
         Assert.Equal(user + "@x.test", Db.Scalar("SELECT m.Email FROM aspnet_Membership m JOIN aspnet_Users u ON u.UserId = m.UserId WHERE u.UserName = @p0", user));
@@ -33,7 +31,7 @@ public class AccountTests
     [Fact]
     public void Login_SignsInRegisteredUser()
     {
-        var user = NewUser();
+        var user = "u" + Sfx();
         Register(user);
         var b = LogIn(user, "secret1");
         Assert.EndsWith("/default.aspx", b.Url.AbsolutePath, StringComparison.OrdinalIgnoreCase);
@@ -42,7 +40,7 @@ public class AccountTests
     [Fact]
     public void Login_RefusesWrongPasswordAndLocksOutAfterFive()
     {
-        var user = NewUser();
+        var user = "u" + Sfx();
         Register(user);
         Assert.True(Refused(LogIn(user, "wrong1")));
         Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT m.FailedPasswordAttemptCount FROM aspnet_Membership m JOIN aspnet_Users u ON u.UserId = m.UserId WHERE u.UserName = @p0", user)));
@@ -53,7 +51,7 @@ public class AccountTests
     [Fact]
     public void ChangePassword_NewPasswordSignsInOldDoesNot()
     {
-        var user = NewUser();
+        var user = "u" + Sfx();
         var b = Register(user);
         Assert.Equal("/", b.Url.AbsolutePath);
         // No Account/Login in between: the change runs as the user the registration's forms cookie signed in.

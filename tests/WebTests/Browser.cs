@@ -52,7 +52,8 @@ public class Browser
         form.RemoveAll(f => f.name is "__EVENTTARGET" or "__EVENTARGUMENT");
         var e = Find(target, true); // a LinkButton has no name: its target is in its __doPostBack link
         var link = System.Text.RegularExpressions.Regex.Match(e?.GetAttribute("href") ?? "", @"__doPostBack\('([^']*)'");
-        form.Add(("__EVENTTARGET", e?.GetAttribute("name") ?? (link.Success ? link.Groups[1].Value : target)));
+        var id = Page.QuerySelector($"[id$='_{target}']")?.Id; // a grid's target is its id with $ for _
+        form.Add(("__EVENTTARGET", e?.GetAttribute("name") ?? (link.Success ? link.Groups[1].Value : id == null ? target : id[..^target.Length].Replace('_', '$') + target)));
         form.Add(("__EVENTARGUMENT", argument));
         return Post(form);
     }
@@ -70,11 +71,30 @@ public class Browser
 
     public string Text(string id) => Find(id).TextContent.Trim();
 
+    public string Val(string id) => Find(id).GetAttribute("value");
+
+    public List<string> Options(string id) => Find(id).QuerySelectorAll("option").Select(o => o.TextContent.Trim()).ToList();
+
+    /// <summary>The body as text, for a PDF.</summary>
+    public string Pdf => System.Text.Encoding.Latin1.GetString(Body);
+
     public bool Has(string id) => Find(id, true) != null;
 
     /// <summary>Rows of a rendered grid (table) as lists of cell texts, the header row first.</summary>
     public List<List<string>> Grid(string id) =>
         Find(id).QuerySelectorAll("tr").Select(r => r.Children.Select(c => c.TextContent.Trim()).ToList()).ToList();
+
+    /// <summary>Index on its page of the first grid row holding a cell <paramref name="text"/>, paging forward until it shows.</summary>
+    public int Row(string grid, string text)
+    {
+        for (int p = 2; p < 40; p++)
+        {
+            int i = Grid(grid).FindIndex(r => r.Contains(text));
+            if (i > 0) return i - 1;
+            PostBack(grid, "Page$" + p);
+        }
+        throw new Xunit.Sdk.XunitException(text + " not in " + grid);
+    }
 
     public List<(string name, string value)> Fields(params (string name, string value)[] changes)
     {
@@ -87,7 +107,7 @@ public class Browser
             switch (e)
             {
                 case IHtmlInputElement i when i.Type is "checkbox" or "radio":
-                    if (i.IsChecked || i.HasAttribute("checked")) list.Add((name, i.Value)); break;
+                    if (i.IsChecked || i.HasAttribute("checked")) list.Add((name, i.GetAttribute("value") ?? "on")); break;
                 case IHtmlInputElement i when i.Type is "submit" or "image" or "button" or "file": break;
                 case IHtmlInputElement i: list.Add((name, i.Value)); break;
                 case IHtmlSelectElement s when s.Options.Length > 0: // as a browser: the selected option, else the first
@@ -102,7 +122,7 @@ public class Browser
             if (el is IHtmlInputElement { Type: "checkbox" or "radio" } c)
             {
                 if (c.Type == "radio") list.RemoveAll(f => f.name == name);
-                else list.RemoveAll(f => f.name == name && f.value == c.Value);
+                else list.RemoveAll(f => f.name == name && f.value == (c.GetAttribute("value") ?? "on"));
                 if (value != null) list.Add((name, value));
                 continue;
             }

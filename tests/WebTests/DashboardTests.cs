@@ -1,18 +1,14 @@
 namespace WebTests;
 
+[Collection("MaxId")]
 public class DashboardTests
 {
-    const string M = "ctl00$MainContent$";
-    static string Sfx() => Guid.NewGuid().ToString("N")[..8];
-
     // A part request created the given minutes ago (negative: ahead, so it sorts first).
-    static void Pr(string code, string reqFor, string status, int reason, int minutes = 0) =>
-        Db.Insert("INSERT INTO PartRequest (PRCode, RequiredFor, PRStatus, StatusReason, CreatedOn) VALUES (@p0, @p1, @p2, @p3, NOW(3) - INTERVAL @p4 MINUTE)",
-            code, reqFor, status, reason, minutes);
+    static void Pr(string code, string reqFor, string status, int reason, int minutes = 0) => TestData.Pr(code, status, reason, reqFor: reqFor, minutes: minutes);
 
     static (string reason, int id) Reason()
     {
-        int id = Random.Shared.Next(1000, int.MaxValue);
+        int id = Id();
         string name = "Dash R " + Sfx();
         Db.Insert("INSERT INTO RequestStatusReasons (StatusReasonID, StatusReasonName) VALUES (@p0, @p1)", id, name);
         return (name, id);
@@ -22,27 +18,12 @@ public class DashboardTests
     static (string cat, string a, string b, string[] serials) Stock()
     {
         string s = Sfx(), cat = "Dash cat " + s;
-        int cid = Random.Shared.Next(1000, int.MaxValue);
-        Db.Insert("INSERT INTO Product_Category (CatID, CatName, IsActive) VALUES (@p0, @p1, 1)", cid, cat);
-        long wh = Db.Insert("INSERT INTO WareHouse (WareHouseName) VALUES (@p0)", "Dash WH " + s);
-        long pa = Db.Insert("INSERT INTO Product_Master (ProductName, Category, PartNumber, ROL) VALUES (@p0, @p1, 'PN', 5)", "A " + s, cid);
-        long pb = Db.Insert("INSERT INTO Product_Master (ProductName, Category, PartNumber, ROL) VALUES (@p0, @p1, 'PN', 5)", "B " + s, cid);
+        int cid = Cat(cat);
+        long wh = Wh("Dash WH " + s), pa = Prod("A " + s, cid), pb = Prod("B " + s, cid);
         var serials = new[] { "SA1" + s, "SA2" + s, "SA3" + s };
         foreach (var (p, sn, st) in new[] { (pa, serials[0], "Available"), (pa, serials[1], "Available"), (pa, serials[2], "Dispatched"), (pb, "SB" + s, "Available") })
-            Db.Insert("INSERT INTO Product_Items (ProductID, SerialNumber, AssetCode, Warehouse, ItemStatus) VALUES (@p0, @p1, @p1, @p2, @p3)", p, sn, wh, st);
+            Item(p, wh, sn, sn, st);
         return (cat, "A " + s, "B " + s, serials);
-    }
-
-    // Index on its page of the grid row holding text, paging forward until it shows.
-    static int Row(Browser b, string grid, string text)
-    {
-        for (int p = 2; p < 40; p++)
-        {
-            int i = b.Grid(grid).FindIndex(r => r.Contains(text));
-            if (i > 0) return i - 1;
-            b.PostBack(M + grid, "Page$" + p);
-        }
-        throw new Xunit.Sdk.XunitException(text + " not in " + grid);
     }
 
     static List<string> Codes(Browser b, string grid, string prefix) =>
@@ -78,7 +59,7 @@ public class DashboardTests
         var b = Browser.SignIn("scm", "scm").Get("Dashboard/Dashboard.aspx").Click("btnSubmit");
         b.Click("btnSearch", ("ddl_Request_Status", "AMC"), ("ddl_Status_Reason", "8"));
         Assert.Equal(Enumerable.Range(2, 10).Reverse().Select(i => c + i.ToString("00")), Codes(b, "GridView1", c));
-        b.PostBack(M + "GridView1", "Page$2");
+        b.PostBack("GridView1", "Page$2");
         Assert.Equal(new[] { c + "01", c + "00" }, Codes(b, "GridView1", c));
     }
 
@@ -87,21 +68,21 @@ public class DashboardTests
     {
         var (cat, a, pb, serials) = Stock();
         var b = Browser.SignIn("scm", "scm").Get("Dashboard/CategoryDashboard.aspx");
-        int i = Row(b, "gvDashboard", cat);
+        int i = b.Row("gvDashboard", cat);
         Assert.Equal("4", b.Grid("gvDashboard")[i + 1][3]);
-        b.PostBack(M + "gvDashboard", "Select$" + i);
+        b.PostBack("gvDashboard", "Select$" + i);
         Assert.EndsWith("/Dashboard/StockDashboard.aspx", b.Url.AbsolutePath);
         var g = b.Grid("gvDashboard");
         Assert.Equal(3, g.Count);
         Assert.Equal((a, "3"), (g[1][2], g[1][5]));
         Assert.Equal((pb, "1"), (g[2][2], g[2][5]));
-        b.PostBack(M + "gvDashboard", "Select$0");
+        b.PostBack("gvDashboard", "Select$0");
         Assert.EndsWith("/Dashboard/ProductDashboard.aspx", b.Url.AbsolutePath);
         Assert.Equal(serials, b.Grid("gvDashboard").Skip(1).Select(r => r[3]).Order());
-        b.PostBack(M + "LinkButton1");
+        b.PostBack("LinkButton1");
         Assert.EndsWith("/Dashboard/StockDashboard.aspx", b.Url.AbsolutePath);
         Assert.Contains(a, b.Grid("gvDashboard")[1]);
-        b.PostBack(M + "LinkButton1");
+        b.PostBack("LinkButton1");
         Assert.EndsWith("/Dashboard/CategoryDashboard.aspx", b.Url.AbsolutePath);
     }
 
@@ -110,9 +91,9 @@ public class DashboardTests
     {
         var (cat, a, pb, _) = Stock();
         var b = Browser.SignIn("scm", "scm").Get("Dashboard/Stock.aspx");
-        int i = Row(b, "gvlist", cat);
+        int i = b.Row("gvlist", cat);
         Assert.Equal(new[] { cat, "2", "4", "3" }, b.Grid("gvlist")[i + 1].Skip(2));
-        b.PostBack(M + "gvlist", "Select$" + i);
+        b.PostBack("gvlist", "Select$" + i);
         Assert.EndsWith("/Dashboard/StockDashboard.aspx", b.Url.AbsolutePath);
         Assert.Equal(new[] { a, pb }, b.Grid("gvDashboard").Skip(1).Select(r => r[2]));
     }
@@ -137,7 +118,7 @@ public class DashboardTests
         var b = Browser.SignIn("scm", "scm").Get("Dashboard/PartAgeing.aspx");
         foreach (var (t, grid, ages) in new[] { ("On Call", "gvlist", "0 0 1 0 1"), ("AMC", "gvlist1", "1 1 0 0 2"), ("Stand By", "gvlist2", "0 0 0 3 3"), ("All", "gvlist3", "1 1 1 3 6") })
         {
-            b.PostBack(M + "GridView1", "Select$" + (b.Grid("GridView1").FindIndex(x => x[0] == t) - 1));
+            b.PostBack("GridView1", "Select$" + b.Row("GridView1", t));
             Assert.Contains("Name: " + t, b.Text("lblValues"));
             Assert.Equal(1, new[] { "gvlist", "gvlist1", "gvlist2", "gvlist3" }.Count(b.Has));
             Assert.Equal($"{t} {r} {ages}", string.Join(" ", b.Grid(grid).Single(x => x.Count > 1 && x[1] == r).Take(7)));
@@ -151,11 +132,11 @@ public class DashboardTests
         string c = "DT" + Sfx();
         Pr(c + "1", "AMC", "Open", id); Pr(c + "2", "AMC", "Open", id); Pr(c + "3", "On Call", "Open", id);
         var b = Browser.SignIn("scm", "scm").Get("Dashboard/PartAgeing.aspx");
-        b.PostBack(M + "GridView1", "Select$" + (b.Grid("GridView1").FindIndex(x => x[0] == "AMC") - 1));
-        b.PostBack(M + "gvlist1", "Select$" + (b.Grid("gvlist1").FindIndex(x => x.Count > 1 && x[1] == r) - 1));
+        b.PostBack("GridView1", "Select$" + b.Row("GridView1", "AMC"));
+        b.PostBack("gvlist1", "Select$" + b.Row("gvlist1", r));
         Assert.EndsWith("/Dashboard/Partticket.aspx", b.Url.AbsolutePath);
         Assert.Equal(new[] { c + "1", c + "2" }, Codes(b, "gvDashboard", c).Order());
-        b.PostBack(M + "LinkButton1");
+        b.PostBack("LinkButton1");
         Assert.EndsWith("/Dashboard/PartAgeing.aspx", b.Url.AbsolutePath);
     }
 }

@@ -1,19 +1,13 @@
-using AngleSharp.Html.Dom;
-
 namespace WebTests;
 
+[Collection("MaxId")]
 public class PartRequestTests
 {
-    const string M = "ctl00$MainContent$";
-    static string Sfx() => Guid.NewGuid().ToString("N")[..8];
-    static int Id() => Random.Shared.Next(100000, int.MaxValue);
-
     // A help-desk ticket (state 2, Gujarat) with its category, sub-category, project and company; gives its number.
     static string Ticket(int statusId = 1)
     {
-        string s = Sfx(); int c = Id(), sc = Id(), p = Id(), cc = Id();
-        Db.Insert("INSERT INTO Categories (CatID, CatName) VALUES (@p0, 'Cat')", c);
-        Db.Insert("INSERT INTO SubCategories (SubCatID, SubCatName, CatID) VALUES (@p0, @p1, @p2)", sc, "Sub " + s, c);
+        string s = Sfx(); int p = Id(), cc = Id();
+        var (c, sc) = HdCat("Cat", null, "Sub " + s);
         Db.Insert("INSERT INTO Projects (ProjectID, ProjectName) VALUES (@p0, @p1)", p, "Prj " + s);
         Db.Insert("INSERT INTO CoreCompanies (CompanyID, CompanyName) VALUES (@p0, @p1)", cc, "Co " + s);
         Db.Insert("INSERT INTO ServiceTickets (TicketID, BELDAVIKTicketID, Category, SubCategory, ProjectID, CoreCompany, StateID, SiteAddress, StatusID) " +
@@ -22,39 +16,22 @@ public class PartRequestTests
     }
 
     // A new part category with one product (unique make and model) and n available items in a warehouse of state 2.
-    static (int cat, string make, string model, string[] assets) Stock(int n)
+    static (int cat, string make, string model, string[] assets, long pid, long wh) Stock(int n)
     {
-        string s = Sfx(); int cat = Id();
-        Db.Insert("INSERT INTO Product_Category (CatID, CatName) VALUES (@p0, 'PCat')", cat);
-        long wh = Db.Insert("INSERT INTO WareHouse (WareHouseName, State) VALUES (@p0, 2)", "WH " + s);
-        long p = Db.Insert("INSERT INTO Product_Master (ProductName, Category, Make_Brand, Model_Type) VALUES (@p0, @p1, @p2, @p3)", "Prod " + s, cat, "Mk" + s, "Md" + s);
+        string s = Sfx(); int cat = Cat("PCat");
+        long wh = Wh("WH " + s, 2), p = Prod("Prod " + s, cat, "Mk" + s, "Md" + s);
         var assets = Enumerable.Range(0, n).Select(i => $"A{i}{s}").ToArray();
-        foreach (var a in assets)
-            Db.Insert("INSERT INTO Product_Items (ProductID, AssetCode, SerialNumber, Warehouse, PurchaseType, SellingPrice, ItemStatus) " +
-                "VALUES (@p0, @p1, @p2, @p3, 'New', 1500, 'Available')", p, a, "S" + a, wh);
-        return (cat, "Mk" + s, "Md" + s, assets);
+        foreach (var a in assets) Item(p, wh, "S" + a, a);
+        return (cat, "Mk" + s, "Md" + s, assets, p, wh);
     }
-
-    static long Pr(string ticket, string status, int reason, int cat = 3, string asset = null, bool faulty = false, int createdBy = 1) =>
-        Db.Insert("INSERT INTO PartRequest (BELDAVIKTicketID, PRStatus, StatusReason, Category, State, Customer, DispatchAddress, AssetCode, SerialNo, " +
-            "FaultyCollection, CreatedBy, CreatedOn) VALUES (@p0, @p1, @p2, @p3, 2, 'Cust', 'DAddr', @p4, @p5, @p6, @p7, NOW(3))",
-            ticket, status, reason, cat, asset, "S" + asset, faulty, createdBy);
-
-    // Lists as a browser posts them (until Browser.Fields does): none without options, else the selected or first option.
-    static (string, string)[] F(Browser b, params (string, string)[] f) => b.Page.QuerySelectorAll("select").Cast<IHtmlSelectElement>().Where(s => !s.IsDisabled)
-        .Select(s => (s.Name, (s.Options.FirstOrDefault(o => o.IsSelected) ?? s.Options.FirstOrDefault())?.Value)).Concat(f).ToArray();
-    static Browser Go(Browser b, string button, params (string, string)[] f) => b.Click(button, F(b, f));
-    static Browser Pick(Browser b, string list, string value) => b.Change(list, value, F(b));
-    static Browser Post(Browser b, string target, string arg) => b.PostBack(M + target, arg, F(b));
 
     // Opens a request's details through the search page.
     static Browser Open(Browser b, string ticket) =>
-        Post(Go(b.Get("Request/FrmPartRequestSearch.aspx"), "BtnSearch", ("TxtSRNO", ticket)), "gvlist", "Select$0");
+        b.Get("Request/FrmPartRequestSearch.aspx").Click("BtnSearch", ("TxtSRNO", ticket)).PostBack("gvlist", "Select$0");
 
     static Dictionary<string, object> Row(string ticket) => Db.Rows("SELECT * FROM PartRequest WHERE BELDAVIKTicketID = @p0", ticket).Single();
     static (string, int, string) St(string ticket, string asset) =>
         ((string)Row(ticket)["PRStatus"], (int)Row(ticket)["StatusReason"], (string)Db.Scalar("SELECT ItemStatus FROM Product_Items WHERE AssetCode = @p0", asset));
-    static string Val(Browser b, string id) => b.Find(id).GetAttribute("value");
     static List<string> Options(Browser b, string id) => b.Find(id).QuerySelectorAll("option").Select(o => o.GetAttribute("value")).ToList();
     static List<string> Ids(Browser b) => b.Grid("gvlist").Skip(1).Select(r => r[1]).Order().ToList();
     static List<string> S(params long[] ids) => ids.Select(i => i.ToString()).Order().ToList();
@@ -63,10 +40,10 @@ public class PartRequestTests
     // Update, check the offered next reasons, pick one, then Save with the fields; reopens the request.
     static Browser Step(Browser b, string ticket, string next, string reason, Func<Browser, Browser> pick = null, params (string, string)[] fields)
     {
-        Go(b, "btnUpdate");
+        b.Click("btnUpdate");
         Assert.Equal(next, string.Join(",", Options(b, "ddlStatusReason").Skip(1)));
-        Pick(b, "ddlStatusReason", reason);
-        Go(pick?.Invoke(b) ?? b, "btnSave", fields);
+        b.Change("ddlStatusReason", reason);
+        (pick?.Invoke(b) ?? b).Click("btnSave", fields);
         return Open(b, ticket);
     }
 
@@ -79,21 +56,20 @@ public class PartRequestTests
         string t = Ticket();
         var st = Stock(2);
         // Not counted: an assigned item, and an available one in a warehouse of another state.
-        Db.Insert("INSERT INTO Product_Items (ProductID, Warehouse, PurchaseType, ItemStatus) SELECT ProductID, Warehouse, 'New', 'Assigned' FROM Product_Items WHERE AssetCode = @p0", st.assets[0]);
-        long wh = Db.Insert("INSERT INTO WareHouse (WareHouseName, State) VALUES ('Other', 3)");
-        Db.Insert("INSERT INTO Product_Items (ProductID, Warehouse, PurchaseType, ItemStatus) SELECT ProductID, @p1, 'New', 'Available' FROM Product_Items WHERE AssetCode = @p0", st.assets[0], wh);
+        Item(st.pid, st.wh, null, null, "Assigned");
+        Item(st.pid, Wh("Other", 3), null);
         var b = Browser.SignIn("requestor", "requestor").Get("Request/FrmPartRequest.aspx");
-        Pick(b, "txtDSMID", "nope" + Sfx());
+        b.Change("txtDSMID", "nope" + Sfx());
         Assert.Equal("Ticket is not present.", b.Text("lblMessage"));
-        Pick(b, "txtDSMID", t);
-        Assert.Equal(("", "Co " + t[1..], "Prj " + t[1..], "Gujarat", "Addr " + t[1..]), (b.Text("lblMessage"), Val(b, "txtClient"), Val(b, "txtCustomer"), Val(b, "txtState"), Val(b, "TxtSiteAddr")));
-        Pick(b, "ddlProductCategory", st.cat.ToString());
+        b.Change("txtDSMID", t);
+        Assert.Equal(("", "Co " + t[1..], "Prj " + t[1..], "Gujarat", "Addr " + t[1..]), (b.Text("lblMessage"), b.Val("txtClient"), b.Val("txtCustomer"), b.Val("txtState"), b.Val("TxtSiteAddr")));
+        b.Change("ddlProductCategory", st.cat.ToString());
         Assert.Equal(new[] { "0", st.make }, Options(b, "ddlProductMake"));
-        Pick(b, "ddlProductMake", st.make);
+        b.Change("ddlProductMake", st.make);
         Assert.Equal(new[] { "0", st.model }, Options(b, "ddlProductModel"));
-        Pick(b, "ddlProductModel", st.model);
+        b.Change("ddlProductModel", st.model);
         Assert.Equal(new[] { "WH " + st.make[2..], "Prod " + st.make[2..], "New", "2" }, b.Grid("gvlist").Skip(1).Single());
-        Go(b, "BtnSubmit", ("ddlReqFor", "AMC"));
+        b.Click("BtnSubmit", ("ddlReqFor", "AMC"));
         Assert.EndsWith("/Request/FrmPartRequestSearch.aspx", b.Url.AbsolutePath);
         var r = Row(t);
         Assert.Equal(("Open", 1, st.cat, st.make, st.model, 2, 1, "AMC"), ((string)r["PRStatus"], (int)r["StatusReason"], (int)r["Category"], (string)r["Make"], (string)r["Model"], (int)r["State"], (int)r["CreatedBy"], (string)r["RequiredFor"]));
@@ -103,17 +79,17 @@ public class PartRequestTests
     public void SearchRequestsAndOpenOne()
     {
         string s = Sfx(), t = "T" + s;
-        int uid = (int)Db.Insert("INSERT INTO SystemUsers (LoginID, Password, RoleID) VALUES (@p0, 'pw', 1)", "r" + s);
+        var (login, uid) = User(1);
         long a = Pr(t, "Open", 1, createdBy: uid), c = Pr(t, "Closed", 10, createdBy: uid), d = Pr("U" + s, "Open", 1, createdBy: uid), other = Pr(t, "Open", 1, createdBy: 5);
         // A requestor sees only the requests he created; other roles see all.
-        var b = Browser.SignIn("r" + s, "pw").Get("Request/FrmPartRequestSearch.aspx");
+        var b = Browser.SignIn(login, login).Get("Request/FrmPartRequestSearch.aspx");
         Assert.Equal(S(a, c, d), Ids(b));
-        Assert.Equal(S(a, d), Ids(Go(b, "BtnSearch", ("ddlReqStatus", "Open"))));
-        Assert.Equal(S(a, c), Ids(Go(b, "BtnSearch", ("TxtSRNO", t), ("ddlReqStatus", ""))));
-        Assert.Equal(S(c), Ids(Go(b, "BtnSearch", ("TxtSRNO", t), ("ddlReqStatus", "Closed"))));
-        Assert.Equal(S(a, c, other), Ids(Go(Browser.SignIn("admin", "admin").Get("Request/FrmPartRequestSearch.aspx"), "BtnSearch", ("TxtSRNO", t))));
-        Post(b, "gvlist", "Select$0");
-        Assert.Equal((c.ToString(), t, "Closed"), (Val(b, "txtPRID"), Val(b, "txtDSMID"), Val(b, "txtStatus")));
+        Assert.Equal(S(a, d), Ids(b.Click("BtnSearch", ("ddlReqStatus", "Open"))));
+        Assert.Equal(S(a, c), Ids(b.Click("BtnSearch", ("TxtSRNO", t), ("ddlReqStatus", ""))));
+        Assert.Equal(S(c), Ids(b.Click("BtnSearch", ("TxtSRNO", t), ("ddlReqStatus", "Closed"))));
+        Assert.Equal(S(a, c, other), Ids(Browser.SignIn("admin", "admin").Get("Request/FrmPartRequestSearch.aspx").Click("BtnSearch", ("TxtSRNO", t))));
+        b.PostBack("gvlist", "Select$0");
+        Assert.Equal((c.ToString(), t, "Closed"), (b.Val("txtPRID"), b.Val("txtDSMID"), b.Val("txtStatus")));
         Assert.False(b.Has("btnUpdate"));
     }
 
@@ -123,14 +99,14 @@ public class PartRequestTests
         string t = "T" + Sfx();
         long id = Pr(t, "Open", 1, asset: "AX" + t);
         var b = Open(Browser.SignIn("store", "store"), t);
-        Assert.Equal((id.ToString(), "Cust", "Printer", "Gujarat", "DAddr", "SAX" + t, "AX" + t, "Open", "1"), (Val(b, "txtPRID"), Val(b, "txtCustomer"), Val(b, "txtCat"),
-            Val(b, "TxtState"), Val(b, "txtDispachAddress"), Val(b, "txtASerialNo"), Val(b, "txtAAssetCode"), Val(b, "txtStatus"), b.Find("ddlStatusReason").QuerySelector("[selected]").GetAttribute("value")));
-        Post(b, "lnkNewLog", "");
-        Go(b, "btnAddCaseLog", ("ddltype", "Call"), ("txtTitle", "Title " + t), ("txtDescription", "Desc"), ("txtNextStep", "Next"));
+        Assert.Equal((id.ToString(), "Cust", "Printer", "Gujarat", "DAddr", "SAX" + t, "AX" + t, "Open", "1"), (b.Val("txtPRID"), b.Val("txtCustomer"), b.Val("txtCat"),
+            b.Val("TxtState"), b.Val("txtDispachAddress"), b.Val("txtASerialNo"), b.Val("txtAAssetCode"), b.Val("txtStatus"), b.Find("ddlStatusReason").QuerySelector("[selected]").GetAttribute("value")));
+        b.PostBack("lnkNewLog", "");
+        b.Click("btnAddCaseLog", ("ddltype", "Call"), ("txtTitle", "Title " + t), ("txtDescription", "Desc"), ("txtNextStep", "Next"));
         var log = Db.Rows("SELECT * FROM PartRequestLogDetails WHERE PartRequestID = @p0", id).Single();
         Assert.Equal("Store", log["CreatedBy"]);
         Assert.Contains("Title " + t, b.Grid("gvList")[1]);
-        Post(b, "gvList", "Select$0");
+        b.PostBack("gvList", "Select$0");
         Assert.Contains("window.open('CaseLog.aspx?ReqType=Part&Case=" + log["PRLogID"] + "'", b.Html);
         b.Get("Request/CaseLog.aspx?ReqType=Part&Case=" + log["PRLogID"]);
         Assert.Equal(("Call", "Title " + t, "Desc", "Next"), (b.Text("lblType"), b.Text("lblTitle"), b.Text("lblDescription"), b.Text("lblNextStep")));
@@ -145,7 +121,7 @@ public class PartRequestTests
         var b = Step(Open(Browser.SignIn("store", "store"), t), t, "2,3", "2");
         Assert.Equal(("On-Hold", 2, "Available"), St(t, a));
         b = Step(b, t, "1", "1");
-        b = Step(b, t, "2,3", "3", x => Post(x, "gvitems", "Select$0"));
+        b = Step(b, t, "2,3", "3", x => x.PostBack("gvitems", "Select$0"));
         var r = Row(t);
         Assert.Equal(("Open", 3, "Assigned"), St(t, a));
         Assert.Equal((a, "S" + a, true), (r["AssetCode"], r["SerialNo"], r["FaultyCollection"]));
@@ -177,7 +153,7 @@ public class PartRequestTests
         long pu = Pr(u, "Open", 8, st.cat, st.assets[1]), pv = Pr(v, "Open", 7, st.cat, st.assets[2]);
         var b = Step(Open(Browser.SignIn("trc", "trc"), t), t, "5,6", "5");
         Assert.Equal(("Closed", 5, "Repair"), St(t, st.assets[0]));
-        Go(b, "btnUpdate");
+        b.Click("btnUpdate");
         Assert.Equal(new[] { "1" }, Options(b, "ddlStatusReason").Skip(1));
         Step(Open(b, u), u, "9,10", "9");
         Assert.Equal(("Closed", 9, "Faulty"), St(u, st.assets[1]));
@@ -193,11 +169,10 @@ public class PartRequestTests
         string t = "T" + Sfx();
         Pr(t, "Open", 6, st.cat, st.assets[0]);
         var b = Open(Browser.SignIn("store", "store"), t);
-        Pick(Go(b, "btnUpdate"), "ddlStatusReason", "7");
-        Assert.Equal(st.assets[0], Val(b, "txtDisAssetCode"));
-        Go(b, "btnSave", Dispatch);
-        Go(Open(b, t), "btnPDF");
-        string pdf = System.Text.Encoding.Latin1.GetString(b.Body);
+        b.Click("btnUpdate").Change("ddlStatusReason", "7");
+        Assert.Equal(st.assets[0], b.Val("txtDisAssetCode"));
+        b.Click("btnSave", Dispatch);
+        string pdf = Open(b, t).Click("btnPDF").Pdf;
         Assert.Equal("application/pdf", b.Response.Content.Headers.ContentType.MediaType);
         Assert.StartsWith("%PDF-", pdf);
         Assert.EndsWith("%%EOF\n", pdf);
@@ -211,9 +186,8 @@ public class PartRequestTests
         string t = "T" + Sfx();
         long id = Pr(t, "Open", 1);
         var b = Browser.SignIn("scm", "scm").Get("Request/FrmPartRequestList.aspx");
-        for (int p = 2; !b.Grid("gvlist").Any(r => r.Contains(t)); p++) Post(b, "gvlist", "Page$" + p);
-        Post(b, "gvlist", "Select$" + (b.Grid("gvlist").FindIndex(r => r.Contains(t)) - 1));
-        Assert.Equal((id.ToString(), t), (Val(b, "txtPRID"), Val(b, "txtDSMID")));
+        b.PostBack("gvlist", "Select$" + b.Row("gvlist", t));
+        Assert.Equal((id.ToString(), t), (b.Val("txtPRID"), b.Val("txtDSMID")));
     }
 
     [Fact]

@@ -6,13 +6,9 @@ public class PersonTests
 {
     static Browser Employee() => Browser.SignIn("admin", "admin").Get("PersonManagement/FrmEmployee.aspx");
 
-    // The first option of each list, as a browser posts it when none is selected.
-    static (string, string)[] Lists(Browser b, params (string, string)[] more) =>
-        b.Page.QuerySelectorAll("select").Select(s => (s.GetAttribute("name"), s.QuerySelector("option").GetAttribute("value"))).Concat(more).ToArray();
-
     static Browser Upload(Browser b, string file, byte[] data)
     {
-        var form = b.Fields(Lists(b));
+        var form = b.Fields();
         var btn = b.Find("BtnAddImage");
         form.Add((btn.GetAttribute("name"), btn.GetAttribute("value")));
         var f = new ByteArrayContent(data);
@@ -53,7 +49,7 @@ public class PersonTests
         Assert.False(string.IsNullOrEmpty(b.Find("EmpPic").GetAttribute("src")));
         var text = b.Fields().Where(f => f.name.Contains("$Txt")).Select(f => (f.name, "x")).ToList();
         Assert.Equal(11, text.Count);
-        b.Click("BtnCancel", Lists(b, text.Append(("CboState", "Gujarat")).ToArray()));
+        b.Click("BtnCancel", text.Append(("CboState", "Gujarat")).ToArray());
         Assert.True(string.IsNullOrEmpty(b.Find("EmpPic").GetAttribute("src")));
         Assert.All(b.Fields().Where(f => f.name.Contains("$Txt")), f => Assert.Equal("", f.value));
         Assert.Equal("Gujarat", b.Fields().Single(f => f.name.EndsWith("CboState")).value);
@@ -64,7 +60,7 @@ public class PersonTests
     {
         var b = Browser.SignIn("admin", "admin").Get("PersonManagement/FrmSearch.aspx");
         Assert.False(b.Has("BtnCreate"));
-        b.Click("BtnSearch", Lists(b, ("TxtName", "x")));
+        b.Click("BtnSearch", ("TxtName", "x"));
         Assert.True(b.Has("BtnCreate"));
         b.Click("BtnCreate");
         Assert.False(b.Has("BtnCreate"));

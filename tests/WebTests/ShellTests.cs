@@ -14,9 +14,8 @@ public class ShellTests
     [InlineData(9, "NavAdmin")] [InlineData(10, null)]
     public void SignIn_ShowsWelcomeAndOnlyTheRolesMenu(int role, string menu)
     {
-        var login = "shell" + Guid.NewGuid().ToString("N")[..10];
-        Db.Insert("INSERT INTO SystemUsers (LoginID, Password, FullName, RoleID) VALUES (@p0, 'pw1', @p1, @p2)", login, "Full " + login, role);
-        var b = Browser.SignIn(login, "pw1");
+        var (login, _) = User(role);
+        var b = Browser.SignIn(login, login);
         Assert.Equal("Welcome, Full " + login + " !", b.Text("lblUserName"));
         Assert.Equal(Menus.Where(m => m == menu), Menus.Where(m => b.Has(m)));
     }
