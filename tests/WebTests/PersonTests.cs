@@ -56,13 +56,48 @@ public class PersonTests
     }
 
     [Fact]
-    public void SearchShowsCreateUntilNextLoad()
+    public void SearchShowsCreateWhichOpensTheChosenForm()
     {
         var b = Browser.SignIn("admin", "admin").Get("PersonManagement/FrmSearch.aspx");
         Assert.False(b.Has("BtnCreate"));
-        b.Click("BtnSearch", ("TxtName", "x"));
+        b.Click("BtnSearch", ("TxtName", "x"), ("CboType", "Vendor"));
         Assert.True(b.Has("BtnCreate"));
         b.Click("BtnCreate");
-        Assert.False(b.Has("BtnCreate"));
+        Assert.EndsWith("/PersonManagement/FrmVendor.aspx", b.Url.AbsolutePath);
+    }
+
+    [Fact]
+    public void SavedPersonsAreFoundBySearchUnderTheirTypeOnly()
+    {
+        var name = "P" + Sfx();
+        var b = Upload(Employee(), "PersonTests.gif", Guid.NewGuid().ToByteArray());
+        b.Click("BtnSave", ("TxtEmpName", name + "Employee"), ("TxtPincode", "411001"), ("CboState", "Gujarat"));
+        foreach (var (type, field) in new[] { ("Client", "TxtClientName"), ("Client", "TxtClientName"), ("Customer", "TxtCustName"), ("Vendor", "$VendorName") })
+            b.Get($"PersonManagement/Frm{type}.aspx").Click("BtnSave", (field, name + type), ("TxtPincode", "411001"), ("CboState", "Gujarat"));
+        b.Get("PersonManagement/FrmSearch.aspx");
+        foreach (var (type, count) in new[] { ("Client", 2), ("Customer", 1), ("Employee", 1), ("Vendor", 1) })
+        {
+            b.Click("BtnSearch", ("CboType", type), ("TxtName", name[1..]), ("TxtPincode", "1100"));
+            var rows = b.Grid("DgSearchResult").Skip(1).ToList();
+            Assert.Equal(count, rows.Count);
+            Assert.All(rows, r => Assert.Contains(name + type, r));
+        }
+        b.Click("BtnSearch", ("CboType", "Employee"), ("TxtName", name), ("TxtState", "Gujarat"));
+        Assert.Contains("~/Images/PersonTests.gif", b.Grid("DgSearchResult")[1]);
+        b.Click("BtnSearch", ("CboType", "Employee"), ("TxtName", name), ("TxtState", "Delhi"));
+        Assert.True(!b.Has("DgSearchResult") || b.Grid("DgSearchResult").Count == 1);
+    }
+
+    [Fact]
+    public void ClearEmptiesTheFormsTextFields()
+    {
+        var b = Browser.SignIn("admin", "admin");
+        foreach (var page in new[] { "FrmClient", "FrmCustomer", "FrmVendor" })
+        {
+            b.Get($"PersonManagement/{page}.aspx");
+            var text = b.Fields().Where(f => f.name.Contains("$Txt") || f.name.EndsWith("$VendorName")).Select(f => (f.name, "x")).ToArray();
+            b.Click("BtnClear", text);
+            Assert.All(b.Fields().Where(f => f.name.Contains("$Txt") || f.name.EndsWith("$VendorName")), f => Assert.Equal("", f.value));
+        }
     }
 }

@@ -17,5 +17,5 @@
     <asp:Label ID="LblTelNo" runat="server" Text="Telephone" /> <asp:TextBox ID="TxtTelNo" runat="server" /><br />
     <asp:Label ID="LblCellNo" runat="server" Text="Mobile" /> <asp:TextBox ID="TxtCellNo" runat="server" /><br />
     <asp:Button ID="BtnSave" runat="server" Text="Save" OnClick="BtnSave_Click" />
-    <asp:Button ID="BtnClear" runat="server" Text="Clear" />
+    <asp:Button ID="BtnClear" runat="server" Text="Clear" OnClick="BtnClear_Click" />
 </asp:Content>

@@ -1,4 +1,6 @@
 using System;
+using System.Configuration;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Web;
 
@@ -25,10 +27,42 @@ namespace BELDAVIK.InventoryManagement.Presentation.PersonManagement
         #region SAVE_CLIENT_BUTTON_CLICK
 
         /// <summary>
-        /// Nothing is saved yet; a click only causes a postback.
+        /// Keeps the form's fields as a new row of Clients.
         /// </summary>
         protected void BtnSave_Click(object sender, EventArgs e)
         {
+            SqlConnection con = new SqlConnection(ConfigurationManager.ConnectionStrings["ApplicationServices"].ConnectionString);
+            con.Open();
+            SqlCommand com = new SqlCommand("Insert into Clients (ClientCode, Name, AddrCategory, Addr, Area, City, Pincode, State, EmailID, TelNo, CellNo) values (@ClientCode, @Name, @AddrCategory, @Addr, @Area, @City, @Pincode, @State, @EmailID, @TelNo, @CellNo)", con);
+            com.Parameters.AddWithValue("ClientCode", TxtClientCode.Text);
+            com.Parameters.AddWithValue("Name", TxtClientName.Text);
+            com.Parameters.AddWithValue("AddrCategory", CboAddrCategory.SelectedValue);
+            com.Parameters.AddWithValue("Addr", TxtAddr.Text);
+            com.Parameters.AddWithValue("Area", TxtArea.Text);
+            com.Parameters.AddWithValue("City", CboCity.SelectedValue);
+            com.Parameters.AddWithValue("Pincode", TxtPincode.Text);
+            com.Parameters.AddWithValue("State", CboState.SelectedValue);
+            com.Parameters.AddWithValue("EmailID", TxtEmailID.Text);
+            com.Parameters.AddWithValue("TelNo", TxtTelNo.Text);
+            com.Parameters.AddWithValue("CellNo", TxtCellNo.Text);
+            com.ExecuteNonQuery();
+            con.Close();
+        } 
+        #endregion
+
+        #region CLEAR_BUTTON_CLICK
+
+        protected void BtnClear_Click(object sender, EventArgs e)
+        {
+            // Clears the text fields only; the drop-down lists keep their selected values.
+            TxtClientCode.Text = "";
+            TxtClientName.Text = "";
+            TxtAddr.Text = "";
+            TxtArea.Text = "";
+            TxtPincode.Text = "";
+            TxtEmailID.Text = "";
+            TxtTelNo.Text = "";
+            TxtCellNo.Text = "";
         } 
         #endregion
     }

@@ -21,5 +21,5 @@
     <asp:Label ID="LblTelephoneNo" runat="server" Text="Telephone" /> <asp:TextBox ID="TxtTelephoneNo" runat="server" /><br />
     <asp:Label ID="LblFaxNo" runat="server" Text="Fax" /> <asp:TextBox ID="TxtFaxNo" runat="server" /><br />
     <asp:Button ID="BtnSave" runat="server" Text="Save" OnClick="BtnSave_Click" />
-    <asp:Button ID="BtnClear" runat="server" Text="Clear" />
+    <asp:Button ID="BtnClear" runat="server" Text="Clear" OnClick="BtnClear_Click" />
 </asp:Content>

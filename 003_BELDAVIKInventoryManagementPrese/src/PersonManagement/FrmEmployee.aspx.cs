@@ -1,4 +1,6 @@
 using System;
+using System.Configuration;
+using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Web;
@@ -100,10 +102,31 @@ namespace BELDAVIK.InventoryManagement.Presentation.PersonManagement
         #region SAVE_EMPLOYEE_BUTTON_CLICK
 
         /// <summary>
-        /// Nothing is saved yet; a click only causes a postback.
+        /// Keeps the form's fields, with the path of the picture shown in EmpPic, as a new row of
+        /// Employees.
         /// </summary>
         protected void BtnSave_Click(object sender, EventArgs e)
         {
+            SqlConnection con = new SqlConnection(ConfigurationManager.ConnectionStrings["ApplicationServices"].ConnectionString);
+            con.Open();
+            SqlCommand com = new SqlCommand("Insert into Employees (EmpCode, Name, Picture, BU, Dept, RptMgr, EmailID, TelNo, CellNo, Site, SiteAddr, Area, City, Pincode, State) values (@EmpCode, @Name, @Picture, @BU, @Dept, @RptMgr, @EmailID, @TelNo, @CellNo, @Site, @SiteAddr, @Area, @City, @Pincode, @State)", con);
+            com.Parameters.AddWithValue("EmpCode", TxtEmpCode.Text);
+            com.Parameters.AddWithValue("Name", TxtEmpName.Text);
+            com.Parameters.AddWithValue("Picture", EmpPic.ImageUrl);
+            com.Parameters.AddWithValue("BU", TxtBU.Text);
+            com.Parameters.AddWithValue("Dept", TxtDept.Text);
+            com.Parameters.AddWithValue("RptMgr", TxtRptMgr.Text);
+            com.Parameters.AddWithValue("EmailID", TxtEmailID.Text);
+            com.Parameters.AddWithValue("TelNo", TxtTelNo.Text);
+            com.Parameters.AddWithValue("CellNo", TxtCellNo.Text);
+            com.Parameters.AddWithValue("Site", CboSite.SelectedValue);
+            com.Parameters.AddWithValue("SiteAddr", TxtSiteAddr.Text);
+            com.Parameters.AddWithValue("Area", TxtArea.Text);
+            com.Parameters.AddWithValue("City", CboCity.SelectedValue);
+            com.Parameters.AddWithValue("Pincode", TxtPincode.Text);
+            com.Parameters.AddWithValue("State", CboState.SelectedValue);
+            com.ExecuteNonQuery();
+            con.Close();
         } 
         #endregion
     }

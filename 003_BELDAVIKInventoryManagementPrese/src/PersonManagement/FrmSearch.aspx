@@ -8,6 +8,6 @@
     <asp:Label ID="LblPincode" runat="server" Text="Pincode" /> <asp:TextBox ID="TxtPincode" runat="server" /><br />
     <asp:Label ID="LblState" runat="server" Text="State" /> <asp:TextBox ID="TxtState" runat="server" /><br />
     <asp:Button ID="BtnSearch" runat="server" Text="Search" OnClick="BtnSearch_Click" />
-    <asp:Button ID="BtnCreate" runat="server" Text="Create" />
+    <asp:Button ID="BtnCreate" runat="server" Text="Create" OnClick="BtnCreate_Click" />
     <asp:DataGrid ID="DgSearchResult" runat="server" />
 </asp:Content>

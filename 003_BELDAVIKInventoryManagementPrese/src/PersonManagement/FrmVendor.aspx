@@ -33,5 +33,5 @@
     <asp:Label ID="LblCrDays" runat="server" Text="Credit days" />
     <asp:DropDownList ID="CboCrDays" runat="server"><asp:ListItem>0</asp:ListItem><asp:ListItem>15</asp:ListItem><asp:ListItem>30</asp:ListItem><asp:ListItem>45</asp:ListItem><asp:ListItem>60</asp:ListItem><asp:ListItem>90</asp:ListItem></asp:DropDownList><br />
     <asp:Button ID="BtnSave" runat="server" Text="Save" OnClick="BtnSave_Click" />
-    <asp:Button ID="BtnClear" runat="server" Text="Clear" />
+    <asp:Button ID="BtnClear" runat="server" Text="Clear" OnClick="BtnClear_Click" />
 </asp:Content>
