@@ -6,7 +6,7 @@
 </head>
 <body>
     <form id="form1" runat="server" defaultbutton="btnLogin">
-    <img id="AppLogo" runat="server" alt="BELDAVIK Inventory Management" />
+    <img id="AppLogo" runat="server" src="~/Content/logo.png" alt="BELDAVIK Inventory Management" />
     <asp:Panel ID="Panel1" runat="server">
         <h2>Sign in</h2>
         <p>User name<br />

@@ -55,6 +55,8 @@ public class AccountTests
         var b = Register(user);
         Assert.Equal("/", b.Url.AbsolutePath);
         // No Account/Login in between: the change runs as the user the registration's forms cookie signed in.
+        b.Get("Account/ChangePassword.aspx").Click("CancelPushButton", ("$CurrentPassword", "secret1"), ("$NewPassword", "secret2"), ("$ConfirmNewPassword", "secret2"));
+        Assert.Equal("/", b.Url.AbsolutePath);
         b.Get("Account/ChangePassword.aspx").Click("ChangePasswordPushButton", ("$CurrentPassword", "wrong1"), ("$NewPassword", "secret2"), ("$ConfirmNewPassword", "secret2"));
         Assert.DoesNotContain("Your password has been changed!", b.Html);
         b.Click("ChangePasswordPushButton", ("$CurrentPassword", "secret1"), ("$NewPassword", "secret2"), ("$ConfirmNewPassword", "secret2"));

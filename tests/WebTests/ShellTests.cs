@@ -95,8 +95,11 @@ public class ShellTests
     public void LogOut_GoesToLoginAndEndsTheSession(string control)
     {
         var b = Browser.SignIn("admin", "admin");
+        var icon = new Uri(b.Url, b.Find("ImgLogOut").GetAttribute("src"));
         if (control.EndsWith("lnkLogOut")) b.PostBack(control); else b.Click(control);
         Assert.EndsWith("/Login.aspx", b.Url.AbsolutePath);
+        foreach (var image in new[] { icon, new Uri(b.Url, b.Find("AppLogo").GetAttribute("src")) })
+            Assert.Equal("image/png", new Browser().Get(image.AbsolutePath).Response.Content.Headers.ContentType.MediaType);
         Assert.EndsWith("/Login.aspx", b.Get("Default.aspx").Url.AbsolutePath);
     }
 }

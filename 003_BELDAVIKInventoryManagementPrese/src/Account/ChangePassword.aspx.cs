@@ -8,5 +8,11 @@ namespace BELDAVIK.InventoryManagement.Presentation.Account
         {
 
         }
+
+        protected void ChangeUserPassword_CancelButtonClick(object sender, EventArgs e)
+        {
+            // Mono's ChangePassword goes on to ContinueDestinationPageUrl after this event.
+            Response.Redirect(ChangeUserPassword.CancelDestinationPageUrl);
+        }
     }
 }
