@@ -201,3 +201,84 @@ public static class Db
         return list;
     }
 }
+
+/// <summary>Debian's headless chromium on a page of the site, driven over the DevTools protocol: for what needs the
+/// pages' own scripts (validators, UpdatePanels).</summary>
+public sealed class Chromium : IDisposable
+{
+    readonly System.Diagnostics.Process p;
+    readonly System.Net.WebSockets.ClientWebSocket c = new();
+    readonly string dir = Directory.CreateTempSubdirectory().FullName;
+    int id;
+
+    Chromium(string path)
+    {
+        p = System.Diagnostics.Process.Start("chromium", "--headless --no-sandbox --disable-gpu --no-first-run --disable-background-networking " +
+            $"--disable-component-update --disable-sync --remote-debugging-port=0 --user-data-dir={dir} {Browser.Root}{path}");
+    }
+
+    public static async Task<Chromium> Open(string path)
+    {
+        var ch = new Chromium(path);
+        string ws = null;
+        for (int i = 0; i < 150 && ws == null; i++)
+        {
+            await Task.Delay(200);
+            try
+            {
+                var list = await new HttpClient().GetStringAsync($"http://127.0.0.1:{File.ReadLines(ch.dir + "/DevToolsActivePort").First()}/json/list");
+                ws = System.Text.Json.JsonDocument.Parse(list).RootElement.EnumerateArray()
+                    .First(t => t.GetProperty("url").GetString().EndsWith(path)).GetProperty("webSocketDebuggerUrl").GetString();
+            }
+            catch (Exception) { }
+        }
+        await ch.c.ConnectAsync(new Uri(ws), default);
+        await ch.Until($"document.readyState + location.pathname == 'complete/{path}'");
+        return ch;
+    }
+
+    /// <summary>Signs in on Login.aspx with a SystemUsers login, then opens <paramref name="path"/>.</summary>
+    public static async Task<Chromium> SignIn(string login, string password, string path)
+    {
+        var ch = await Open("Login.aspx");
+        await ch.Do($"txtUserName.value = '{login}'; txtPassword.value = '{password}'; btnLogin.click()", "location.pathname.endsWith('/Default.aspx')");
+        await ch.Do($"location.href = '{Browser.Root}{path}'", $"document.readyState + location.pathname == 'complete/{path}'");
+        return ch;
+    }
+
+    /// <summary>Evaluates a script (a promise is awaited); returns its value as text, or the error.</summary>
+    public async Task<string> Eval(string js)
+    {
+        var call = new { id = ++id, method = "Runtime.evaluate", @params = new { expression = js, awaitPromise = true, returnByValue = true } };
+        await c.SendAsync(System.Text.Json.JsonSerializer.SerializeToUtf8Bytes(call), System.Net.WebSockets.WebSocketMessageType.Text, true, default);
+        var (reply, buf) = (new MemoryStream(), new byte[65536]);
+        System.Net.WebSockets.WebSocketReceiveResult got;
+        do { got = await c.ReceiveAsync(buf, new CancellationTokenSource(30000).Token); reply.Write(buf, 0, got.Count); } while (!got.EndOfMessage);
+        var r = System.Text.Json.JsonDocument.Parse(reply.ToArray()).RootElement;
+        return r.TryGetProperty("result", out var res) && res.TryGetProperty("result", out var v) && v.TryGetProperty("value", out var value)
+            ? value.ToString() : r.ToString();
+    }
+
+    /// <summary>Runs a script that posts back or navigates, then waits until <paramref name="until"/> holds on the page.</summary>
+    public async Task Do(string js, string until)
+    {
+        await Eval($"setTimeout(() => {{ {js} }}, 0)");
+        await Until(until);
+    }
+
+    async Task Until(string condition)
+    {
+        for (int i = 0; i < 150; i++)
+        {
+            if (await Eval($"(() => {{ try {{ return !!({condition}); }} catch (e) {{ return false; }} }})()") == "True") return;
+            await Task.Delay(200);
+        }
+        throw new Xunit.Sdk.XunitException("never held: " + condition + "\n" + await Eval("document.body.innerText"));
+    }
+
+    public void Dispose()
+    {
+        p.Kill(true); p.WaitForExit(); c.Dispose();
+        Directory.Delete(dir, true);
+    }
+}

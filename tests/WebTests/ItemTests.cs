@@ -76,8 +76,26 @@ public class ItemTests
         var rows = b.Grid("gvlist").Skip(1).ToList();
         Assert.Equal(new[] { "SW" + s + "1", "X" + s + "SW" + s + "2" }, rows.Select(r => r[0]).Order());
         Assert.All(rows, r => Assert.Equal(J("P " + s, "WH " + s, "Select"), J(r[1], r[2], r[3])));
-        b.PostBack("gvlist", "Select$0");
-        Assert.EndsWith("/Request/FinalTest.aspx", b.Url.AbsolutePath);
+    }
+
+    [Fact]
+    public void SelectedRowOpensItsProductsItemsInItsWarehouse()
+    {
+        string s = Sfx();
+        long w1 = Wh("WH1 " + s), w2 = Wh("WH2 " + s), p = Prod("P " + s), q = Prod("Q " + s);
+        Item(p, w1, "SD" + s + "1");
+        Item(p, w1, "X" + s + "2", null, "Dispatched");
+        Item(p, w2, "SD" + s + "3");
+        Item(q, w1, "SD" + s + "4");
+        var b = Browser.SignIn("store", "store").Get(I + "Test2.aspx");
+        Assert.False(b.Has("gvlist"));
+        foreach (var (serial, expected) in new[] { ("1", new[] { "SD" + s + "1", "X" + s + "2" }), ("3", new[] { "SD" + s + "3" }) })
+        {
+            b.Get(I + "SerialWiseProduct.aspx").Click("BtnSearch", ("TxtSerial", "SD" + s + serial));
+            b.PostBack("gvlist", "Select$0");
+            Assert.EndsWith("/SupplyChain/Item/Test2.aspx", b.Url.AbsolutePath);
+            Assert.Equal(expected, b.Grid("gvlist").Skip(1).Select(r => r[3]).Order());
+        }
     }
 
     [Fact]
@@ -134,6 +152,11 @@ public class ItemTests
         long last = Db.Insert(sql, "OUT", pr, "last " + s);
         Db.Insert(sql, "IN", pr, "in " + s);
         var b = Browser.SignIn("store", "store").Get(I + "StockOutward.aspx");
+        b.Click("btnReport", ("txtAgainst", ""));
+        Assert.DoesNotContain("display:none", b.Find("RequiredFieldValidator4").GetAttribute("style") ?? "");
+        b.Click("btnReport", ("txtAgainst", Pr(s + "none").ToString()));
+        Assert.Equal("text/html", b.Response.Content.Headers.ContentType.MediaType);
+        Assert.True(b.Has("btnReport"));
         b.Click("btnReport", ("txtAgainst", pr.ToString()));
         Assert.Contains($"(IO_ID: {last})", b.Pdf);
     }
@@ -155,6 +178,7 @@ public class ItemTests
         var rows = b.Grid("gvlist").Skip(1).Select(r => string.Join("|", r.Skip(1))).ToList();
         Assert.Equal(new[] { $"{wh}|WH {s}|A {s}|2|1", $"{wh}|B {s}|1|1", $"{wh}|ProductWise Total|3|2", "0|WarehouseWise Total|ProductWise Total|3|2" }, rows);
         b.PostBack("gvlist", "Select$0");
-        Assert.EndsWith("/Request/FinalTest.aspx", b.Url.AbsolutePath);
+        Assert.EndsWith("/SupplyChain/Item/Test2.aspx", b.Url.AbsolutePath);
+        Assert.Equal(new[] { "A1" + s, "A2" + s }, b.Grid("gvlist").Skip(1).Select(r => r[3]).Order());
     }
 }

@@ -34,6 +34,25 @@ public class ProductTests
         Assert.Equal(new[] { "RAM=8 GB", "Disk=1 TB" }, ps.Select(r => r["ParameterName"] + "=" + r["ParameterValue"]));
     }
 
+    /// <summary>In chromium: a re-order level beyond what an Int32 holds is stopped by the page's validator and nothing is posted.</summary>
+    [Fact]
+    public async Task NewProductRefusesAnOverlongReorderLevel()
+    {
+        string s = Sfx();
+        using var ch = await Chromium.SignIn("scm", "scm", P + "FrmNewProduct.aspx");
+        var r = await ch.Eval($$"""
+            (async () => {
+              const f = id => document.querySelector(`[id$='${id}']`);
+              f('ddlStkCategory').selectedIndex = 1; f('TxtStkMake').value = 'Dell'; f('TxtStkModel').value = 'E{{s}}';
+              f('TxtStkROL').value = '99999999999'; f('txtPartNo').value = 'PN'; f('txtDesp').value = 'd'; f('BtnCreate').click();
+              await new Promise(done => setTimeout(done, 1500));
+              return [f('rngROL').style.display, f('regNumber').style.display, location.pathname].join('|');
+            })()
+            """);
+        Assert.Equal("inline|none|/" + P + "FrmNewProduct.aspx", r);
+        Assert.Equal(0L, Db.Scalar("SELECT COUNT(*) FROM Product_Master WHERE Model_Type = @p0", "E" + s));
+    }
+
     [Fact]
     public void ProductSearchFiltersByCategoryModelParameterAndValue()
     {

@@ -1,6 +1,3 @@
-using System.Net.WebSockets;
-using System.Text.Json;
-
 namespace WebTests;
 
 /// <summary>The shell: Login.aspx with SystemUsers, the master's session check, role menus and log out.</summary>
@@ -33,7 +30,8 @@ public class ShellTests
     [Fact]
     public async Task SignIn_EmptyFieldsAreStoppedByValidators()
     {
-        var r = await InChromium("Login.aspx", """
+        using var ch = await Chromium.Open("Login.aspx");
+        var r = await ch.Eval("""
             (async () => {
               const v = () => RequiredFieldValidator1.style.display + ',' + RequiredFieldValidator2.style.display;
               txtPassword.value = 'admin'; btnLogin.click(); const a = v();
@@ -42,45 +40,7 @@ public class ShellTests
               return [a, b, location.pathname, document.body.innerText.includes('Invalid Details')].join('|');
             })()
             """);
-        Assert.Contains("\"value\":\"inline,none|none,inline|/Login.aspx|false\"", r);
-    }
-
-    /// <summary>Evaluates a script on a page of the site in headless chromium (DevTools protocol); returns the reply.</summary>
-    static async Task<string> InChromium(string path, string script)
-    {
-        var dir = Directory.CreateTempSubdirectory().FullName;
-        using var p = System.Diagnostics.Process.Start("chromium", "--headless --no-sandbox --disable-gpu --no-first-run --disable-background-networking " +
-            $"--disable-component-update --disable-sync --remote-debugging-port=0 --user-data-dir={dir} {Browser.Root}{path}");
-        try
-        {
-            string ws = null;
-            for (int i = 0; i < 150 && ws == null; i++)
-            {
-                await Task.Delay(200);
-                try
-                {
-                    var list = await new HttpClient().GetStringAsync($"http://127.0.0.1:{File.ReadLines(dir + "/DevToolsActivePort").First()}/json/list");
-                    ws = JsonDocument.Parse(list).RootElement.EnumerateArray()
-                        .First(t => t.GetProperty("url").GetString().EndsWith(path)).GetProperty("webSocketDebuggerUrl").GetString();
-                }
-                catch (Exception) { }
-            }
-            using var c = new ClientWebSocket();
-            await c.ConnectAsync(new Uri(ws), default);
-            int id = 0;
-            async Task<string> Eval(string js)
-            {
-                var call = new { id = ++id, method = "Runtime.evaluate", @params = new { expression = js, awaitPromise = true, returnByValue = true } };
-                await c.SendAsync(JsonSerializer.SerializeToUtf8Bytes(call), WebSocketMessageType.Text, true, default);
-                var (reply, buf) = (new MemoryStream(), new byte[65536]);
-                WebSocketReceiveResult got;
-                do { got = await c.ReceiveAsync(buf, new CancellationTokenSource(30000).Token); reply.Write(buf, 0, got.Count); } while (!got.EndOfMessage);
-                return System.Text.Encoding.UTF8.GetString(reply.ToArray());
-            }
-            for (int i = 0; i < 100 && !(await Eval("document.readyState + location.pathname")).Contains("complete/" + path); i++) await Task.Delay(200);
-            return await Eval(script);
-        }
-        finally { p.Kill(true); p.WaitForExit(); Directory.Delete(dir, true); }
+        Assert.Equal("inline,none|none,inline|/Login.aspx|false", r);
     }
 
     [Fact]

@@ -74,7 +74,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
             WarehouseID = gvlist.DataKeys[index].Values[1].ToString();
             Session["ProductID"] = ProductID;
             Session["WareHouseID"] = WarehouseID;
-            Response.Redirect("~/Request/FinalTest.aspx");
+            Response.Redirect("~/SupplyChain/Item/Test2.aspx");
         }
     }
 }

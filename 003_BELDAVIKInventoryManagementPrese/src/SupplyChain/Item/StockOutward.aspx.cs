@@ -99,12 +99,22 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
         }
         protected void btnReport_Click(object sender, EventArgs e)
         {
-            // The challan of the latest outward entry against the part request on the form.
+            // The challan of the latest outward entry against the part request on the form; the
+            // button skips the form's validation, so only Against's own validator is asked.
+            RequiredFieldValidator4.Validate();
+            if (!RequiredFieldValidator4.IsValid)
+            {
+                return;
+            }
             long prid = Convert.ToInt64(txtAgainst.Text);
-            long ioid = (from s in db.InOutRegister where s.IO_Type == "OUT" && s.PartRequestID == prid select s.IO_ID).Max();
+            long? ioid = (from s in db.InOutRegister where s.IO_Type == "OUT" && s.PartRequestID == prid select (long?)s.IO_ID).Max();
+            if (ioid == null)
+            {
+                return;
+            }
             string filename = ioid + ".pdf";
 
-            GenerateReport(ioid, filename);
+            GenerateReport(ioid.Value, filename);
 
         }
         /// <summary>

@@ -109,7 +109,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
             Session["ProductID"] = prodid;
             Session["WareHouseID"] = warehouseid;
             // The detail page reads the selection from session keys "ProductID" and "WareHouseID".
-            Response.Redirect("~/Request/FinalTest.aspx");
+            Response.Redirect("~/SupplyChain/Item/Test2.aspx");
         }
         protected void Button1_Click(object sender, EventArgs e)
         {

@@ -10,7 +10,8 @@
     <asp:RequiredFieldValidator ID="RequiredFieldValidator5" runat="server" ControlToValidate="TxtStkModel" ErrorMessage="Model is required." Display="Dynamic" /><br />
     <asp:Label ID="LblStkROL" runat="server" Text="Re-order level" /> <asp:TextBox ID="TxtStkROL" runat="server" />
     <asp:RequiredFieldValidator ID="RequiredFieldValidator7" runat="server" ControlToValidate="TxtStkROL" ErrorMessage="Re-order level is required." Display="Dynamic" />
-    <asp:RegularExpressionValidator ID="regNumber" runat="server" ControlToValidate="TxtStkROL" ValidationExpression="\d+" ErrorMessage="Whole number only." Display="Dynamic" /><br />
+    <asp:RegularExpressionValidator ID="regNumber" runat="server" ControlToValidate="TxtStkROL" ValidationExpression="\d+" ErrorMessage="Whole number only." Display="Dynamic" />
+    <asp:RangeValidator ID="rngROL" runat="server" ControlToValidate="TxtStkROL" Type="Integer" MinimumValue="0" MaximumValue="2147483647" ErrorMessage="Re-order level is too large." Display="Dynamic" /><br />
     <asp:Label ID="Label1" runat="server" Text="Part number" /> <asp:TextBox ID="txtPartNo" runat="server" />
     <asp:RequiredFieldValidator ID="RequiredFieldValidator16" runat="server" ControlToValidate="txtPartNo" ErrorMessage="Part number is required." Display="Dynamic" /><br />
     Quantity on hand <asp:TextBox ID="TxtStkQOH" runat="server" /><br />
