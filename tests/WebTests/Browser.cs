@@ -246,9 +246,10 @@ public sealed class Chromium : IDisposable
         return ch;
     }
 
-    /// <summary>Evaluates a script (a promise is awaited); returns its value as text, or the error.</summary>
+    /// <summary>Evaluates a script (a promise is awaited), in which f(id) finds the element whose id ends with id; returns its value as text, or the error.</summary>
     public async Task<string> Eval(string js)
     {
+        js = "var f = id => document.querySelector(`[id$='${id}']`);\n" + js;
         var call = new { id = ++id, method = "Runtime.evaluate", @params = new { expression = js, awaitPromise = true, returnByValue = true } };
         await c.SendAsync(System.Text.Json.JsonSerializer.SerializeToUtf8Bytes(call), System.Net.WebSockets.WebSocketMessageType.Text, true, default);
         var (reply, buf) = (new MemoryStream(), new byte[65536]);

@@ -40,7 +40,8 @@ public class PartRequestTests
     // Update, check the offered next reasons, pick one, then Save with the fields; reopens the request.
     static Browser Step(Browser b, string ticket, string next, string reason, Func<Browser, Browser> pick = null, params (string, string)[] fields)
     {
-        b.Click("btnUpdate");
+        Assert.True(b.Find("ddlStatusReason").HasAttribute("disabled"));
+        Assert.False(b.Click("btnUpdate").Find("ddlStatusReason").HasAttribute("disabled"));
         Assert.Equal(next, string.Join(",", Options(b, "ddlStatusReason").Skip(1)));
         b.Change("ddlStatusReason", reason);
         (pick?.Invoke(b) ?? b).Click("btnSave", fields);
@@ -171,13 +172,51 @@ public class PartRequestTests
         var b = Open(Browser.SignIn("store", "store"), t);
         b.Click("btnUpdate").Change("ddlStatusReason", "7");
         Assert.Equal(st.assets[0], b.Val("txtDisAssetCode"));
+        Assert.False(b.Has("btnPDF"));
         b.Click("btnSave", Dispatch);
-        string pdf = Open(b, t).Click("btnPDF").Pdf;
+        Assert.False(Open(b, t).Has("btnPDF"));
+        string pdf = b.Click("btnUpdate").Change("ddlStatusReason", "8").Click("btnPDF").Pdf;
         Assert.Equal("application/pdf", b.Response.Content.Headers.ContentType.MediaType);
         Assert.StartsWith("%PDF-", pdf);
         Assert.EndsWith("%%EOF\n", pdf);
         Assert.Contains("(IO_Against: " + t + ")", pdf);
         Assert.Contains("(Product_AssetCode: " + st.assets[0] + ")", pdf);
+    }
+
+    [Fact]
+    public void AllocationOffersAvailableItemsAndSearchListsEachItemOnce()
+    {
+        var st = Stock(2);
+        string s = Sfx(), gone = st.assets[0];
+        Db.Insert("UPDATE Product_Items SET ItemStatus = 'Delivered' WHERE AssetCode = @p0", gone);
+        Pr("O" + s, "Closed", 10, st.cat, gone);
+        long latest = Pr("D" + s, "Closed", 10, st.cat, gone);
+        Pr("T" + s, "Open", 1, st.cat);
+        var b = Open(Browser.SignIn("store", "store"), "T" + s).Click("btnUpdate").Change("ddlStatusReason", "3");
+        Assert.Equal(new[] { st.assets[1] }, b.Grid("gvitems").Skip(1).Select(r => r[3]));
+        b.Get("SupplyChain/Item/FrmItemSearch.aspx").Change("ddlCategory", st.cat.ToString()).Change("ddlStocks", st.pid.ToString());
+        var rows = b.Click("BtnSearch", ("ddlWarehouse", st.wh.ToString())).Grid("gvlist").Skip(1).ToList();
+        Assert.Equal(new[] { gone, st.assets[1] }, rows.Select(r => r[3]).Order());
+        b.PostBack("gvlist", "Select$" + rows.FindIndex(r => r[3] == gone));
+        Assert.Equal(latest.ToString(), b.Val("txtPRID"));
+    }
+
+    /// <summary>In chromium: after a ticket lookup, Submit with no part category is stopped by the make and model validators.</summary>
+    [Fact]
+    public async Task SubmitWithoutCategoryIsStoppedByMakeAndModelValidators()
+    {
+        string t = Ticket();
+        using var ch = await Chromium.SignIn("requestor", "requestor", "Request/FrmPartRequest.aspx");
+        await ch.Do($"f('txtDSMID').value = '{t}'; f('txtDSMID').onchange()", "f('txtState').value == 'Gujarat'");
+        var r = await ch.Eval("""
+            (async () => {
+              f('BtnSubmit').click();
+              await new Promise(done => setTimeout(done, 1500));
+              return [f('RequiredFieldValidator3').style.display, f('RequiredFieldValidator5').style.display, location.pathname].join('|');
+            })()
+            """);
+        Assert.Equal("inline|inline|/Request/FrmPartRequest.aspx", r);
+        Assert.Equal(0L, Db.Scalar("SELECT COUNT(*) FROM PartRequest WHERE BELDAVIKTicketID = @p0", t));
     }
 
     [Fact]

@@ -42,7 +42,6 @@ public class ProductTests
         using var ch = await Chromium.SignIn("scm", "scm", P + "FrmNewProduct.aspx");
         var r = await ch.Eval($$"""
             (async () => {
-              const f = id => document.querySelector(`[id$='${id}']`);
               f('ddlStkCategory').selectedIndex = 1; f('TxtStkMake').value = 'Dell'; f('TxtStkModel').value = 'E{{s}}';
               f('TxtStkROL').value = '99999999999'; f('txtPartNo').value = 'PN'; f('txtDesp').value = 'd'; f('BtnCreate').click();
               await new Promise(done => setTimeout(done, 1500));

@@ -26,10 +26,10 @@
         <tr><td>Part category</td>
             <td><asp:DropDownList ID="ddlProductCategory" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlProductCategory_SelectedIndexChanged" /></td></tr>
         <tr><td><asp:Label ID="Label7" runat="server" Text="Part make" /></td>
-            <td><asp:DropDownList ID="ddlProductMake" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlProductMake_SelectedIndexChanged" />
+            <td><asp:DropDownList ID="ddlProductMake" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlProductMake_SelectedIndexChanged"><asp:ListItem Text=" -- Select Make -- " Value="0" /></asp:DropDownList>
                 <asp:RequiredFieldValidator ID="RequiredFieldValidator3" runat="server" ControlToValidate="ddlProductMake" InitialValue="0" ErrorMessage="Select the make" ValidationGroup="Request" Display="Dynamic" /></td></tr>
         <tr><td><asp:Label ID="Label9" runat="server" Text="Part model" /></td>
-            <td><asp:DropDownList ID="ddlProductModel" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlProductModel_SelectedIndexChanged" />
+            <td><asp:DropDownList ID="ddlProductModel" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlProductModel_SelectedIndexChanged"><asp:ListItem Text=" -- Select Model -- " Value="0" /></asp:DropDownList>
                 <asp:RequiredFieldValidator ID="RequiredFieldValidator5" runat="server" ControlToValidate="ddlProductModel" InitialValue="0" ErrorMessage="Select the model" ValidationGroup="Request" Display="Dynamic" /></td></tr>
         <tr><td><asp:Label ID="Label10" runat="server" Text="Dispatch location" /></td>
             <td><asp:DropDownList ID="ddlDispatchLoca" runat="server"><asp:ListItem>Site</asp:ListItem><asp:ListItem>Warehouse</asp:ListItem></asp:DropDownList></td></tr>

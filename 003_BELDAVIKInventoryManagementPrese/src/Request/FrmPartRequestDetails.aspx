@@ -76,7 +76,7 @@
         </td></tr>
     </table>
     <asp:Button ID="btnUpdate" runat="server" Text="Update status" OnClick="btnUpdate_Click" CausesValidation="false" />
-    <asp:Button ID="btnPDF" runat="server" Text="Delivery challan PDF" OnClick="btnPDF_Click" CausesValidation="false" />
+    <asp:Button ID="btnPDF" runat="server" Visible="false" Text="Delivery challan PDF" OnClick="btnPDF_Click" CausesValidation="false" />
     <asp:Button ID="btnSave" runat="server" Text="Save" OnClick="btnSave_Click" ValidationGroup="Status" />
     <asp:Button ID="btnCancel" runat="server" Text="Cancel" OnClick="btnCancel_Click" CausesValidation="false" />
     </asp:Panel>

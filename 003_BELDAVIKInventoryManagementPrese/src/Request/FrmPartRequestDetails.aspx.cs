@@ -70,6 +70,12 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
 
             }
         }
+        protected void Page_PreRender(object sender, EventArgs e)
+        {
+            // Mono renders a disabled DropDownList without its disabled attribute (4.0 rendering).
+            if (ddlStatusReason.Enabled) ddlStatusReason.Attributes.Remove("disabled");
+            else ddlStatusReason.Attributes["disabled"] = "disabled";
+        }
         protected void PopulateForm(int prid)
         {
 

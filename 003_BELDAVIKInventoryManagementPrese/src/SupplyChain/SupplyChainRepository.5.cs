@@ -133,17 +133,17 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
             imsdb.SaveChanges();
         }
 
-        public DataTable SearchItems(int catid, int proid, int whid)
+        public DataTable SearchItems(int catid, int proid, int whid, string status = null)
         {
-            // Zero for category, product or warehouse means no filter.
-            // PRID: the part request the item is allocated to (0 if none), the key FrmItemSearch opens.
+            // Zero for category, product or warehouse, and a null status, mean no filter.
+            // PRID: the latest part request the item is allocated to (0 if none), the key FrmItemSearch opens.
             var items = from i in imsdb.Product_Items
                         join p in imsdb.Product_Master on i.ProductID equals p.ProductID
                         join w in imsdb.WareHouse on i.Warehouse equals w.WareHouseID
-                        join r in imsdb.PartRequests.Where(r => r.AssetCode != null) on i.AssetCode equals r.AssetCode into rs
-                        from r in rs.DefaultIfEmpty()
                         where (catid == 0 || p.Category == catid) && (proid == 0 || p.ProductID == proid) && (whid == 0 || w.WareHouseID == whid)
-                        select new { i.ItemID, p.ProductName, i.AssetCode, i.SerialNumber, i.PartNumber, w.WareHouseName, i.PurchaseType, i.ItemStatus, PRID = (long?)r.PRID ?? 0 };
+                            && (status == null || i.ItemStatus == status)
+                        select new { i.ItemID, p.ProductName, i.AssetCode, i.SerialNumber, i.PartNumber, w.WareHouseName, i.PurchaseType, i.ItemStatus,
+                            PRID = imsdb.PartRequests.Where(r => r.AssetCode == i.AssetCode).Max(r => (long?)r.PRID) ?? 0 };
             return LINQToDataTable(items);
         }
 
@@ -154,7 +154,8 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
 
         public DataTable GetItemsByCategory(int catid)
         {
-            return SearchItems(catid, 0, 0);
+            // Only items still in stock can be allocated or given out.
+            return SearchItems(catid, 0, 0, "Available");
         }
 
         #endregion

@@ -29,8 +29,8 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
              if (!Page.IsPostBack)
              {
                  PopulateGrid();
-                 // Lists all items by category 0 for picking an asset code; loaded only on first
-                 // visit.
+                 // Lists the available items of every category (0) for picking an asset code;
+                 // loaded only on first visit.
                  gvitems.DataSource = scr.GetItemsByCategory(0);
                  gvitems.DataBind();
              }
