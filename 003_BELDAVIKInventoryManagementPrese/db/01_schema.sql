@@ -76,6 +76,8 @@ CREATE TABLE TransferRequestLogs (ID INT NOT NULL AUTO_INCREMENT PRIMARY KEY, Re
 CREATE TABLE TransferDCreceipt (ID INT NOT NULL AUTO_INCREMENT PRIMARY KEY, REID VARCHAR(50), Delivery_Type VARCHAR(100),
   ddlProofType VARCHAR(100), Delivery_By VARCHAR(256), Delivery_Proof_No VARCHAR(100), ETD_Date VARCHAR(50),
   ETD VARCHAR(50));
+CREATE TABLE TransferReceipt (ID INT NOT NULL AUTO_INCREMENT PRIMARY KEY, REID VARCHAR(50), Receiver_Name VARCHAR(256),
+  Receiver_Contact VARCHAR(50), Received_Date VARCHAR(50), Received_Time VARCHAR(50));
 
 -- ASP.NET membership tables (IMSEntities)
 CREATE TABLE aspnet_Applications (ApplicationName VARCHAR(256) NOT NULL, LoweredApplicationName VARCHAR(256) NOT NULL,

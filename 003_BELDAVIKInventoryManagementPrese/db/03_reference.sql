@@ -13,7 +13,7 @@ INSERT INTO RequestStatus (StatusID, StatusName) VALUES (1, 'Open'), (2, 'On-Hol
 
 -- Transfer status reasons and statuses as FinalTest.aspx writes them (matched by name).
 INSERT INTO TransferRequestStatusReason (StatusReasonID, StatusReasonName) VALUES (1, 'Pending Approval'),
-  (2, 'Transfer Rejected'), (3, 'Transfer Material'), (4, 'Pending Dispatch');
+  (2, 'Transfer Rejected'), (3, 'Transfer Material'), (4, 'Pending Dispatch'), (5, 'Received');
 INSERT INTO TransferRequestStatus (StatusID, StatusName) VALUES (1, 'Open'), (2, 'On Hold');
 
 -- Roles as SiteMaster.Master shows their menus: 1-2 Requestor, 3-4 SCM, 5-6 Store, 7-8 TRC, 9 Admin.

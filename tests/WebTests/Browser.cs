@@ -260,11 +260,12 @@ public sealed class Chromium : IDisposable
             ? value.ToString() : r.ToString();
     }
 
-    /// <summary>Runs a script that posts back or navigates, then waits until <paramref name="until"/> holds on the page.</summary>
+    /// <summary>Runs a script that posts back or navigates, then waits until <paramref name="until"/> holds on the page
+    /// and no partial postback is running.</summary>
     public async Task Do(string js, string until)
     {
         await Eval($"setTimeout(() => {{ {js} }}, 0)");
-        await Until(until);
+        await Until($"({until}) && !(window.Sys && Sys.WebForms && Sys.WebForms.PageRequestManager.getInstance().get_isInAsyncPostBack())");
     }
 
     async Task Until(string condition)

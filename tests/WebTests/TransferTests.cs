@@ -37,15 +37,41 @@ public class TransferTests
     static string Check(Browser b, string grid, string text, string box) =>
         b.Find(grid).QuerySelectorAll("tr").Last(r => r.TextContent.Contains(text)).QuerySelector($"input[name$='${box}']").GetAttribute("name");
 
-    // Adds a log from a step's log panel and lists it there.
-    static void Log(Browser b, string reid, string open, string submit, string type, string title, string text, string view, string grid)
+    /// <summary>In chromium, through the UpdatePanels: in every section of a requisition Add log opens its form, and Submit
+    /// and View logs store and list the log where they have handlers (the All section's Submit has none); the dispatch
+    /// shows its challan on the page.</summary>
+    [Fact]
+    public async Task LogsInEverySectionAndTheChallanOnThePage()
     {
-        var t = "log" + Sfx();
-        b.Click(open);
-        b.Click(submit, (type, "Email"), (title, t), (text, "said"));
-        Assert.Equal("Email", Db.Scalar("select Log_Type from TransferRequestLogs where ReID = @p0 and Log_Title = @p1", reid, t));
-        b.Click(view);
-        Assert.Contains(t, b.Text(grid));
+        var (l, id) = TestData.User(9);
+        string uid = id.ToString(), u = Sfx(), reid = "TR" + u, from = "WH" + u;
+        var pid = Prod("P" + u);
+        var item = Item(pid, Wh(from), "A" + u, "A" + u, "Transfer");
+        Line(reid, uid, from, pid, "Pending Approval", 0, 0);
+        Line(reid, uid, from, Prod("Q" + u), "Transfer Rejected", 0, 1);
+        Final(reid, uid, from, pid, item, "Transfer Material");
+        using var ch = await Chromium.SignIn(l, l, F);
+        await ch.Do("f('Button13').click()", "f('GridRejectRequest')");
+        foreach (var (grid, box, open, type, title, text, submit, done, view, list) in new[] {
+            ("GridRejectRequest", "txtrejRequisition", "Button20", "DdlviewLog_Type", "txtLog_Title", "txtViewDescription", "btnSubmit", "Label38", "Button21", "GridRequesViewLog"),
+            ("GridViewPending", "txtRequisition", "Button10", "ddltype", "txtTitle", "txtLog_Description", "Button16", "LabelLogs", "Button9", "gvRemarks"),
+            ("gvCourier", "txtCRequisition", "Button18", "DropDownList2", "txtclogtitle", "txtCDescription", "Button23", "Label42", "Button22", "GridViewCourier"),
+            ("gvReceived", "txtReRequisition", "Button11", "DropDownList3", "txtRecTitle", "txtRecDescription", "Button25", "Label46", "Button12", "gridviewReceived"),
+            ("GridViewAll", "txtviewRequisition", "Button27", "DropDownList4", "TextBox8", "TextBox9", null, null, null, null) })
+        {
+            await ch.Do($"[...f('{grid}').querySelectorAll('a')].find(a => a.textContent == 'Select').click()", $"f('{box}').value == '{reid}'");
+            await ch.Do($"f('{open}').click()", $"f('{type}')");
+            if (submit == null) continue;
+            var t = "log" + Sfx();
+            await ch.Do($"f('{type}').value = 'Email'; f('{title}').value = '{t}'; f('{text}').value = 'said'; f('{submit}').click()", $"f('{done}').textContent.includes('added')");
+            Assert.Equal("Email", Db.Scalar("select Log_Type from TransferRequestLogs where ReID = @p0 and Log_Title = @p1", reid, t));
+            await ch.Do($"f('{view}').click()", $"f('{list}').innerText.includes('{t}')");
+            if (grid != "gvCourier") continue;
+            await ch.Do("f('ddlDeliveryType').value = 'Courier'; f('ddlProofType').value = 'Gate Pass'; f('txtDeliveryBy').value = 'Ravi'; f('txtProofNo').value = 'GP'; " +
+                "f('txtEndDate').value = '2024-06-01'; f('ddlETDTime').value = '14:00'; f('txtNote').value = 'n'; f('Button5').click()",
+                $"f('crvTransferDeliveryChallan').innerText.includes('{reid}')");
+            await ch.Do($"location.href = '{Browser.Root}{F}'", "f('gvReceived')");
+        }
     }
 
     [Fact]
@@ -74,12 +100,11 @@ public class TransferTests
     }
 
     [Fact]
-    public void ManagerApprovesTickedItemsIntoFinalTransferWithLog()
+    public void ManagerApprovesTickedItemsIntoFinalTransfer()
     {
         var (b, _, reid, from, pid, items, assets) = Seed("Available", "Pending Approval", 0);
         b.PostBack("GridViewPending", "Select$0");
         Assert.Equal((reid, from), (b.Val("txtRequisition"), b.Val("txtFromWareHouseName")));
-        Log(b, reid, "Button10", "Button16", "ddltype", "txtTitle", "txtLog_Description", "Button9", "gvRemarks");
         b.Click("Button15");
         b.Click("Button1", (Check(b, "Pending_Full_Request", assets[0], "CheckBox2"), "on"));
         var f = Db.Rows("select * from Final_transfer where ReID = @p0", reid).Single();
@@ -92,7 +117,7 @@ public class TransferTests
     }
 
     [Fact]
-    public void ManagerRejectsTickedProductWhichRequestorSeesAsRejectedWithLog()
+    public void ManagerRejectsTickedProductWhichRequestorSeesAsRejected()
     {
         var (b, uid, reid, from, pid, _, _) = Seed("Available", "Pending Approval", 0);
         var other = Prod("Q" + Sfx());
@@ -105,17 +130,15 @@ public class TransferTests
         b.Get(F).Click("Button13");
         b.PostBack("GridRejectRequest", "Select$0");
         Assert.Equal((reid, from, "Transfer Rejected"), (b.Val("txtrejRequisition"), b.Val("txtRejFrom"), b.Val("txtrejStatusReason")));
-        Log(b, reid, "Button20", "btnSubmit", "DdlviewLog_Type", "txtLog_Title", "txtViewDescription", "Button21", "GridRequesViewLog");
     }
 
     [Fact]
-    public void CourierDispatchRecordsReceiptAndWritesChallanWithLog()
+    public void CourierDispatchRecordsReceiptAndWritesChallan()
     {
         var (b, _, reid, from, _, _, assets) = Seed("Transfer", "Pending Approval", 1, "Transfer Material");
         b.PostBack("gvCourier", "Select$0");
         Assert.Equal((reid, from), (b.Val("txtCRequisition"), b.Val("txtCFromWareHouseName")));
         Assert.Contains(assets[1], b.Text("GridCourier"));
-        Log(b, reid, "Button18", "Button23", "DropDownList2", "txtclogtitle", "txtCDescription", "Button22", "GridViewCourier");
         b.Click("Button5", ("ddlDeliveryType", "Courier"), ("ddlProofType", "Gate Pass"), ("txtDeliveryBy", "Ravi"), ("txtProofNo", "GP" + reid), ("txtEndDate", "2024-06-01"), ("ddlETDTime", "14:00"), ("txtNote", "n"));
         Assert.Equal("Transaction is Ready For Dispatch", b.Text("LabelCourier"));
         Assert.Equal("Pending Dispatch", Db.Scalar("select StatusReasonName from Final_transfer where ReID = @p0", reid));
@@ -127,13 +150,22 @@ public class TransferTests
     }
 
     [Fact]
-    public void ReceiverOpensDispatchedRequestWithLog()
+    public void ReceiverTakesTheDispatchedItemsIntoTheTargetWarehouse()
     {
-        var (b, _, reid, from, _, _, _) = Seed("Transfer", "Pending Approval", 1, "Pending Dispatch");
+        var (b, _, reid, from, pid, _, _) = Seed("Transfer", "Pending Approval", 1, "Pending Dispatch");
+        var to = Wh("TO" + reid);
+        Db.Insert("update Internal_transfer set ToWareHouseID = @p0 where ReID = @p1", to, reid);
         b.PostBack("gvReceived", "Select$0");
         Assert.Equal((reid, from, "Target"), (b.Val("txtReRequisition"), b.Val("txtReFromWareHouseName"), b.Val("txtReToWareHouseName")));
         Assert.Contains(reid, b.Text("GridReceived"));
-        Log(b, reid, "Button11", "Button25", "DropDownList3", "txtRecTitle", "txtRecDescription", "Button12", "gridviewReceived");
+        Assert.False(b.Click("Button8", ("txtReceiverName", "x")).Has("txtReceiverName"));
+        b.PostBack("gvReceived", "Select$0");
+        b.Click("Button7", ("txtReceiverName", "Asha"), ("txtReceiverContact", "99"), ("txtActualDate", "2024-06-02"), ("DropDownList1", "10:00"));
+        Assert.Equal(new object[] { $"{to} Available", $"{Db.Scalar("select WareHouseID from WareHouse where WareHouseName = @p0", from)} Transfer" },
+            Db.Rows("select concat_ws(' ', Warehouse, ItemStatus) s from Product_Items where ProductID = @p0 order by ItemID", pid).Select(x => x["s"]));
+        Assert.Equal("Asha 99 2024-06-02 10:00", Db.Scalar("select concat_ws(' ', Receiver_Name, Receiver_Contact, Received_Date, Received_Time) from TransferReceipt where REID = @p0", reid));
+        Assert.Equal("Received", Db.Scalar("select StatusReasonName from Final_transfer where ReID = @p0", reid));
+        Assert.DoesNotContain(reid, b.Get(F).Find("gvReceived", true)?.TextContent ?? "");
     }
 
     [Fact]
@@ -202,7 +234,7 @@ public class TransferTests
     }
 
     [Fact]
-    public void TestMovesTickedRowsDown()
+    public void TestMovesTickedRowsDownAndBackUp()
     {
         var b = Browser.SignIn("admin", "admin");
         var u = Sfx();
@@ -213,5 +245,9 @@ public class TransferTests
         b.Click("btnMoveDown", (Check(b, "gvlist", $"P{u}a", "chk"), "on"), (Check(b, "gvlist", $"P{u}c", "chk"), "on"));
         Assert.Equal(new[] { $"P{u}b" }, b.Grid("gvlist").Skip(1).Select(r => r[2]));
         Assert.Equal(new[] { $"{pids[0]} P{u}a", $"{pids[2]} P{u}c" }, b.Grid("gvTranferRows").Skip(1).Select(r => r[1] + " " + r[2]));
+        b.Click("btnMoveUp", (Check(b, "gvTranferRows", $"P{u}c", "chk"), "on"));
+        Assert.Equal(new[] { $"P{u}a" }, b.Grid("gvTranferRows").Skip(1).Select(r => r[2]));
+        Assert.Equal(new[] { $"{pids[1]}|P{u}b|{wh}|WH{u}|Available|1|1", $"{pids[2]}|P{u}c|{wh}|WH{u}|Available|1|1" },
+            b.Grid("gvlist").Skip(1).Select(r => string.Join("|", r.Skip(1))));
     }
 }

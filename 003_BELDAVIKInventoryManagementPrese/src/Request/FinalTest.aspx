@@ -49,8 +49,7 @@
             <Columns><asp:TemplateField HeaderText="Items"><ItemTemplate><asp:Label ID="lblEmpID" runat="server" Text='<%# Eval("ProductID") %>' Visible="false" /><asp:GridView ID="gvReject_Child" runat="server" /></ItemTemplate></asp:TemplateField></Columns>
         </asp:GridView>
     </asp:Panel>
-    <asp:Panel ID="PnladdRequestLog" runat="server">
-        <asp:UpdatePanel ID="UpdatePanel7" runat="server"><ContentTemplate><div id="Div2" runat="server">
+    <asp:UpdatePanel ID="UpdatePanel7" runat="server"><ContentTemplate><asp:Panel ID="PnladdRequestLog" runat="server"><div id="Div2" runat="server">
             <asp:Label ID="Label35" runat="server" Text="Type" /> <asp:DropDownList ID="DdlviewLog_Type" runat="server"><asp:ListItem Value="">-- Select --</asp:ListItem><asp:ListItem>Call</asp:ListItem><asp:ListItem>Email</asp:ListItem><asp:ListItem>Note</asp:ListItem></asp:DropDownList>
             <asp:RequiredFieldValidator ID="RequiredFieldValidator1" runat="server" ControlToValidate="DdlviewLog_Type" ErrorMessage="Select the type" ValidationGroup="RejectLog" Display="Dynamic" />
             <asp:Label ID="Label36" runat="server" Text="Title" /> <asp:TextBox ID="txtLog_Title" runat="server" />
@@ -60,8 +59,7 @@
             <asp:Button ID="btnSubmit" runat="server" Text="Submit" OnClick="btnviewSubmit" ValidationGroup="RejectLog" />
             <asp:Button ID="Button19" runat="server" Text="Reset" OnClick="Button19_click" CausesValidation="false" />
             <asp:Label ID="Label38" runat="server" Visible="false" />
-        </div></ContentTemplate></asp:UpdatePanel>
-    </asp:Panel>
+        </div></asp:Panel></ContentTemplate></asp:UpdatePanel>
     <asp:Panel ID="PnlViewRequesLog" runat="server"><asp:GridView ID="GridRequesViewLog" runat="server" /></asp:Panel>
     <div id="Div12" runat="server">
         <asp:Button ID="Button31" runat="server" Text="Resubmit" CausesValidation="false" />
@@ -82,8 +80,7 @@
         <asp:Label ID="Label18" runat="server" Text="Status" /> <asp:TextBox ID="txtStatusreason" runat="server" />
         <asp:Label ID="Label19" runat="server" Text="Status reason" /> <asp:DropDownList ID="ddlStatusReason" runat="server" Enabled="false" />
     </asp:Panel>
-    <asp:Panel ID="Pnladdlogs" runat="server">
-        <asp:UpdatePanel ID="UpdatePanel6" runat="server"><ContentTemplate><div id="AddCaseLog" runat="server">
+    <asp:UpdatePanel ID="UpdatePanel6" runat="server"><ContentTemplate><asp:Panel ID="Pnladdlogs" runat="server"><div id="AddCaseLog" runat="server">
             <asp:Label ID="Label26" runat="server" Text="Type" /> <asp:DropDownList ID="ddltype" runat="server"><asp:ListItem Value="">-- Select --</asp:ListItem><asp:ListItem>Call</asp:ListItem><asp:ListItem>Email</asp:ListItem><asp:ListItem>Note</asp:ListItem></asp:DropDownList>
             <asp:RequiredFieldValidator ID="RequiredFieldValidator4" runat="server" ControlToValidate="ddltype" ErrorMessage="Select the type" ValidationGroup="ManagerLog" Display="Dynamic" />
             <asp:Label ID="Label27" runat="server" Text="Title" /> <asp:TextBox ID="txtTitle" runat="server" />
@@ -93,8 +90,7 @@
             <asp:Button ID="Button16" runat="server" Text="Submit" OnClick="Button16_click" ValidationGroup="ManagerLog" />
             <asp:Button ID="Button17" runat="server" Text="Reset" OnClick="Button17_click" CausesValidation="false" />
             <asp:Label ID="LabelLogs" runat="server" Visible="false" />
-        </div></ContentTemplate></asp:UpdatePanel>
-    </asp:Panel>
+        </div></asp:Panel></ContentTemplate></asp:UpdatePanel>
     <asp:Panel ID="Pnlviewlogs" runat="server" Visible="false"><asp:GridView ID="gvRemarks" runat="server" /></asp:Panel>
     <asp:GridView ID="Pending_Full_Request" runat="server" OnRowDataBound="gvEmployeeDetails_OnRowDataBound">
         <Columns><asp:TemplateField HeaderText="Items"><ItemTemplate>
@@ -132,8 +128,7 @@
         <asp:Label ID="Label13" runat="server" Text="To" /> <asp:TextBox ID="txtCToWareHouseName" runat="server" />
         <asp:Button ID="Button22" runat="server" Text="View logs" OnClick="Courier_view" CausesValidation="false" />
     </asp:Panel>
-    <asp:Panel ID="PnladdCourier" runat="server">
-        <asp:UpdatePanel ID="UpdatePanel8" runat="server"><ContentTemplate><div id="Div9" runat="server">
+    <asp:UpdatePanel ID="UpdatePanel8" runat="server"><ContentTemplate><asp:Panel ID="PnladdCourier" runat="server"><div id="Div9" runat="server">
             <asp:Label ID="Label39" runat="server" Text="Type" /> <asp:DropDownList ID="DropDownList2" runat="server"><asp:ListItem Value="">-- Select --</asp:ListItem><asp:ListItem>Call</asp:ListItem><asp:ListItem>Email</asp:ListItem><asp:ListItem>Note</asp:ListItem></asp:DropDownList>
             <asp:RequiredFieldValidator ID="RequiredFieldValidator18" runat="server" ControlToValidate="DropDownList2" ErrorMessage="Select the type" ValidationGroup="CourierLog" Display="Dynamic" />
             <asp:Label ID="Label40" runat="server" Text="Title" /> <asp:TextBox ID="txtclogtitle" runat="server" />
@@ -143,8 +138,7 @@
             <asp:Button ID="Button23" runat="server" Text="Submit" OnClick="btnCourierSubmit" ValidationGroup="CourierLog" />
             <asp:Button ID="Button24" runat="server" Text="Reset" OnClick="btnCourierclick" CausesValidation="false" />
             <asp:Label ID="Label42" runat="server" Visible="false" />
-        </div></ContentTemplate></asp:UpdatePanel>
-    </asp:Panel>
+        </div></asp:Panel></ContentTemplate></asp:UpdatePanel>
     <asp:Panel ID="PnlViewCourier" runat="server"><asp:GridView ID="GridViewCourier" runat="server" /></asp:Panel>
     <asp:GridView ID="GridCourier" runat="server" OnRowDataBound="GridCourier_OnRowDataBound">
         <Columns><asp:TemplateField HeaderText="Items"><ItemTemplate><asp:Label ID="lblEmpID" runat="server" Text='<%# Eval("ProductID") %>' Visible="false" /><asp:GridView ID="gvCourier_Child" runat="server" /></ItemTemplate></asp:TemplateField></Columns>
@@ -171,7 +165,7 @@
         <asp:Button ID="Button6" runat="server" Text="Cancel" OnClick="challan_cancel" CausesValidation="false" />
         <asp:Label ID="LabelCourier" runat="server" />
     </div>
-    </div></ContentTemplate></asp:UpdatePanel>
+    </div></ContentTemplate><Triggers><asp:PostBackTrigger ControlID="Button5" /></Triggers></asp:UpdatePanel>
 
     <asp:UpdatePanel ID="UpdatePanel4" runat="server"><ContentTemplate><div id="div5" runat="server">
     <h3>Receive</h3>
@@ -184,8 +178,7 @@
         <asp:Label ID="Label17" runat="server" Text="To" /> <asp:TextBox ID="txtReToWareHouseName" runat="server" />
         <asp:Button ID="Button12" runat="server" Text="View logs" OnClick="Button12_click" CausesValidation="false" />
     </asp:Panel>
-    <asp:Panel ID="PnladdReceived" runat="server">
-        <asp:UpdatePanel ID="UpdatePanel9" runat="server"><ContentTemplate><div id="Div10" runat="server">
+    <asp:UpdatePanel ID="UpdatePanel9" runat="server"><ContentTemplate><asp:Panel ID="PnladdReceived" runat="server"><div id="Div10" runat="server">
             <asp:Label ID="Label43" runat="server" Text="Type" /> <asp:DropDownList ID="DropDownList3" runat="server"><asp:ListItem Value="">-- Select --</asp:ListItem><asp:ListItem>Call</asp:ListItem><asp:ListItem>Email</asp:ListItem><asp:ListItem>Note</asp:ListItem></asp:DropDownList>
             <asp:RequiredFieldValidator ID="RequiredFieldValidator21" runat="server" ControlToValidate="DropDownList3" ErrorMessage="Select the type" ValidationGroup="ReceiveLog" Display="Dynamic" />
             <asp:Label ID="Label44" runat="server" Text="Title" /> <asp:TextBox ID="txtRecTitle" runat="server" />
@@ -195,8 +188,7 @@
             <asp:Button ID="Button25" runat="server" Text="Submit" OnClick="btnReceiverSubmit" ValidationGroup="ReceiveLog" />
             <asp:Button ID="Button26" runat="server" Text="Reset" OnClick="btnReceiverReset" CausesValidation="false" />
             <asp:Label ID="Label46" runat="server" Visible="false" />
-        </div></ContentTemplate></asp:UpdatePanel>
-    </asp:Panel>
+        </div></asp:Panel></ContentTemplate></asp:UpdatePanel>
     <asp:Panel ID="PnlViewReceived" runat="server"><asp:GridView ID="gridviewReceived" runat="server" /></asp:Panel>
     <asp:GridView ID="GridReceived" runat="server" />
     <div id="Div7" runat="server">
@@ -210,8 +202,8 @@
         <asp:RequiredFieldValidator ID="RequiredFieldValidator9" runat="server" ControlToValidate="DropDownList1" ErrorMessage="Select the time" ValidationGroup="Receive" Display="Dynamic" />
     </div>
     <div id="Div6" runat="server">
-        <asp:Button ID="Button7" runat="server" Text="Received" ValidationGroup="Receive" />
-        <asp:Button ID="Button8" runat="server" Text="Cancel" CausesValidation="false" />
+        <asp:Button ID="Button7" runat="server" Text="Received" OnClick="Received_click" ValidationGroup="Receive" />
+        <asp:Button ID="Button8" runat="server" Text="Cancel" OnClick="challan_cancel" CausesValidation="false" />
     </div>
     </div></ContentTemplate></asp:UpdatePanel>
 
@@ -228,8 +220,7 @@
         <asp:Label ID="Label33" runat="server" Text="Status" /> <asp:TextBox ID="txtviewStatus" runat="server" />
         <asp:Label ID="Label34" runat="server" Text="Status reason" /> <asp:TextBox ID="txtviewStatusReason" runat="server" />
     </asp:Panel>
-    <asp:Panel ID="Pnladd" runat="server">
-        <asp:UpdatePanel ID="UpdatePanel10" runat="server"><ContentTemplate><div id="Div11" runat="server">
+    <asp:UpdatePanel ID="UpdatePanel10" runat="server"><ContentTemplate><asp:Panel ID="Pnladd" runat="server"><div id="Div11" runat="server">
             <asp:Label ID="Label47" runat="server" Text="Type" /> <asp:DropDownList ID="DropDownList4" runat="server"><asp:ListItem Value="">-- Select --</asp:ListItem><asp:ListItem>Call</asp:ListItem><asp:ListItem>Email</asp:ListItem><asp:ListItem>Note</asp:ListItem></asp:DropDownList>
             <asp:RequiredFieldValidator ID="RequiredFieldValidator24" runat="server" ControlToValidate="DropDownList4" ErrorMessage="Select the type" ValidationGroup="AllLog" Display="Dynamic" />
             <asp:Label ID="Label48" runat="server" Text="Title" /> <asp:TextBox ID="TextBox8" runat="server" />
@@ -239,8 +230,7 @@
             <asp:Button ID="Button29" runat="server" Text="Submit" ValidationGroup="AllLog" />
             <asp:Button ID="Button30" runat="server" Text="Reset" CausesValidation="false" />
             <asp:Label ID="Label50" runat="server" />
-        </div></ContentTemplate></asp:UpdatePanel>
-    </asp:Panel>
+        </div></asp:Panel></ContentTemplate></asp:UpdatePanel>
     <asp:Panel ID="Pnlall" runat="server"><asp:GridView ID="gridview1" runat="server" /></asp:Panel>
     <asp:GridView ID="GridViewallRequest" runat="server" OnRowDataBound="gvViewallDetails_OnRowDataBound">
         <Columns><asp:TemplateField HeaderText="Items"><ItemTemplate><asp:Label ID="lblEmpID" runat="server" Text='<%# Eval("ProductID") %>' Visible="false" /><asp:GridView ID="gvView_Child" runat="server" /></ItemTemplate></asp:TemplateField></Columns>

@@ -976,6 +976,35 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
         }
 
 
+        protected void Received_click(object sender, EventArgs e)
+        {
+            // Records the receipt, moves the requisition's items to the target warehouse as
+            // available stock and marks the requisition received, so it leaves the receive list.
+            SqlConnection con = new SqlConnection(strconn);
+            con.Open();
+            SqlCommand com = new SqlCommand("Insert Into TransferReceipt(REID, Receiver_Name, Receiver_Contact, Received_Date, Received_Time) values(@REID, @Receiver_Name, @Receiver_Contact, @Received_Date, @Received_Time)", con);
+            com.Parameters.AddWithValue("@REID", txtReRequisition.Text);
+            com.Parameters.AddWithValue("@Receiver_Name", txtReceiverName.Text);
+            com.Parameters.AddWithValue("@Receiver_Contact", txtReceiverContact.Text);
+            com.Parameters.AddWithValue("@Received_Date", txtActualDate.Text);
+            com.Parameters.AddWithValue("@Received_Time", DropDownList1.SelectedItem.Text);
+            com.ExecuteNonQuery();
+            SqlCommand com1 = new SqlCommand("Update Product_Items Set Warehouse=(Select MAX(ToWareHouseID) from Internal_transfer where ReID=@ReID), ItemStatus='Available' where ItemID in (Select ItemID from Final_transfer where ReID=@ReID)", con);
+            com1.Parameters.AddWithValue("@ReID", txtReRequisition.Text);
+            com1.ExecuteNonQuery();
+            SqlCommand com2 = new SqlCommand("Update Final_transfer Set StatusReasonName=@StatusReasonName where ReID=@ReID", con);
+            com2.Parameters.AddWithValue("@ReID", txtReRequisition.Text);
+            com2.Parameters.AddWithValue("@StatusReasonName", "Received");
+            com2.ExecuteNonQuery();
+            con.Close();
+            txtReceiverName.Text = "";
+            txtReceiverContact.Text = "";
+            txtActualDate.Text = "";
+            DropDownList1.SelectedIndex = 0;
+            Div7.Visible = false;
+            Div6.Visible = false;
+            Receiver();
+        }
         protected void Button11_click(object sender, EventArgs e)
         {
             PnladdReceived.Visible = true;

@@ -76,5 +76,5 @@
         <asp:Button ID="btnAddCaseLog" runat="server" Text="Add log" ValidationGroup="CaseLog" />
     </asp:Panel>
     <asp:Panel ID="pnlViewCaseLogs" runat="server"><asp:GridView ID="GridView1" runat="server" /></asp:Panel>
-    </ContentTemplate></asp:UpdatePanel>
+    </ContentTemplate><Triggers><asp:PostBackTrigger ControlID="Button1" /></Triggers></asp:UpdatePanel>
 </asp:Content>

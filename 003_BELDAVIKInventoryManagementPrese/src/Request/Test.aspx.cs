@@ -198,9 +198,8 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             {
                 if (((CheckBox)gvr.FindControl("chk")).Checked) //checking for CheckBox true
                 {
-                    // Adds three values: the key from the source grid at the same index, the
-                    // ProductID label text, and "0"; the table must accept this shape.
-                    dtFirst.Rows.Add(gvlist.DataKeys[gvr.DataItemIndex].Value, ((Label)gvr.FindControl("ProductID")).Text, "0");
+                    // Copies the whole row of the transfer table back, as Move down copies it there.
+                    dtFirst.ImportRow(dtSecond.Rows[gvr.DataItemIndex - deleteRowCounter]);
                     dtSecond.Rows.RemoveAt(gvr.DataItemIndex - deleteRowCounter);
                     deleteRowCounter++;
                    
