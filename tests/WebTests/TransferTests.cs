@@ -38,8 +38,8 @@ public class TransferTests
         b.Find(grid).QuerySelectorAll("tr").Last(r => r.TextContent.Contains(text)).QuerySelector($"input[name$='${box}']").GetAttribute("name");
 
     /// <summary>In chromium, through the UpdatePanels: in every section of a requisition Add log opens its form, and Submit
-    /// and View logs store and list the log where they have handlers (the All section's Submit has none); the dispatch
-    /// shows its challan on the page.</summary>
+    /// and View logs store and list the log, All's View logs lists the logs of every section, an empty Submit is stopped
+    /// by the validators and Reset empties the form; the dispatch shows its challan on the page.</summary>
     [Fact]
     public async Task LogsInEverySectionAndTheChallanOnThePage()
     {
@@ -51,21 +51,31 @@ public class TransferTests
         Line(reid, uid, from, Prod("Q" + u), "Transfer Rejected", 0, 1);
         Final(reid, uid, from, pid, item, "Transfer Material");
         using var ch = await Chromium.SignIn(l, l, F);
+        var titles = new List<string>();
         await ch.Do("f('Button13').click()", "f('GridRejectRequest')");
         foreach (var (grid, box, open, type, title, text, submit, done, view, list) in new[] {
             ("GridRejectRequest", "txtrejRequisition", "Button20", "DdlviewLog_Type", "txtLog_Title", "txtViewDescription", "btnSubmit", "Label38", "Button21", "GridRequesViewLog"),
             ("GridViewPending", "txtRequisition", "Button10", "ddltype", "txtTitle", "txtLog_Description", "Button16", "LabelLogs", "Button9", "gvRemarks"),
             ("gvCourier", "txtCRequisition", "Button18", "DropDownList2", "txtclogtitle", "txtCDescription", "Button23", "Label42", "Button22", "GridViewCourier"),
             ("gvReceived", "txtReRequisition", "Button11", "DropDownList3", "txtRecTitle", "txtRecDescription", "Button25", "Label46", "Button12", "gridviewReceived"),
-            ("GridViewAll", "txtviewRequisition", "Button27", "DropDownList4", "TextBox8", "TextBox9", null, null, null, null) })
+            ("GridViewAll", "txtviewRequisition", "Button27", "DropDownList4", "TextBox8", "TextBox9", "Button29", "Label50", "Button28", "gridview1") })
         {
             await ch.Do($"[...f('{grid}').querySelectorAll('a')].find(a => a.textContent == 'Select').click()", $"f('{box}').value == '{reid}'");
             await ch.Do($"f('{open}').click()", $"f('{type}')");
-            if (submit == null) continue;
             var t = "log" + Sfx();
+            titles.Add(t);
             await ch.Do($"f('{type}').value = 'Email'; f('{title}').value = '{t}'; f('{text}').value = 'said'; f('{submit}').click()", $"f('{done}').textContent.includes('added')");
             Assert.Equal("Email", Db.Scalar("select Log_Type from TransferRequestLogs where ReID = @p0 and Log_Title = @p1", reid, t));
             await ch.Do($"f('{view}').click()", $"f('{list}').innerText.includes('{t}')");
+            if (grid == "GridViewAll")
+            {
+                var listed = await ch.Eval($"f('{list}').innerText");
+                Assert.All(titles, x => Assert.Contains(x, listed));
+                await ch.Do($"f('{open}').click()", $"f('{submit}')");
+                await ch.Do($"f('{submit}').click()", "f('RequiredFieldValidator24').style.display != 'none' && f('RequiredFieldValidator25').style.display != 'none' && f('RequiredFieldValidator26').style.display != 'none'");
+                await ch.Do($"f('{type}').value = 'Call'; f('{title}').value = 't'; f('{text}').value = 'd'; f('Button30').click()", $"(f('{type}').value + f('{title}').value + f('{text}').value).trim() == ''");
+                Assert.Equal(5L, Convert.ToInt64(Db.Scalar("select count(*) from TransferRequestLogs where ReID = @p0", reid)));
+            }
             if (grid != "gvCourier") continue;
             await ch.Do("f('ddlDeliveryType').value = 'Courier'; f('ddlProofType').value = 'Gate Pass'; f('txtDeliveryBy').value = 'Ravi'; f('txtProofNo').value = 'GP'; " +
                 "f('txtEndDate').value = '2024-06-01'; f('ddlETDTime').value = '14:00'; f('txtNote').value = 'n'; f('Button5').click()",

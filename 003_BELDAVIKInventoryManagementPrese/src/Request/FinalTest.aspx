@@ -227,8 +227,8 @@
             <asp:RequiredFieldValidator ID="RequiredFieldValidator25" runat="server" ControlToValidate="TextBox8" ErrorMessage="Enter the title" ValidationGroup="AllLog" Display="Dynamic" />
             <asp:Label ID="Label49" runat="server" Text="Description" /> <asp:TextBox ID="TextBox9" runat="server" TextMode="MultiLine" />
             <asp:RequiredFieldValidator ID="RequiredFieldValidator26" runat="server" ControlToValidate="TextBox9" ErrorMessage="Enter the description" ValidationGroup="AllLog" Display="Dynamic" />
-            <asp:Button ID="Button29" runat="server" Text="Submit" ValidationGroup="AllLog" />
-            <asp:Button ID="Button30" runat="server" Text="Reset" CausesValidation="false" />
+            <asp:Button ID="Button29" runat="server" Text="Submit" OnClick="Button29_click" ValidationGroup="AllLog" />
+            <asp:Button ID="Button30" runat="server" Text="Reset" OnClick="Button30_click" CausesValidation="false" />
             <asp:Label ID="Label50" runat="server" />
         </div></asp:Panel></ContentTemplate></asp:UpdatePanel>
     <asp:Panel ID="Pnlall" runat="server"><asp:GridView ID="gridview1" runat="server" /></asp:Panel>

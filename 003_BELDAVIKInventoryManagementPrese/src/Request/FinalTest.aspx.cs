@@ -1199,6 +1199,44 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
         {
             Pnladd.Visible = false;
             Pnlall.Visible = true;
+            SqlConnection con = new SqlConnection(strconn);
+            con.Open();
+            string ss = txtviewRequisition.Text;
+            SqlCommand com = new SqlCommand("Select * from TransferRequestLogs Where REID=@REID", con);
+            com.Parameters.AddWithValue("@REID", ss);
+            DataTable dt = new DataTable();
+            int i = com.ExecuteNonQuery();
+            con.Close();
+            SqlDataAdapter sqlda = new SqlDataAdapter(com);
+            sqlda.Fill(dt);
+            gridview1.DataSource = dt;
+            gridview1.DataBind();
+        }
+        protected void Button29_click(object sender, EventArgs e)
+        {
+            SqlConnection con = new SqlConnection(strconn);
+            con.Open();
+            int IsActive = 1;
+            DateTime Created_on = Convert.ToDateTime(System.DateTime.Now);
+            SqlCommand com1 = new SqlCommand("Insert into TransferRequestLogs (ReID, Log_Type, Log_Title, Log_Description, Created_on, Isactive) values (@ReID, @Log_Type, @Log_Title, @Log_Description, @Created_on, @Isactive)", con);
+            com1.Parameters.AddWithValue("REID", txtviewRequisition.Text);
+            com1.Parameters.AddWithValue("Log_Type", DropDownList4.SelectedItem.Text);
+            com1.Parameters.AddWithValue("Log_Title", TextBox8.Text);
+            com1.Parameters.AddWithValue("Log_Description", TextBox9.Text);
+            com1.Parameters.AddWithValue("Created_on", Created_on);
+            com1.Parameters.AddWithValue("Isactive", IsActive);
+            int i1 = com1.ExecuteNonQuery();
+            con.Close();
+            Label50.Text = "Logs Data is added Successfully";
+            DropDownList4.SelectedIndex = 0;
+            TextBox8.Text = "";
+            TextBox9.Text = "";
+        }
+        protected void Button30_click(object sender, EventArgs e)
+        {
+            DropDownList4.SelectedIndex = 0;
+            TextBox8.Text = "";
+            TextBox9.Text = "";
         }
     }
 }
