@@ -50,7 +50,8 @@ namespace BELDAVIK.InventoryManagement.Presentation
                 {
                     FormsIdentity identity = (FormsIdentity)HttpContext.Current.User.Identity;
 
-                    string[] roles = new String[] { "Admin", "SCM", "Store", "TRC", "Purchase" };
+                    // The user's own roles, as the forms ticket carries them; none when it carries none.
+                    string[] roles = identity.Ticket.UserData.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
 
                     HttpContext.Current.User = new GenericPrincipal(identity, roles);
                 }

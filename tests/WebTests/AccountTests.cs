@@ -21,6 +21,9 @@ public class AccountTests
         var user = "u" + Sfx();
         var b = Register(user, "?ReturnUrl=%2fAbout.aspx");
         Assert.EndsWith("/About.aspx", b.Url.AbsolutePath);
+        // A return address off the site is not followed: the start page opens.
+        var off = Register("u" + Sfx(), "?ReturnUrl=http%3a%2f%2fother.example%2fAbout.aspx");
+        Assert.Equal((new Uri(Browser.Root).Authority, "/"), (off.Url.Authority, off.Url.AbsolutePath));
         Assert.Equal(user + "@x.test", Db.Scalar("SELECT m.Email FROM aspnet_Membership m JOIN aspnet_Users u ON u.UserId = m.UserId WHERE u.UserName = @p0", user));
         var again = Register(user.ToUpper());
         Assert.EndsWith("/Account/Register.aspx", again.Url.AbsolutePath);

@@ -12,7 +12,13 @@ namespace BELDAVIK.InventoryManagement.Presentation.Account
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            RegisterUser.ContinueDestinationPageUrl = Request.QueryString["ReturnUrl"];
+            // Only a path on this site is taken as the page to return to; any other address is
+            // dropped, and the start page opens instead.
+            string returnUrl = Request.QueryString["ReturnUrl"];
+            if (returnUrl != null && returnUrl.StartsWith("/") && !returnUrl.StartsWith("//") && !returnUrl.StartsWith("/\\"))
+            {
+                RegisterUser.ContinueDestinationPageUrl = returnUrl;
+            }
         }
 
         protected void RegisterUser_CreatedUser(object sender, EventArgs e)
