@@ -37,6 +37,10 @@ public class TransferTests
     static string Check(Browser b, string grid, string text, string box) =>
         b.Find(grid).QuerySelectorAll("tr").Last(r => r.TextContent.Contains(text)).QuerySelector($"input[name$='${box}']").GetAttribute("name");
 
+    // Picks a state, then the prompt again, in both state lists, as a user may.
+    static Browser Prompts(Browser b) =>
+        new[] { "ddlState1", "ddlState2" }.Aggregate(b, (x, list) => x.Change(list, "1").Change(list, x.Find(list).QuerySelector("option").GetAttribute("value")));
+
     /// <summary>In chromium, through the UpdatePanels: in every section of a requisition Add log opens its form, and Submit
     /// and View logs store and list the log, All's View logs lists the logs of every section, an empty Submit is stopped
     /// by the validators and Reset empties the form; the dispatch shows its challan on the page.</summary>
@@ -96,7 +100,12 @@ public class TransferTests
         b.Get(F).Change("txtStartDate", "2024-05-01");
         var reid = b.Val("txtRequisitionid");
         Assert.Equal(Db.Scalar("select max(SerialNo) from Requisition_receipt").ToString(), reid);
-        b.Change("ddlState1", "1").Change("ddlWarehouse", from.ToString()).Change("ddlState2", "1");
+        Prompts(b).Change("ddlState1", "1").Change("ddlWarehouse", from.ToString());
+        var first = Check(b, "gvlist", $"P{u}10", "chkRow");
+        b.Click("Button3", ("txtRequisition_Decription", "desc" + u), (first, "on"));
+        Assert.Equal("Select the target warehouse", b.Text("LblResult"));
+        Assert.Equal(0L, Db.Scalar("select count(*) from Internal_transfer where Requisition_Decription = @p0", "desc" + u));
+        b.Change("ddlState2", "1", (first, null));
         b.PostBack("gvlist", "Page$2", (Check(b, "gvlist", $"P{u}11", "chkRow"), "on"));
         Assert.Contains($"P{u}20", b.Text("gvlist"));
         b.PostBack("gvlist", "Page$1");
@@ -222,9 +231,12 @@ public class TransferTests
         Item(pid, from, "A" + u, "A" + u);
         b.Get("Request/InternalTransfer.aspx").Change("txtStartDate", "2024-05-01");
         var reid = b.Val("txtRequisitionid");
-        b.Change("ddlState1", "1").Change("ddlWarehouse", from.ToString()).Change("ddlState2", "1");
+        b.Change("ddlState1", "1").Change("ddlWarehouse", from.ToString());
         var chk = Check(b, "gvlist", "P" + u, "chkSelect");
         b.PostBack(chk, "", (chk, "on"));
+        Assert.Contains("alert('Select the target warehouse')", b.Click("Button3", ("txtRequisition_Decription", "desc" + u)).Html);
+        Assert.Equal(0L, Db.Scalar("select count(*) from Internal_transfer where Requisition_Decription = @p0", "desc" + u));
+        b.Change("ddlState2", "1");
         b.Click("Button3", ("txtRequisition_Decription", "desc" + u), ("ddlWarehouse2", to.ToString()), (Check(b, "gvlist", "P" + u, "txtQty"), "1"));
         Assert.Equal($"{reid} {pid} WH{u} {to} TO{u} 1 {uid} 1 0", Db.Scalar("select concat_ws(' ', ReID, ProductID, WareHouseName, ToWareHouseID, ToWareHouseName, RequireQty, UserID, IsActive, Approve) from Internal_transfer where Requisition_Decription = @p0", "desc" + u));
     }
@@ -259,5 +271,28 @@ public class TransferTests
         Assert.Equal(new[] { $"P{u}a" }, b.Grid("gvTranferRows").Skip(1).Select(r => r[2]));
         Assert.Equal(new[] { $"{pids[1]}|P{u}b|{wh}|WH{u}|Available|1|1", $"{pids[2]}|P{u}c|{wh}|WH{u}|Available|1|1" },
             b.Grid("gvlist").Skip(1).Select(r => string.Join("|", r.Skip(1))));
+    }
+
+    /// <summary>Test.aspx: the prompts of the state lists, Move down from the second page, and each grid paging over its own rows.</summary>
+    [Fact]
+    public void TestPagesBothGridsOverTheirOwnRows()
+    {
+        var b = Browser.SignIn("admin", "admin");
+        var u = Sfx();
+        var wh = Wh("WH" + u);
+        var names = "abcdefghijkl".Select(n => $"P{u}{n}").ToArray();
+        foreach (var n in names) Item(Prod(n), wh, "A" + n, "A" + n);
+        Prompts(b.Get("Request/Test.aspx")).Change("ddlState1", "1").Change("ddlWarehouse", wh.ToString());
+        b.PostBack("gvlist", "Page$2").Click("btnMoveDown", (Check(b, "gvlist", names[11], "chk"), "on"));
+        Assert.Equal(new[] { names[11] }, b.Grid("gvTranferRows").Skip(1).Select(r => r[2]));
+        b.PostBack("gvlist", "Page$1").PostBack("gvlist", "Page$2");
+        Assert.Equal(new[] { names[10] }, b.Grid("gvlist").Skip(1).Where(r => r.Count > 2).Select(r => r[2]));
+        b.PostBack("gvlist", "Page$1").Click("btnMoveDown", names.Take(10).Select(n => (Check(b, "gvlist", n, "chk"), "on")).ToArray());
+        Assert.Equal(new[] { names[10] }, b.Grid("gvlist").Skip(1).Select(r => r[2]));
+        b.PostBack("gvTranferRows", "Page$2");
+        Assert.Equal(new[] { names[9] }, b.Grid("gvTranferRows").Skip(1).Where(r => r.Count > 2).Select(r => r[2]));
+        Assert.Equal(new[] { names[10] }, b.Grid("gvlist").Skip(1).Select(r => r[2]));
+        b.Click("btnMoveUp", (Check(b, "gvTranferRows", names[9], "chk"), "on"));
+        Assert.Equal(new[] { names[10], names[9] }, b.Grid("gvlist").Skip(1).Select(r => r[2]));
     }
 }

@@ -66,7 +66,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             ddlState1.DataValueField = "StateID";
             ddlState1.DataTextField = "StateName";
             ddlState1.DataBind();
-            ddlState1.Items.Insert(0, new ListItem("Select State"));
+            ddlState1.Items.Insert(0, new ListItem("Select State", "0"));
         }
         private void PopulateStates2()
         {
@@ -74,7 +74,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             ddlState2.DataValueField = "StateID";
             ddlState2.DataTextField = "StateName";
             ddlState2.DataBind();
-            ddlState2.Items.Insert(0, new ListItem("Select State"));
+            ddlState2.Items.Insert(0, new ListItem("Select State", "0"));
            
         }
         protected void ddlState_SelectedIndexChanged(object sender, EventArgs e)
@@ -243,6 +243,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                 SqlDataAdapter sqlda = new SqlDataAdapter(cmd);
                 sqlda.Fill(ds);
                 cmd.ExecuteNonQuery();
+                com.Close();
                 gvReject_Child.DataSource = ds;
                 gvReject_Child.DataBind();
             }
@@ -271,6 +272,14 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
         }
         protected void Button3_Click(object sender, EventArgs e)
         {
+            // The target warehouse list is empty until a target state is chosen, and its index 0
+            // is the prompt: without a target warehouse nothing is saved.
+            if (ddlWarehouse2.SelectedIndex < 1)
+            {
+                LblResult.Visible = true;
+                LblResult.Text = "Select the target warehouse";
+                return;
+            }
             SqlConnection con = new SqlConnection(strconn);
             con.Open();
             foreach (GridViewRow row in gvlist.Rows)
@@ -474,7 +483,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                 scr.ScrStatusReasonName(editedid);
                 DataTable Dt = scr.ScrStatusReasonName(editedid);
                 ddlStatusReason.DataSource = Dt;
-                ddlState1.DataValueField = "StatusReasonID";
+                ddlStatusReason.DataValueField = "StatusReasonID";
                 ddlStatusReason.DataTextField = "StatusReasonName";
                 ddlStatusReason.DataBind();
             }
@@ -603,6 +612,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                     }
                 }
             }
+            con.Close();
 
             LabelResult.Text = "Data Approve Successfully";
         }
@@ -651,6 +661,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                   ScriptManager.RegisterStartupScript(this, this.GetType(), "script", "alert('Transaction is Cancelled Successfully ...');", true);
                 }
             }
+            con.Close();
         }
         protected void Cancel_Click(object sender, EventArgs e)
         {
@@ -680,6 +691,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                     ScriptManager.RegisterStartupScript(this, this.GetType(), "script", "alert('Transaction is Cancelled Successfully ...');", true);
                 }
             }
+            con.Close();
         }
         protected void Can_Click(object sender, EventArgs e)
         {
@@ -816,6 +828,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             com1.Parameters.AddWithValue("@ETD", ddlETDTime.SelectedItem.Text);
             com.CommandType = CommandType.Text;
             int i2 = com1.ExecuteNonQuery();
+            con.Close();
             LabelCourier.Text = "Transaction is Ready For Dispatch";
             string reqid = txtCRequisition.Text;
             GenerateDC(reqid);

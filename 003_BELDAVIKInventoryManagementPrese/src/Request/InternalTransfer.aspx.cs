@@ -228,11 +228,12 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             //Only if row doesn't exists, add the newly selected row
             if (dr.Length <= 0)
             {
-                // ProductID and WareHouseID are not set on the new row.
                 dt.Rows.Add();
                 int i = dt.Rows.Count - 1;
 
 
+                dt.Rows[i]["ProductID"] = gvRow.Cells[1].Text;
+                dt.Rows[i]["WareHouseID"] = gvRow.Cells[3].Text;
                 dt.Rows[i]["ProductName"] = gvRow.Cells[2].Text;
                 dt.Rows[i]["WareHouseName"] = gvRow.Cells[4].Text;
                 dt.Rows[i]["ItemStatus"] = gvRow.Cells[5].Text;
@@ -323,8 +324,6 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                                          string lblToWareHouseID, string lblToWareHouseName, string lblItemStatus, string lblTotalQuantity, string lblAvailableQuantity, string lblRequireQuantity, string UserID, int IsActive, int Approve, DateTime CreatedOn, string CreatedBy)
         {
 
-            // The connection is closed only after a successful insert; if the command throws, it
-            // stays open.
             SqlConnection conn = new SqlConnection(strconn);
 
             try
@@ -351,13 +350,16 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                 cmd.Parameters.AddWithValue("@CreatedOn", CreatedOn);
                 cmd.Parameters.AddWithValue("@CreatedBy", CreatedBy);
                 cmd.ExecuteNonQuery();
-                conn.Close();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                // Errors are written into the page response, and the caller goes on to the next
-                // row.
-                Response.Write(ex.ToString());
+                // The row is not stored; the caller goes on to the next row and then reports the
+                // failure, without the error's details.
+                insertFailed = true;
+            }
+            finally
+            {
+                conn.Close();
             }
 
 
@@ -369,6 +371,13 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
 
         protected void Button3_Click(object sender, EventArgs e)
         {
+            // The target warehouse list is empty until a target state is chosen, and its index 0
+            // is the prompt: without a target warehouse nothing is saved.
+            if (ddlWarehouse2.SelectedIndex < 1)
+            {
+                ScriptManager.RegisterStartupScript(this, this.GetType(), "script", "alert('Select the target warehouse');", true);
+                return;
+            }
             // One insert runs per ticked row; every row shares the same requisition id,
             // description and target warehouse.
             foreach (GridViewRow gvRow in gvlist.Rows)
@@ -404,8 +413,8 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
 
                 }
             }
-            // The success alert shows even if no row was ticked or an insert failed.
-            string script = "alert('Data is added Successfully...');";
+            // The success alert shows even if no row was ticked, but not when an insert failed.
+            string script = insertFailed ? "alert('Some rows could not be added');" : "alert('Data is added Successfully...');";
             ScriptManager.RegisterStartupScript(this, this.GetType(), "script", script, true);
             DataTable dt = new DataTable();
             dt = null;
@@ -421,6 +430,11 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
         /// every request.
         /// </summary>
         int select;
+
+        /// <summary>
+        /// Set by InsertData when a row could not be stored.
+        /// </summary>
+        bool insertFailed;
 
          protected void gvTickets_SelectedIndexChanging(object sender, EventArgs e)
         {

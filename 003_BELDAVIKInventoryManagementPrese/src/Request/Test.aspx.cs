@@ -50,7 +50,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             ddlState1.DataValueField = "StateID";
             ddlState1.DataTextField = "StateName";
             ddlState1.DataBind();
-            ddlState1.Items.Insert(0, new ListItem("Select State"));
+            ddlState1.Items.Insert(0, new ListItem("Select State", "0"));
         }
 
         private void PopulateStates2()
@@ -59,12 +59,11 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             ddlState2.DataValueField = "StateID";
             ddlState2.DataTextField = "StateName";
             ddlState2.DataBind();
-            ddlState2.Items.Insert(0, new ListItem("Select State"));
+            ddlState2.Items.Insert(0, new ListItem("Select State", "0"));
         }
         protected void ddlState_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // The "Select State" item has no explicit value, so its value is its text and
-            // int.Parse throws if the placeholder is chosen.
+            // The "Select State" item's value is 0, so choosing it loads no warehouses.
             long ID = int.Parse(ddlState1.SelectedItem.Value);
             // Only positive state IDs load warehouses; the warehouse list keeps its old entries
             // otherwise.
@@ -133,21 +132,16 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
 
         protected void gvdetails_PageIndexChanging(object sender, GridViewPageEventArgs e)
         {
-            string id = "0";
-            id = ddlWarehouse.SelectedValue;
-            // Paging requeries the warehouse rather than reading ViewState, so rows already moved
-            // out reappear in the source grid.
+            // Paging binds the rows kept in ViewState, so rows already moved out stay out.
             gvlist.PageIndex = e.NewPageIndex;
-            gvlist.DataSource = scr.SerachWarehouse(id);
+            gvlist.DataSource = (DataTable)ViewState["dtFirst"];
             gvlist.DataBind();
         }
 
         protected void gvTranferRows_PageIndexChanging(object sender, GridViewPageEventArgs e)
         {
-            gvlist.PageIndex = e.NewPageIndex;
-            // Reads the "GetRecords" key, which nothing on this page writes, so the table bound
-            // here is null.
-            DataTable dt1 = (DataTable)ViewState["GetRecords"];
+            gvTranferRows.PageIndex = e.NewPageIndex;
+            DataTable dt1 = (DataTable)ViewState["dtSecond"];
             gvTranferRows.DataSource = dt1;
             gvTranferRows.DataBind();
 
@@ -161,18 +155,19 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             dtFirst = (DataTable)ViewState["dtFirst"];
             dtSecond = (DataTable)ViewState["dtSecond"];
             int deleteRowCounter = 0;
-            // DataItemIndex is the row's position in the bound table, which matches the DataTable
-            // index only while the grid is on its first page.
+            // RowIndex is the row's position on the page shown, where DataKeys holds that page's
+            // keys; the page's first row is row PageIndex * PageSize of the table.
+            int firstRow = gvlist.PageIndex * gvlist.PageSize;
             foreach (GridViewRow gvr in gvlist.Rows)
             {
                 if (((CheckBox)gvr.FindControl("chk")).Checked) //checking for CheckBox true
                 {
                     // Column order must match the table schema: the data key first, then cells 1
                     // to 7 as text.
-                    dtSecond.Rows.Add(gvlist.DataKeys[gvr.DataItemIndex].Value, gvr.Cells[1].Text, gvr.Cells[2].Text, gvr.Cells[3].Text, gvr.Cells[4].Text, gvr.Cells[5].Text, gvr.Cells[6].Text, gvr.Cells[7].Text);
+                    dtSecond.Rows.Add(gvlist.DataKeys[gvr.RowIndex].Value, gvr.Cells[1].Text, gvr.Cells[2].Text, gvr.Cells[3].Text, gvr.Cells[4].Text, gvr.Cells[5].Text, gvr.Cells[6].Text, gvr.Cells[7].Text);
                     // Each earlier removal shifts later rows up by one; with checked rows at 2 and
                     // 5 the second removal uses 5 - 1 = 4.
-                    dtFirst.Rows.RemoveAt(gvr.DataItemIndex - deleteRowCounter);
+                    dtFirst.Rows.RemoveAt(firstRow + gvr.RowIndex - deleteRowCounter);
                     deleteRowCounter++;
 
                     //adding checked rows to DataTable and avoiding ArgumentOutOfRangeException 
@@ -194,13 +189,14 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             dtFirst = (DataTable)ViewState["dtFirst"];
             dtSecond = (DataTable)ViewState["dtSecond"];
             int deleteRowCounter = 0;
+            int firstRow = gvTranferRows.PageIndex * gvTranferRows.PageSize;
             foreach (GridViewRow gvr in gvTranferRows.Rows)
             {
                 if (((CheckBox)gvr.FindControl("chk")).Checked) //checking for CheckBox true
                 {
                     // Copies the whole row of the transfer table back, as Move down copies it there.
-                    dtFirst.ImportRow(dtSecond.Rows[gvr.DataItemIndex - deleteRowCounter]);
-                    dtSecond.Rows.RemoveAt(gvr.DataItemIndex - deleteRowCounter);
+                    dtFirst.ImportRow(dtSecond.Rows[firstRow + gvr.RowIndex - deleteRowCounter]);
+                    dtSecond.Rows.RemoveAt(firstRow + gvr.RowIndex - deleteRowCounter);
                     deleteRowCounter++;
                    
                     //adding checked rows to DataTable and avoiding ArgumentOutOfRangeException 

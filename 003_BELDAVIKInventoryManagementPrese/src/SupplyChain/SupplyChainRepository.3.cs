@@ -175,6 +175,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
 
             SqlDataAdapter adapter = new SqlDataAdapter(cmd);
             adapter.Fill(productid);
+            scon.Close();
             return productid;
         }
 
@@ -216,6 +217,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
 
             SqlDataAdapter adapter = new SqlDataAdapter(cmd);
             adapter.Fill(productid);
+            scon.Close();
             return productid;
         }
 
@@ -301,6 +303,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
 
             SqlDataAdapter adapter = new SqlDataAdapter(myCommand);
             adapter.Fill(datatable);
+            myConnection.Close();
 
             return datatable;
         }
@@ -323,6 +326,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
 
             SqlDataAdapter adapter = new SqlDataAdapter(myCommand);
             adapter.Fill(datatable);
+            myConnection.Close();
 
             return datatable;
         }
@@ -345,6 +349,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
 
             SqlDataAdapter adapter = new SqlDataAdapter(myCommand);
             adapter.Fill(datatable);
+            myConnection.Close();
 
             return datatable;
         }
@@ -369,6 +374,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
 
             SqlDataAdapter adapter = new SqlDataAdapter(myCommand);
             adapter.Fill(datatable);
+            myConnection.Close();
 
             return datatable;
         }
@@ -391,6 +397,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
 
             SqlDataAdapter adapter = new SqlDataAdapter(myCommand);
             adapter.Fill(datatable);
+            myConnection.Close();
 
             return datatable;
         }
@@ -414,6 +421,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
 
             SqlDataAdapter adapter = new SqlDataAdapter(myCommand);
             adapter.Fill(datatable);
+            myConnection.Close();
 
             return datatable;
         }
@@ -437,6 +445,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
 
             SqlDataAdapter adapter = new SqlDataAdapter(myCommand);
             adapter.Fill(datatable);
+            myConnection.Close();
 
             return datatable;
         }
@@ -459,6 +468,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
 
             SqlDataAdapter adapter = new SqlDataAdapter(myCommand);
             adapter.Fill(datatable);
+            myConnection.Close();
 
             return datatable;
         }
@@ -479,6 +489,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
 
             SqlDataAdapter adapter = new SqlDataAdapter(myCommand);
             adapter.Fill(datatable);
+            myConnection.Close();
 
             return datatable;
         }
