@@ -64,6 +64,10 @@ public class PartRequestTests
         Assert.Equal("Ticket is not present.", b.Text("lblMessage"));
         b.Change("txtDSMID", t);
         Assert.Equal(("", "Co " + t[1..], "Prj " + t[1..], "Gujarat", "Addr " + t[1..]), (b.Text("lblMessage"), b.Val("txtClient"), b.Val("txtCustomer"), b.Val("txtState"), b.Val("TxtSiteAddr")));
+        // An unknown ticket after a known one keeps none of the known ticket's details.
+        b.Change("txtDSMID", "nope" + Sfx());
+        Assert.Equal("", string.Concat(b.Val("txtPrjGrp"), b.Val("txtClientCaseID"), b.Val("txtState"), b.Text("txtDispatchAddress")));
+        b.Change("txtDSMID", t);
         b.Change("ddlProductCategory", st.cat.ToString());
         Assert.Equal(new[] { "0", st.make }, Options(b, "ddlProductMake"));
         b.Change("ddlProductMake", st.make);
@@ -122,7 +126,13 @@ public class PartRequestTests
         var b = Step(Open(Browser.SignIn("store", "store"), t), t, "2,3", "2");
         Assert.Equal(("On-Hold", 2, "Available"), St(t, a));
         b = Step(b, t, "1", "1");
-        b = Step(b, t, "2,3", "3", x => x.PostBack("gvitems", "Select$0"));
+        // Save with the prompt, or with reason 3 and no item picked, is stopped by the validators and stores nothing.
+        b.Click("btnUpdate").Click("btnSave");
+        Assert.DoesNotContain("display:none", b.Find("RequiredFieldValidator9").GetAttribute("style"));
+        b.Change("ddlStatusReason", "3").Click("btnSave");
+        Assert.DoesNotContain("display:none", b.Find("RequiredFieldValidator6").GetAttribute("style"));
+        Assert.Equal(("Open", 1, "Available"), St(t, a));
+        b = Step(Open(b, t), t, "2,3", "3", x => x.PostBack("gvitems", "Select$0"));
         var r = Row(t);
         Assert.Equal(("Open", 3, "Assigned"), St(t, a));
         Assert.Equal((a, "S" + a, true), (r["AssetCode"], r["SerialNo"], r["FaultyCollection"]));

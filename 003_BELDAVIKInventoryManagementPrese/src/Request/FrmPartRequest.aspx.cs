@@ -161,6 +161,10 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                     txtSiteIncharge.Text = "";
                     txtSiteContactNo.Text = "";
                     TxtSiteAddr.Text = "";
+                    txtState.Text = "";
+                    txtPrjGrp.Text = "";
+                    txtClientCaseID.Text = "";
+                    txtDispatchAddress.Text = "";
                 }
          }
         
@@ -217,6 +221,9 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                 txtSiteContactNo.Text = "";
                 TxtSiteAddr.Text = "";
                 txtState.Text = "";
+                txtPrjGrp.Text = "";
+                txtClientCaseID.Text = "";
+                txtDispatchAddress.Text = "";
             }
         }
         
@@ -228,6 +235,9 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                 ddlProductMake.DataValueField = "Make_Brand";
                 ddlProductMake.DataBind();
                 ddlProductMake.Items.Insert(0, new ListItem(" -- Select Make -- ", "0"));
+                // The models listed were those of the old category's make.
+                ddlProductModel.Items.Clear();
+                ddlProductModel.Items.Insert(0, new ListItem(" -- Select Model -- ", "0"));
         }
 
         protected void ddlProductMake_SelectedIndexChanged(object sender, EventArgs e)

@@ -181,6 +181,12 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
         }
         protected void btnSave_Click(object sender, EventArgs e)
         {
+            // The Status validators ask for a status reason and what it needs, such as the item
+            // picked for reason 3; until they are met nothing is saved.
+            if (!Page.IsValid)
+            {
+                return;
+            }
 
             ddlStatusReason.Enabled = false;
             btnSave.Visible = false;
@@ -241,6 +247,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                 cmd.Parameters.AddWithValue("@SiteIncharge", si);
                 cmd.Parameters.AddWithValue("@PRID", prreqid);
                 cmd.ExecuteNonQuery();
+                cnn.Close();
 
                 imsdb.SaveChanges();
 
@@ -349,9 +356,11 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                 cmdk.Parameters.AddWithValue("@PartRequestID", prreqid);
                 cmdk.Parameters.AddWithValue("@IO_ID", regid);
                 cmdk.ExecuteNonQuery();
+                cnn.Close();
 
+                // The register entry saved above, not the latest one of any request.
                 Int64 regid1;
-                regid1 = imsdb.InOutRegister.Where(s => s.IO_Type == "OUT").Max(s => s.IO_ID);
+                regid1 = iom.IO_ID;
                 InOutRegister iom1 = imsdb.InOutRegister.Where(r => r.IO_ID == regid1).First();
                 iom1.DC_FileName = regid1 + "-" + prreqid + ".pdf";
 

@@ -82,8 +82,9 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             string SNO = TxtSRNO.Text.Trim();
             string RType = ddlReqStatus.SelectedValue;
             // The four branches cover every pairing of empty and non-empty filters; trimmed
-            // whitespace counts as empty.
-            if (SNO == "" && RType == "")
+            // whitespace counts as empty. An empty fetched table is bound as it is, since it has
+            // no columns to filter on.
+            if ((SNO == "" && RType == "") || dt.Rows.Count == 0)
             {
 
                 gvlist.DataSource = dt;
@@ -93,8 +94,6 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             }
             else if (SNO == "" && RType != "")
             {
-                // When the fetched table has no rows, the filtered branches skip binding, so the
-                // grid keeps whatever it showed before.
                 if (dt.Rows.Count >= 1)
                 {
 

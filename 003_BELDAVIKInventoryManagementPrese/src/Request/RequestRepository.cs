@@ -228,9 +228,9 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
         public DataTable SearchPartRequest(int prno, DateTime from, DateTime to, string reqno, string status)
         {
             // Any single match on request number, status or ticket ID is enough for a row to be
-            // returned.
+            // returned, among the requests created from one date to the other.
             var pt = from p in imsdb.PartRequests
-                     where (p.PRID == prno || p.PRStatus == status || p.BELDAVIKTicketID == reqno)
+                     where (p.PRID == prno || p.PRStatus == status || p.BELDAVIKTicketID == reqno) && p.CreatedOn >= @from && p.CreatedOn <= to
                      select new
                      {
                          p.PRID,
