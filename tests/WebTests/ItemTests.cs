@@ -13,6 +13,10 @@ public class ItemTests
         string s = Sfx();
         long wh = Wh("WH " + s), pid = Prod("P " + s);
         var b = Browser.SignIn("store", "store").Get(I + "FrmItem.aspx");
+        // No product chosen yet: nothing is saved and the form stays.
+        Assert.True(b.Click("BtnCreate", ("TxtSrNo", "XY" + s)).Has("ddlStocks"));
+        Assert.Equal(0L, Db.Scalar("SELECT COUNT(*) FROM Product_Items WHERE SerialNumber = @p0", "XY" + s));
+        b = Browser.SignIn("store", "store").Get(I + "FrmItem.aspx");
         b.Change("ddlState", "1");
         b.Change("ddlCategory", "1", ("ddlWarehouse", wh.ToString()));
         b.Change("TxtInvDt", "03/15/2024", ("ddlStocks", pid.ToString()), ("txtWarrantyMonths", "6"));
@@ -128,8 +132,14 @@ public class ItemTests
         Assert.Equal("Cust " + s, b.Val("txtCustomer"));
         b.Change("txtAssetCode", "AC" + s);
         Assert.Equal(J(item, "PNSN" + s, "WH " + s), J(b.Val("txtItemID"), b.Val("txtPartNo"), b.Val("txtWarehouse")));
-        b.Click("btnSave", ("ddlReason", "Part Request"), ("ddlDeliveryType", "Courier"), ("txtDeliveryBy", "Bluedart"), ("ddlProofType", "Docket"),
-            ("txtProofNo", "D" + s), ("txtNote", "out " + s));
+        // An asset code that matches no item leaves no item to dispatch, and Save is refused.
+        var save = new[] { ("ddlReason", "Part Request"), ("ddlDeliveryType", "Courier"), ("txtDeliveryBy", "Bluedart"), ("ddlProofType", "Docket"), ("txtProofNo", "D" + s), ("txtNote", "out " + s) };
+        b.Change("txtAssetCode", "NONE" + s);
+        Assert.Equal("", b.Val("txtItemID") ?? "");
+        b.Click("btnSave", save);
+        Assert.Equal(0L, Db.Scalar("SELECT COUNT(*) FROM InOutRegister WHERE IO_Note = @p0", "out " + s));
+        b.Change("txtAssetCode", "AC" + s);
+        b.Click("btnSave", save);
         var io = Db.Rows("SELECT * FROM InOutRegister WHERE IO_Note = @p0", "out " + s).Single();
         Assert.Equal(J("OUT", pr, "AC" + s, "SN" + s, "WH " + s, io["IO_ID"] + ".pdf"),
             J(io["IO_Type"], io["PartRequestID"], io["Product_AssetCode"], io["Product_SerialNo"], io["Warehouse"], io["DC_FileName"]));

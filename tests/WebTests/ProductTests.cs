@@ -139,13 +139,14 @@ public class ProductTests
     public void WarehouseSearchMatchesAnyFieldAndAllWhenEmpty()
     {
         string s = Sfx();
-        long a = Wh(3, "C" + s, "x", "x"), c = Wh(3, "y", "y", "P" + s), d = Wh(3, "z", "A" + s, "z");
+        // e has an empty area and pincode, which a search that leaves them empty does not ask for.
+        long a = Wh(3, "C" + s, "x", "x"), c = Wh(3, "y", "y", "P" + s), d = Wh(3, "z", "A" + s, "z"), e = Wh(3, "q", "", "");
         var b = Browser.SignIn("scm", "scm").Get(W + "FrmSearchWearhouse.aspx");
         Assert.False(b.Has("gvList"));
         b.Click("BtnSearch", ("TxtCity", "C" + s), ("TxtPincode", "P" + s));
-        Assert.Equal(new[] { true, true, false }, new[] { a, c, d }.Select(i => Ids(b).Contains(i.ToString())));
+        Assert.Equal(new[] { true, true, false, false }, new[] { a, c, d, e }.Select(i => Ids(b).Contains(i.ToString())));
         b.Click("BtnSearch", ("TxtCity", ""), ("TxtPincode", ""), ("TxtWHArea", "A" + s));
-        Assert.Equal(new[] { false, false, true }, new[] { a, c, d }.Select(i => Ids(b).Contains(i.ToString())));
+        Assert.Equal(new[] { false, false, true, false }, new[] { a, c, d, e }.Select(i => Ids(b).Contains(i.ToString())));
         // Every field empty: all warehouses, a warehouse without city, area or pincode too.
         TestData.Wh("E" + s, 3);
         var all = Db.Rows("SELECT w.WareHouseID FROM WareHouse w JOIN States t ON t.StateID = w.State").Select(r => r["WareHouseID"].ToString()).ToHashSet();

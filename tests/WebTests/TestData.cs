@@ -2,9 +2,9 @@ global using static WebTests.TestData;
 
 namespace WebTests;
 
-/// <summary>Unique values and the test rows several test classes put in. Classes that put in products or outward entries
-/// are in the collection "MaxId" (one at a time): the site takes a new row's id as the table's largest (GetMaxProductID,
-/// Max(IO_ID) on dispatch).</summary>
+/// <summary>Unique values and the test rows several test classes put in. Classes that put in products, warehouses or outward
+/// entries are in the collection "MaxId" (one at a time): some jobs read a whole table, as the warehouse search lists every
+/// warehouse and a new transfer requisition takes the largest serial (MAX(SerialNo)).</summary>
 public static class TestData
 {
     public static string Sfx() => Guid.NewGuid().ToString("N")[..8];

@@ -73,12 +73,12 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
             else
             {
                 // Conditions are OR'd, so passing a city and a postal code widens the result
-                // rather than narrowing it. Unused criteria still take part: an empty city matches
-                // warehouses whose city is stored empty.
+                // rather than narrowing it. Only the criteria given take part: an empty city does
+                // not match warehouses whose city is stored empty.
                 med = from wd in imsdb.WareHouse
                       join s in imsdb.States on wd.State equals s.StateID 
                       
-                      where (wd.State==bl.wstate || wd.City==bl.wcity || wd.Area==bl.warea || wd.Pincode==bl.wpin)
+                      where ((bl.wstate != 0 && wd.State==bl.wstate) || (bl.wcity != "" && wd.City==bl.wcity) || (bl.warea != "" && wd.Area==bl.warea) || (bl.wpin != "" && wd.Pincode==bl.wpin))
                       select new
                       {
                           WareHouseID = wd.WareHouseID,

@@ -39,9 +39,12 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
                 string dtstrToday = dt.ToString("dd/MM/yyyy");
 
                 DataTable dtd = new DataTable();
-                // Saving only goes on when the product has a make/model row; otherwise nothing is
-                // saved and no message is shown.
-                dtd = scr.GetMakeModelByProduct(Convert.ToInt64(ddlStocks.SelectedValue));
+                // With no product chosen (an empty list or its prompt) TryParse leaves 0, which has
+                // no make/model row. Saving only goes on when the product has one; otherwise
+                // nothing is saved and no message is shown.
+                long productid;
+                long.TryParse(ddlStocks.SelectedValue, out productid);
+                dtd = scr.GetMakeModelByProduct(productid);
 
                 if(dtd.Rows.Count > 0)
                 {
@@ -75,7 +78,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
                     db.AssetCode = strFormattedPurchaseDt + '-' + purchasetype.Substring(0, 1) + '-' + warranty + '-' + SRpart + '-' + string.Concat(Supplier.Take(4));
 
                     string strWarExpDt = Convert.ToString(TxtWarExpDt.Text.Trim());
-                    DateTime dtWarExpDt = DateTime.ParseExact(strWarExpDt, "MM/dd/yyyy", CultureInfo.InstalledUICulture);
+                    DateTime dtWarExpDt = DateTime.ParseExact(strWarExpDt, "MM/dd/yyyy", CultureInfo.InvariantCulture);
                     // Round-trips through a culture-dependent string, so the parse depends on the
                     // server's current culture.
                     db.ExpiryDate = DateTime.Parse(dtWarExpDt.ToString());
@@ -175,13 +178,13 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
                 if (TxtInvDt.Text.Length  == 10 && txtWarrantyMonths.Text.Length < 3)
                 {
                     string strInvDt = Convert.ToString(TxtInvDt.Text.Trim());
-                    DateTime dtInvDt = DateTime.ParseExact(strInvDt, "MM/dd/yyyy", CultureInfo.InstalledUICulture);
+                    DateTime dtInvDt = DateTime.ParseExact(strInvDt, "MM/dd/yyyy", CultureInfo.InvariantCulture);
                     int iWarrantMonths = Int32.Parse(txtWarrantyMonths.Text);
                     // Expiry is the day before the same date after the warranty period: 01/15/2023
                     // plus 12 months gives 01/14/2024.
                     DateTime WarrantyExpiry = dtInvDt.AddMonths(iWarrantMonths);
                     WarrantyExpiry = WarrantyExpiry.AddDays(-1);
-                    TxtWarExpDt.Text = DateTime.Parse(WarrantyExpiry.ToShortDateString()).ToString("MM/dd/yyyy");
+                    TxtWarExpDt.Text = DateTime.Parse(WarrantyExpiry.ToShortDateString()).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
                 }
             }
 

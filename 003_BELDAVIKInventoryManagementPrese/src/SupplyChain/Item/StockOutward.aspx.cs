@@ -15,7 +15,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
     {
         SupplyChainRepository scr = new SupplyChainRepository();
         /// <summary>
-        /// A second data context used directly for the ID lookup after saving, separate from the
+        /// A second data context used directly for the challan's ID lookup, separate from the
         /// repository.
         /// </summary>
         IMSEntities db = new IMSEntities();
@@ -42,6 +42,12 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
          /// </summary>
          protected void btnSave_Click(object sender, EventArgs e)
          {
+             // The validators ask for an existing item among the rest; until they are met nothing
+             // is saved.
+             if (!Page.IsValid)
+             {
+                 return;
+             }
              InOutRegister OUT = new InOutRegister();
              OUT.CreatedDate = DateTime.Now;
              OUT.Delivery_Type = Convert.ToString(ddlDeliveryType.SelectedValue);
@@ -65,10 +71,8 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
              OUT.Warehouse = Convert.ToString(txtWarehouse.Text);
              scr.AddRegisterEntry(OUT);
              //---Report Start----
-             var query = from s in db.InOutRegister where s.IO_Type == "OUT" select s.IO_ID;
-             // Takes the highest OUT register ID as the row just added. Two saves at the same
-             // moment can both read the same value.
-             long ioid = query.Max();
+             // The ID the database gave the row just added.
+             long ioid = OUT.IO_ID;
              // The PDF is named after the register ID, e.g. ID 57 gives "57.pdf".
              string filename = ioid + ".pdf";
              scr.UpdateItemDetails(Convert.ToInt64(txtItemID.Text.Trim()), ioid, filename);
@@ -126,12 +130,15 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
             string PDFfolder = Server.MapPath("~/PDF Files");
             string filepath = PDFfolder + "//" + filename;
 
-            ReportDocument rptdoc = new ReportDocument();
-            rptdoc.Load(Server.MapPath("~/Print/DeliveryChallan.rpt"));
-            rptdoc.SetDataSource(scr.GetOutwardRegisterByID(reqid));
-            rptdoc.ExportToDisk(ExportFormatType.PortableDocFormat, filepath);
-            rptdoc.ExportToHttpResponse(ExportFormatType.PortableDocFormat, Response, true, "Delivery Challan");
-            crvdc.ReportSource = rptdoc;
+            // Exporting to the response ends it; the report is released on the way out.
+            using (ReportDocument rptdoc = new ReportDocument())
+            {
+                rptdoc.Load(Server.MapPath("~/Print/DeliveryChallan.rpt"));
+                rptdoc.SetDataSource(scr.GetOutwardRegisterByID(reqid));
+                rptdoc.ExportToDisk(ExportFormatType.PortableDocFormat, filepath);
+                rptdoc.ExportToHttpResponse(ExportFormatType.PortableDocFormat, Response, true, "Delivery Challan");
+                crvdc.ReportSource = rptdoc;
+            }
 
         }
         protected void txtAgainst_TextChanged(object sender, EventArgs e)
@@ -151,8 +158,8 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
             }
         }
         /// <summary>
-        /// Fills the item fields from the typed asset code; nothing changes if no row matches, so
-        /// earlier values stay.
+        /// Fills the item fields from the typed asset code; if no row matches, the item is cleared
+        /// and the other fields keep their earlier values.
         /// </summary>
         protected void txtAssetCode_TextChanged(object sender, EventArgs e)
         {
@@ -167,6 +174,10 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
                 txtSN.Text = Convert.ToString(dt.Rows[0]["SerialNumber"]);
                 txtSupplier.Text = Convert.ToString(dt.Rows[0]["Supplier"]);
                 txtWarehouse.Text = Convert.ToString(dt.Rows[0]["WareHouseName"]);
+            }
+            else
+            {
+                txtItemID.Text = "";
             }
         }
     }

@@ -48,14 +48,15 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
             if (stateid > 0)
             {
                 DataTable dt = new DataTable();
-                // Warehouses of the chosen state; the product list is not cleared here, so it can
-                // keep items from a previous warehouse.
+                // Warehouses of the chosen state; the products of a previous warehouse are cleared.
                 dt = scr.ScrWareHouse(stateid);
                 ddlWarehouse.DataSource = dt;
                 ddlWarehouse.DataValueField = "WareHouseID";
                 ddlWarehouse.DataTextField = "WareHouseName";
                 ddlWarehouse.DataBind();
-                ddlWarehouse.Items.Insert(0, new ListItem("Select Warehouse"));
+                ddlWarehouse.Items.Insert(0, new ListItem("Select Warehouse", "0"));
+                ddlStocks.Items.Clear();
+                ddlStocks.Items.Insert(0, new ListItem("Select Product", "0"));
             }
         }
         protected void ddlWarehouse_SelectedIndexChanged(object sender, EventArgs e)

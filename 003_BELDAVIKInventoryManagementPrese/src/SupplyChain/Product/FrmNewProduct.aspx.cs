@@ -103,8 +103,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Product
 
         }
         /// <summary>
-        /// Creates the product, then takes the highest product ID as the new one to attach
-        /// parameters to; a parallel insert could give a different ID.
+        /// Creates the product, then attaches the parameters to the ID the database gave it.
         /// </summary>
         protected void BtnCreate_Click(object sender, EventArgs e)
         {
@@ -122,7 +121,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Product
             // Name is category text, make and model joined by "/", e.g. "Laptop/Dell/E5450".
             pm.ProductName = ddlStkCategory.SelectedItem + "/" + TxtStkMake.Text.Trim() + "/" + TxtStkModel.Text.Trim();
             scr.AddProduct(pm);
-            long productid = scr.GetMaxProductID();
+            long productid = pm.ProductID;
 
             TxtStkModel.Text = "";
             TxtStkMake.Text = "";

@@ -71,11 +71,13 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Product
                 }
             }
             
-            IMSEntities imsE = new IMSEntities();
-            // Paging re-runs the query with the current filters; the rows are copied into a table
-            // because a paged GridView on Mono takes only an ICollection.
-            gvlist.DataSource = scr.LINQToDataTable(imsE.usp_GetProducts(category, proid, paraname, paraval));
-            gvlist.DataBind();
+            using (IMSEntities imsE = new IMSEntities())
+            {
+                // Paging re-runs the query with the current filters; the rows are copied into a
+                // table because a paged GridView on Mono takes only an ICollection.
+                gvlist.DataSource = scr.LINQToDataTable(imsE.usp_GetProducts(category, proid, paraname, paraval));
+                gvlist.DataBind();
+            }
                                 
         }
         protected void PopulateCategory()
@@ -241,7 +243,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Product
         }
 
         /// <summary>
-        /// Picking the prompt item again leaves the old value list in place.
+        /// Picking the prompt item again empties the value list.
         /// </summary>
         protected void ddlParameters_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -250,6 +252,10 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Product
                 int catid = CboStkCat.SelectedIndex == 0 ? 0 : Convert.ToInt32(CboStkCat.SelectedValue);
                 PopulateParameterValues(Convert.ToString(ddlParameters.SelectedValue), catid);
             } 
+            else
+            {
+                PopulateParameterValues("0", 0);
+            }
         }
 
         /// <summary>

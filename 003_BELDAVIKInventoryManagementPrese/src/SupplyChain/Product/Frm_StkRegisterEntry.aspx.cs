@@ -96,6 +96,10 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Product
 
         protected void btnSave_Click(object sender, EventArgs e)
         {
+            if (!Page.IsValid)
+            {
+                return;
+            }
             InOutRegister Inout = new InOutRegister();
             Inout.CreatedDate = DateTime.Now;
             Inout.Delivery_Type = Convert.ToString(ddlDeliveryType.SelectedValue);
@@ -116,8 +120,8 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Product
             Inout.Product_Model = Convert.ToString(txtModel.Text);
             Inout.Product_SerialNo = Convert.ToString(txtSN.Text);
             Inout.Product_SubCategory = Convert.ToString(ddlSubCategory.SelectedValue);
-            // Throws FormatException if the prompt item is still selected; the
-            // RequiredFieldValidators on the page are expected to prevent that.
+            // The prompt item cannot be selected here: the RequiredFieldValidators, checked above,
+            // refuse it.
             Inout.WH_ID = Convert.ToInt32(ddlWarehouse.SelectedValue);
             scr.AddRegisterEntry(Inout);
             // The grid is reloaded after saving so the new entry appears in the list.
