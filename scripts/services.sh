@@ -3,8 +3,8 @@
 # (stubs/SqlServer), the FastCGI host and nginx. Sourced by start.sh and .ci/run.
 ROOT=$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)
 RUN=${RUN_DIR:-$ROOT/.run}
-WEBROOT=$ROOT/003_BELDAVIKInventoryManagementPrese/src
-DBDIR=$ROOT/003_BELDAVIKInventoryManagementPrese/db
+WEBROOT=$ROOT/BELDAVIK.InventoryManagement.Presentation/src
+DBDIR=$ROOT/BELDAVIK.InventoryManagement.Presentation/db
 MYSQL_PORT=${MYSQL_PORT:-3307}
 TDS_PORT=${TDS_PORT:-14330}
 WEB_PORT=${WEB_PORT:-8080}

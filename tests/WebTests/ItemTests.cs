@@ -149,7 +149,7 @@ public class ItemTests
             Assert.Contains($"({t})", b.Pdf);
         var dir = AppContext.BaseDirectory;
         while (!File.Exists(Path.Combine(dir, "BELDAVIK.slnx"))) dir = Path.GetDirectoryName(dir);
-        Assert.Equal(b.Body, File.ReadAllBytes(Path.Combine(dir, "003_BELDAVIKInventoryManagementPrese/src/PDF Files", io["IO_ID"] + ".pdf")));
+        Assert.Equal(b.Body, File.ReadAllBytes(Path.Combine(dir, "BELDAVIK.InventoryManagement.Presentation/src/PDF Files", io["IO_ID"] + ".pdf")));
     }
 
     [Fact]
