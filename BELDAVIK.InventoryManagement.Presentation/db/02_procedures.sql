@@ -137,7 +137,7 @@ BEGIN
   UPDATE DCreceipt d SET d.DcSerialNo = CONCAT('DC', LPAD(d.DcID, 6, '0')) WHERE d.DcID = LAST_INSERT_ID();
 END //
 
--- Function imports (IMSModel): the result columns are the members of the complex types in ModelClass.cs.
+-- Function imports (IMSModel): the result columns are the members of the complex types in IMS.FunctionResults.cs.
 -- Counts are cast to INT (Int32 members); CAST of a BIGINT would stay BIGINT.
 CREATE PROCEDURE usp_GetProducts(IN category INT, IN model VARCHAR(100), IN parameter VARCHAR(100),
   IN value VARCHAR(256))

@@ -488,8 +488,9 @@ namespace BELDAVIK.InventoryManagement.Presentation
         }
 
         /// <summary>
-        /// The AreaManagerID scalar and the AreaManager navigation are separate members, and
-        /// nothing here copies values between them.
+        /// AreaManagerID is the foreign key behind the AreaManager navigation. Nothing in this
+        /// class copies values between them; for a tracked ticket Entity Framework keeps the two in
+        /// step.
         /// </summary>
         private global::System.Nullable<global::System.Int32> _AreaManagerID;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
@@ -811,8 +812,9 @@ namespace BELDAVIK.InventoryManagement.Presentation
         }
 
         /// <summary>
-        /// PartDetailsID is an Int32. The TicketPartRequired navigation is a separate member, and
-        /// nothing here synchronises the two.
+        /// PartDetailsID is an Int32 and the foreign key behind the TicketPartRequired navigation.
+        /// Nothing in this class copies values between them; for a tracked ticket Entity Framework
+        /// keeps the two in step.
         /// </summary>
         private global::System.Nullable<global::System.Int32> _PartDetailsID;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
@@ -849,7 +851,7 @@ namespace BELDAVIK.InventoryManagement.Presentation
         }
 
         /// <summary>
-        /// HistoryID is an Int64 scalar, held apart from the TicketHistory navigation.
+        /// HistoryID is an Int64 scalar and the foreign key behind the TicketHistory navigation.
         /// </summary>
         private global::System.Nullable<global::System.Int64> _HistoryID;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
@@ -1053,9 +1055,9 @@ namespace BELDAVIK.InventoryManagement.Presentation
         {
             get
             {
-                // The Status navigation yields null until the related status is loaded. It is a
-                // separate member from the StatusID scalar, and this class does not copy values
-                // between them.
+                // The Status navigation yields null until the related status is loaded. StatusID
+                // is its foreign key; this class does not copy values between them, but for a
+                // tracked ticket Entity Framework keeps the two in step.
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Status>("HelpDeskModel.FK_ServiceTickets_Status", "Status").Value;
             }
             set
@@ -1160,8 +1162,8 @@ namespace BELDAVIK.InventoryManagement.Presentation
             get
             {
                 // The remote-support record comes back null until it is loaded.
-                // AssignedRemoteSuppID is a separate scalar, and this class does not keep it in
-                // step with this navigation.
+                // AssignedRemoteSuppID is its foreign key; this class does not copy values between
+                // them, but for a tracked ticket Entity Framework keeps the two in step.
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TicketRemoteSupport>("HelpDeskModel.FK_ServiceTickets_TicketRemoteSupport", "TicketRemoteSupport").Value;
             }
             set
@@ -1195,9 +1197,9 @@ namespace BELDAVIK.InventoryManagement.Presentation
         {
             get
             {
-                // The standby record is reached through its own association. The StandByProvided
-                // string and StandbyDetailsID are separate columns that this class never relates
-                // to it.
+                // The standby record is reached through its own association, whose foreign key is
+                // StandbyDetailsID. The StandByProvided string is a separate column that nothing
+                // relates to it.
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TicketStandbyProvided>("HelpDeskModel.FK_ServiceTickets_TicketStandbyProvided", "TicketStandbyProvided").Value;
             }
             set

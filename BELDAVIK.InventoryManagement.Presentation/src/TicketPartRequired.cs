@@ -39,8 +39,8 @@ namespace BELDAVIK.InventoryManagement.Presentation
         private string _DispatchLocation;
         
         /// <summary>
-        /// Sets only the key. Every nullable column stays null until it is assigned, so callers
-        /// must fill TicketID and the rest themselves before saving.
+        /// Sets only the key. Every nullable column, TicketID included, stays null until it is
+        /// assigned.
         /// </summary>
         public static TicketPartRequired CreateTicketPartRequired(int tPRID)
         {

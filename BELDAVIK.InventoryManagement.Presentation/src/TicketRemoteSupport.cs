@@ -69,8 +69,8 @@ namespace BELDAVIK.InventoryManagement.Presentation
         }
 
         /// <summary>
-        /// Identifier of the assigned remote-support record, stored as a nullable int. It has no
-        /// navigation property in this type.
+        /// Identifier of the assigned remote-support engineer (RemoteSupportEngg.RSEID), stored as
+        /// a nullable int. It has no navigation property in this type.
         /// </summary>
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
         [DataMember()]

@@ -26,7 +26,7 @@ namespace BELDAVIK.InventoryManagement.Presentation
         private Nullable<bool> _IsDeleted;
         
         /// <summary>
-        /// Sets only the key. The asset fields and TicketID must be assigned before saving.
+        /// Sets only the key. The asset fields and TicketID stay null until they are assigned.
         /// </summary>
         public static TicketStandbyProvided CreateTicketStandbyProvided(int tSPID)
         {

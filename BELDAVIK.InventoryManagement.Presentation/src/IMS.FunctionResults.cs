@@ -21,7 +21,8 @@ namespace BELDAVIK.InventoryManagement.Presentation
         /// <param name="wareHouseID">Initial value of the WareHouseID property.</param>
         public static getwarehouses_Result Creategetwarehouses_Result(global::System.Int32 wareHouseID)
         {
-            // Sets only the non-nullable key; every other property stays null until assigned.
+            // Sets only the non-nullable WareHouseID; every other property stays null until
+            // assigned.
             getwarehouses_Result getwarehouses_Result = new getwarehouses_Result();
             getwarehouses_Result.WareHouseID = wareHouseID;
             return getwarehouses_Result;
@@ -531,7 +532,7 @@ namespace BELDAVIK.InventoryManagement.Presentation
         #region Primitive Properties
     
         /// <summary>
-        /// Int64 key, unlike the Int32 warehouse ID, so narrowing it can overflow.
+        /// ProductID is Int64, unlike the Int32 warehouse ID, so narrowing it can overflow.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]

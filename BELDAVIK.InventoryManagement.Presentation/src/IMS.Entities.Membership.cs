@@ -37,10 +37,12 @@ namespace BELDAVIK.InventoryManagement.Presentation
             // The factory sets every non-nullable scalar, so the new object passes each column's
             // null rule. Nullable columns such as Email, MobilePIN, PasswordQuestion,
             // PasswordAnswer and Comment stay null until they are set. Both navigation links also
-            // stay empty, so an application and a user must be attached before saving.
+            // stay empty; the ApplicationId and UserId set here are the foreign keys that link the
+            // row to its application and user.
             aspnet_Membership aspnet_Membership = new aspnet_Membership();
-            // ApplicationId is a plain column, not part of the key. The setter does not touch the
-            // aspnet_Applications navigation property below.
+            // ApplicationId is not part of the key. It is the foreign key behind the
+            // aspnet_Applications navigation property below; for a tracked row Entity Framework
+            // keeps the two in step.
             aspnet_Membership.ApplicationId = applicationId;
             // UserId is the only key property, so one membership row exists per user, and adding a
             // second entity with the same UserId is rejected.
@@ -777,10 +779,10 @@ namespace BELDAVIK.InventoryManagement.Presentation
         {
             get
             {
-                // A null assignment is ignored here too, so unlink the application through
-                // aspnet_Applications.
                 return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Applications>("IMSModel.FK__aspnet_Pa__Appli__6C190EBB", "aspnet_Applications");
             }
+            // A null assignment is ignored here too, so unlink the application through
+            // aspnet_Applications.
             set
             {
                 if ((value != null))
@@ -841,7 +843,8 @@ namespace BELDAVIK.InventoryManagement.Presentation
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Data.Objects.DataClasses.EntityCollection<global::BELDAVIK.InventoryManagement.Presentation.aspnet_PersonalizationPerUser> aspnet_PersonalizationPerUser
         {
-            // The per-user settings are a collection keyed through the same PathId relationship.
+            // The per-user settings are a collection also keyed by PathId, through their own
+            // relationship, FK__aspnet_Pe__PathI__75A278F5.
             // The getter always returns a collection object, which is empty when nothing is
             // loaded, never null.
             get
