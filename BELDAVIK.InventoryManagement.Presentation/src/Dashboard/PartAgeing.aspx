@@ -2,7 +2,7 @@
 <asp:Content ID="BodyContent" runat="server" ContentPlaceHolderID="MainContent">
     <h2>Part ageing</h2>
     <asp:UpdatePanel ID="UpdatePanel1" runat="server"><ContentTemplate>
-    <asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="false" AllowPaging="true" OnPageIndexChanging="gvlist_PageIndexChanging" OnSelectedIndexChanged="OnSelectedIndexChanged">
+    <asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="false" AllowPaging="true" OnPageIndexChanging="GridView1_PageIndexChanging" OnSelectedIndexChanged="OnSelectedIndexChanged">
         <Columns>
             <asp:BoundField DataField="RequiredFor" HeaderText="Request for" />
             <asp:TemplateField HeaderText="Open requests"><ItemTemplate><asp:Label ID="lblCountry" runat="server" Text='<%# Eval("Total") %>' /></ItemTemplate></asp:TemplateField>

@@ -14,7 +14,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Dashboard
         {
             if (!Page.IsPostBack)
             {
-                GridView1.DataSource = scr.GetPartAgimgDashboard();
+                GridView1.DataSource = scr.GetPartAgeingDashboard();
                 GridView1.DataBind();
                 Oncall.Visible = false;
                 AMC.Visible = false;
@@ -23,10 +23,10 @@ namespace BELDAVIK.InventoryManagement.Presentation.Dashboard
             }
         }
 
-        protected void gvlist_PageIndexChanging(object sender, GridViewPageEventArgs e)
+        protected void GridView1_PageIndexChanging(object sender, GridViewPageEventArgs e)
         {
             GridView1.PageIndex = e.NewPageIndex;
-            GridView1.DataSource = scr.GetPartAgimgDashboard();
+            GridView1.DataSource = scr.GetPartAgeingDashboard();
             GridView1.DataBind();
         }
 

@@ -1,4 +1,4 @@
-<%@ Page Title="Warehouse transfers" Language="C#" MasterPageFile="~/SiteMaster.Master" AutoEventWireup="true" CodeBehind="FinalTest.aspx.cs" Inherits="BELDAVIK.InventoryManagement.Presentation.Request.FInalTest" %>
+<%@ Page Title="Warehouse transfers" Language="C#" MasterPageFile="~/SiteMaster.Master" AutoEventWireup="true" CodeBehind="FinalTest.aspx.cs" Inherits="BELDAVIK.InventoryManagement.Presentation.Request.FinalTest" %>
 <%@ Register Assembly="CrystalDecisions" Namespace="CrystalDecisions.Web" TagPrefix="CR" %>
 <asp:Content ID="BodyContent" runat="server" ContentPlaceHolderID="MainContent">
     <h2>Warehouse transfers</h2>
@@ -111,7 +111,7 @@
     <div id="Divscmmanager" runat="server">
         <asp:Button ID="Button15" runat="server" Text="Update" OnClick="Update_click" CausesValidation="false" />
         <asp:Button ID="Button1" runat="server" Text="Approve" OnClick="Approved_Click" CausesValidation="false" />
-        <asp:Button ID="Button2" runat="server" Text="Reject" OnClick="Deleterecored" CausesValidation="false" Visible="false" />
+        <asp:Button ID="Button2" runat="server" Text="Reject" OnClick="DeleteRecord" CausesValidation="false" Visible="false" />
         <asp:Button ID="Button14" runat="server" Text="Cancel" OnClick="Can_Click" CausesValidation="false" />
         <asp:Label ID="LabelResult" runat="server" />
     </div>

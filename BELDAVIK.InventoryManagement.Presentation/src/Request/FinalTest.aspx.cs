@@ -20,7 +20,7 @@ using System.Web.Services;
 
 namespace BELDAVIK.InventoryManagement.Presentation.Request
 {
-    public partial class FInalTest : Page
+    public partial class FinalTest : Page
     {
         private SupplyChainRepository scr = new SupplyChainRepository();
         string strconn = System.Configuration.ConfigurationManager.ConnectionStrings["DBConnStr"].ConnectionString;
@@ -83,7 +83,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             if (stateID > 0)
             {
                 DataTable Dt = new DataTable();
-                Dt = scr.ScrWareHouse(stateID);
+                Dt = scr.GetWarehouseTableByState(stateID);
                 ddlWarehouse.DataSource = Dt;
                 ddlWarehouse.DataValueField = "WareHouseID";
                 ddlWarehouse.DataTextField = "WareHouseName";
@@ -98,7 +98,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             if (stateID > 0)
             {
                 DataTable Dt = new DataTable();
-                Dt = scr.ScrWareHouse(stateID);
+                Dt = scr.GetWarehouseTableByState(stateID);
                 ddlWarehouse2.DataSource = Dt;
                 ddlWarehouse2.DataValueField = "WareHouseID";
                 ddlWarehouse2.DataTextField = "WareHouseName";
@@ -121,7 +121,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             string ss = "0";
             ss = ddlWarehouse.SelectedValue;
             SqlDataAdapter da = new SqlDataAdapter();
-            DataSet ds = scr.SerachWarehouse(ss);
+            DataSet ds = scr.GetWarehouseStock(ss);
             DataTable dt = ds.Tables[0];
             //Binding the details in the grid-view
             gvlist.DataSource = dt;
@@ -139,7 +139,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             string ss = "0";
             ss = ddlWarehouse.SelectedValue;
             gvlist.PageIndex = e.NewPageIndex;
-            gvlist.DataSource = scr.SerachWarehouse(ss);
+            gvlist.DataSource = scr.GetWarehouseStock(ss);
             gvlist.DataBind();
             PopulateCheckedValues();
         }
@@ -423,7 +423,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
         {
             string ss = Convert.ToString(Session["UserID"]);
             DataTable Dt = new DataTable();
-            Dt = scr.SerachPendingRequesthWarehouse(ss);
+            Dt = scr.SearchPendingRequestWarehouse(ss);
             GridViewPending.DataSource = Dt;
             GridViewPending.DataBind();
         }
@@ -433,7 +433,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             {
                 string u = Convert.ToString(Session["UserID"]);
                 DataTable Dt = new DataTable();
-                Dt = scr.SerachPendingRequesthWarehouse(u);
+                Dt = scr.SearchPendingRequestWarehouse(u);
                 GridViewPending.DataSource = Dt;
                 GridViewPending.PageIndex = e.NewPageIndex;
                 GridViewPending.DataBind();
@@ -480,8 +480,8 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                 PopulateForm(result, editedid);
                 Divscmmanager.Visible = true;
 
-                scr.ScrStatusReasonName(editedid);
-                DataTable Dt = scr.ScrStatusReasonName(editedid);
+                scr.GetTransferStatusReasons(editedid);
+                DataTable Dt = scr.GetTransferStatusReasons(editedid);
                 ddlStatusReason.DataSource = Dt;
                 ddlStatusReason.DataValueField = "StatusReasonID";
                 ddlStatusReason.DataTextField = "StatusReasonName";
@@ -626,7 +626,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
         protected void Chkchanged(object Sender, EventArgs e)
         {
         }
-        protected void Deleterecored(object sender, EventArgs e)
+        protected void DeleteRecord(object sender, EventArgs e)
         {
             SqlConnection con = new SqlConnection(strconn);
             con.Open();

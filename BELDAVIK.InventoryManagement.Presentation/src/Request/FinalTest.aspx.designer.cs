@@ -1,6 +1,6 @@
 namespace BELDAVIK.InventoryManagement.Presentation.Request
 {
-    public partial class FInalTest
+    public partial class FinalTest
     {
         protected global::System.Web.UI.UpdatePanel UpdatePanel1;
         protected global::System.Web.UI.WebControls.Label Label4;

@@ -71,7 +71,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             string make = ddlProductMake.SelectedValue;
             string model = ddlProductModel.SelectedValue;
             int state = Convert.ToInt32(ddlState.SelectedValue);
-            gvlist.DataSource = scr.GetStockStateCatMakeModel(state, make, model);
+            gvlist.DataSource = scr.GetStockByStateMakeModel(state, make, model);
             gvlist.DataBind();
         }  
 

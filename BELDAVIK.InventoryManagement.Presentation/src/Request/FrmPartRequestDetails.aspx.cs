@@ -534,7 +534,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             crvDeliveryChallan.ReportSource = r; 
         }
 
-        protected void PendingDIspatch(string Ioagainst,long prreqid)
+        protected void PendingDispatch(string Ioagainst,long prreqid)
         {
             DataTable dt = new DataTable();
             SqlConnection cnn = new SqlConnection(strconn);

@@ -35,7 +35,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                 PopulateStates2();
                 DivInsertRows.Visible = false;
                 DivSelectRows.Visible = false;
-                GridViewPending.DataSource = scr.SerachPendingRequesthWarehouse(Convert.ToString(Session["UserID"]));
+                GridViewPending.DataSource = scr.SearchPendingRequestWarehouse(Convert.ToString(Session["UserID"]));
                 GridViewPending.DataBind();
 
             }
@@ -73,7 +73,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             if (StateID > 0)
             {
                 DataTable dt = new DataTable();
-               dt = scr.ScrWareHouse(StateID);
+               dt = scr.GetWarehouseTableByState(StateID);
                 ddlWarehouse.DataSource = dt;
                 ddlWarehouse.DataValueField = "WareHouseID";
                 ddlWarehouse.DataTextField = "WareHouseName";
@@ -93,7 +93,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             if (StateID > 0)
             {
                 DataTable dt = new DataTable();
-                dt = scr.ScrWareHouse(StateID);
+                dt = scr.GetWarehouseTableByState(StateID);
                 ddlWarehouse2.DataSource = dt;
                 ddlWarehouse2.DataValueField = "WareHouseID";
                 ddlWarehouse2.DataTextField = "WareHouseName";
@@ -112,7 +112,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             State = ddlWarehouse.SelectedValue;
             gvlist.PageIndex = e.NewPageIndex;
             // Paging refetches stock for the currently selected source warehouse.
-            gvlist.DataSource = scr.SerachWarehouse( State);
+            gvlist.DataSource = scr.GetWarehouseStock( State);
             gvlist.DataBind();
             // This runs after DataBind so the new page's rows exist when their ticks are restored.
             PopulateCheckedValues();
@@ -126,7 +126,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
 
             DataTable dt = new DataTable();
 
-            dt = scr.SerachPendingRequesthWarehouse(UserID);
+            dt = scr.SearchPendingRequestWarehouse(UserID);
             GridViewPending.DataSource = dt;
             GridViewPending.PageIndex = e.NewPageIndex;
             GridViewPending.DataBind();
@@ -283,7 +283,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             Warehouse = ddlWarehouse.SelectedValue;
 
             // The table at index 0 must exist, or the next line throws.
-            DataSet ds1 = scr.SerachWarehouse(Warehouse);
+            DataSet ds1 = scr.GetWarehouseStock(Warehouse);
 
             DataTable dt1 = ds1.Tables[0];
 

@@ -37,7 +37,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                 string id = "0";
                 id = ddlWarehouse.SelectedValue;
                 SqlDataAdapter da = new SqlDataAdapter();
-                DataSet ds = scr.SerachWarehouse(id);
+                DataSet ds = scr.GetWarehouseStock(id);
                 DataTable Result = ds.Tables[0];
             }
 
@@ -70,7 +70,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             if (ID > 0)
             {
                 DataTable dt = new DataTable();
-                dt = scr.ScrWareHouse(ID);
+                dt = scr.GetWarehouseTableByState(ID);
                 ddlWarehouse.DataSource = dt;
                 ddlWarehouse.DataValueField = "WareHouseID";
                 ddlWarehouse.DataTextField = "WareHouseName";
@@ -87,7 +87,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             if (ID > 0)
             {
                 DataTable dt = new DataTable();
-                dt = scr.ScrWareHouse(ID);
+                dt = scr.GetWarehouseTableByState(ID);
                 ddlWarehouse2.DataSource = dt;
                 ddlWarehouse2.DataValueField = "WareHouseID";
                 ddlWarehouse2.DataTextField = "WareHouseName";
@@ -105,7 +105,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             string id = "0";
             id = ddlWarehouse.SelectedValue;
             SqlDataAdapter da = new SqlDataAdapter();
-            DataSet ds = scr.SerachWarehouse(id);
+            DataSet ds = scr.GetWarehouseStock(id);
             DataTable Result = ds.Tables[0];
             gvlist.DataSource = Result;
             gvlist.DataBind();

@@ -120,7 +120,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
             return dt;
         }
 
-        public Int64 GetInOutRegisterCount()
+        public Int64 GetMaxInOutRegisterID()
         {
             // Max on an empty table throws because IO_ID is a non-nullable value, so this needs at
             // least one register row. It returns the highest ID, not a row count, and gaps left by
@@ -129,7 +129,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
             return count;
         }
 
-        public DataTable GetStockStateCatMakeModel(int strstate,string strmake,string strmodel)
+        public DataTable GetStockByStateMakeModel(int strstate,string strmake,string strmodel)
         {
             var stockdet = imsdb.usp_GetItemsByStateMakeModel(strstate, strmake, strmodel);
             DataTable dt = LINQToDataTable(stockdet);

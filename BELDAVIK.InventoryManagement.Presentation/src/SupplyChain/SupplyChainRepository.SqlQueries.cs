@@ -9,7 +9,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
 {
     public partial class SupplyChainRepository
     {
-        public DataTable ScrWareHouse(long wstate)
+        public DataTable GetWarehouseTableByState(long wstate)
         {
             DataTable table = new DataTable();
 
@@ -48,7 +48,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
             }
         }
 
-        public DataTable GetPartAgimgDashboard()
+        public DataTable GetPartAgeingDashboard()
         {
             DataTable docList = new DataTable();
 
@@ -142,7 +142,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
             return ds;
         }
 
-        public DataTable ScrProduct(long proid)
+        public DataTable GetProductsByWarehouse(long proid)
         {
             DataTable productid = new DataTable();
 
@@ -179,7 +179,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
             return productid;
         }
 
-        public DataTable ScrStatusReasonName(string selectedid)
+        public DataTable GetTransferStatusReasons(string selectedid)
         {
             DataTable productid = new DataTable();
 
@@ -225,7 +225,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
         /// Both arguments are passed as strings, and SQL Server converts them to the procedure's
         /// parameter types. A value that cannot be converted makes Fill throw.
         /// </summary>
-        public DataSet Test(String whid, String proid)
+        public DataSet GetWarehouseProductStock(String whid, String proid)
         {
             DataSet ds = new DataSet();
 
@@ -264,7 +264,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
             return ds;
         }
 
-        public DataSet SerachWarehouse(string WareHouseID)
+        public DataSet GetWarehouseStock(string WareHouseID)
         {
             DataSet ds = new DataSet();
 
@@ -450,7 +450,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
             return datatable;
         }
 
-        public DataTable SerachPendingRequesthWarehouse(string UserID)
+        public DataTable SearchPendingRequestWarehouse(string UserID)
         {
             DataTable datatable = new DataTable();
 

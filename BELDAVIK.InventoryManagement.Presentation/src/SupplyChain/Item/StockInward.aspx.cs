@@ -53,7 +53,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
 
              DateTime dt = System.DateTime.Now;
              string datef = dt.ToString("yyyy/MM/dd");
-             long count = scr.GetInOutRegisterCount();
+             long count = scr.GetMaxInOutRegisterID();
              // Next sequence number for this product, e.g. 4 existing items give 5.
              // Convert.ToInt64 throws if the placeholder item at index 0 is still selected.
              long itemcount = scr.GetItemCount(Convert.ToInt64(ddlProduct.SelectedValue))+1;

@@ -49,7 +49,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
             {
                 DataTable dt = new DataTable();
                 // Warehouses of the chosen state; the products of a previous warehouse are cleared.
-                dt = scr.ScrWareHouse(stateid);
+                dt = scr.GetWarehouseTableByState(stateid);
                 ddlWarehouse.DataSource = dt;
                 ddlWarehouse.DataValueField = "WareHouseID";
                 ddlWarehouse.DataTextField = "WareHouseName";
@@ -66,7 +66,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
             if (warehouseid > 0)
             {
                 DataTable dt = new DataTable();
-                dt = scr.ScrProduct(warehouseid);
+                dt = scr.GetProductsByWarehouse(warehouseid);
                 ddlStocks.DataSource = dt;
                 ddlStocks.DataValueField = "ProductID";
                 ddlStocks.DataTextField = "ProductName";
@@ -89,7 +89,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
             warehouseid = Convert.ToString(ddlWarehouse.SelectedValue);
 
             gvlist.PageIndex = e.NewPageIndex;
-            DataSet ds = scr.Test(warehouseid, prodid);
+            DataSet ds = scr.GetWarehouseProductStock(warehouseid, prodid);
             gvlist.DataSource = (DataTable)ds.Tables[0];
             gvlist.DataBind();
             gvCenter.Visible = true;
@@ -119,7 +119,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
             prodid = Convert.ToString(ddlStocks.SelectedValue);
             warehouseid = Convert.ToString(ddlWarehouse.SelectedValue);
 
-            DataSet ds = scr.Test(warehouseid, prodid);
+            DataSet ds = scr.GetWarehouseProductStock(warehouseid, prodid);
             gvlist.DataSource = (DataTable)ds.Tables[0];
             gvlist.DataBind();
             gvCenter.Visible = true;
