@@ -53,15 +53,15 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             // in full for each call.
             var tc = from t in hddb.ServiceTickets.ToList()
                      join c in hddb.Categories
-                     on Convert.ToInt32(t.Category) equals Convert.ToInt32(c.CatID)
+                     on Convert.ToInt32(t.Category) equals c.CatID
                      join sc in hddb.SubCategories
-                     on Convert.ToString(t.SubCategory) equals Convert.ToString(sc.SubCatID)
+                     on t.SubCategory equals Convert.ToString(sc.SubCatID)
                      join s in imsdb.States
-                     on Convert.ToInt32(t.StateID) equals Convert.ToInt32(s.StateID)
+                     on Convert.ToInt32(t.StateID) equals s.StateID
                      join p in hddb.Projects
-                     on Convert.ToInt32(t.ProjectID) equals Convert.ToInt32(p.ProjectID)
+                     on Convert.ToInt32(t.ProjectID) equals p.ProjectID
                      join cc in hddb.CoreCompanies
-                     on Convert.ToInt32(t.CoreCompany) equals Convert.ToInt32(cc.CompanyID)
+                     on Convert.ToInt32(t.CoreCompany) equals cc.CompanyID
                      where t.BELDAVIKTicketID == tid
                      select new
                      {
@@ -600,7 +600,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                 // Use reflection to get property names, to create table, Only first time, others will follow 
                 if (oProps == null)
                 {
-                    oProps = ((Type)rec.GetType()).GetProperties();
+                    oProps = rec.GetType().GetProperties();
                     foreach (PropertyInfo pi in oProps)
                     {
                         Type colType = pi.PropertyType;

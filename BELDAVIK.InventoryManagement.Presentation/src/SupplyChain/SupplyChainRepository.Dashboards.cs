@@ -133,7 +133,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
                 {
                     // Columns come from the runtime type of the first record, so every later
                     // record must expose the same property names.
-                    oProps = ((Type)rec.GetType()).GetProperties();
+                    oProps = rec.GetType().GetProperties();
                     foreach (PropertyInfo pi in oProps)
                     {
                         Type colType = pi.PropertyType;

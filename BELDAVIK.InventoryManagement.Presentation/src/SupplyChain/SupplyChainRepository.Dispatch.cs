@@ -15,7 +15,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
         {
             // The query yields one row for each PartRequests record whose PRID equals regid, and
             // none when the id does not exist.
-            var partRequstByPartId = from req in imsdb.PartRequests
+            var partRequestDetails = from req in imsdb.PartRequests
                                     where req.PRID == regid
                                     select new
                                     {
@@ -35,9 +35,9 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
                                         SubCategory = req.SubCategory
                                     };
 
-            DataTable partRequstByPartIdDT = LINQToDataTable(partRequstByPartId);
+            DataTable partRequestDetailsDT = LINQToDataTable(partRequestDetails);
 
-            return partRequstByPartIdDT;
+            return partRequestDetailsDT;
         }
 
         /// <summary>

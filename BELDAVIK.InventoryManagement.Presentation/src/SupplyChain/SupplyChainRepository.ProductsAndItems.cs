@@ -54,13 +54,9 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
 
         public void AddProductParameter(long proid,DataTable paradt,int uid)
         {
-            
-            long id=proid;
-            DataTable pdt=paradt;
-
-            if (pdt!= null)
+            if (paradt!= null)
             {
-                int rowcount=pdt.Rows.Count;
+                int rowcount=paradt.Rows.Count;
                 if (rowcount > 0)
                 {
                     // SaveChanges runs once per row, so a failure partway leaves the earlier rows
@@ -70,9 +66,8 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
                         Product_Parameter ppobj = new Product_Parameter();
                         // The table must carry columns named exactly "Parameter Name" and
                         // "Parameter Value", or the indexer throws.
-                        ppobj.ParameterName = Convert.ToString(pdt.Rows[i]["Parameter Name"]);
-                        ppobj.ParameterValue = Convert.ToString(pdt.Rows[i]["Parameter Value"]);
-                        // Uses proid directly; the id and pdt copies are not used for this.
+                        ppobj.ParameterName = Convert.ToString(paradt.Rows[i]["Parameter Name"]);
+                        ppobj.ParameterValue = Convert.ToString(paradt.Rows[i]["Parameter Value"]);
                         ppobj.ProductID = proid;
                         ppobj.CreatedBy = uid;
                         ppobj.CreatedOn = System.DateTime.Now;

@@ -45,8 +45,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
         {
             var makemodel = (from p in imsdb.Product_Master where p.ProductID == proid
                              select new { p.Make_Brand, p.Model_Type });
-            DataTable records = new DataTable();
-            records = LINQToDataTable(makemodel);
+            DataTable records = LINQToDataTable(makemodel);
             return records;
         }
 
@@ -125,8 +124,8 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
             // Max on an empty table throws because IO_ID is a non-nullable value, so this needs at
             // least one register row. It returns the highest ID, not a row count, and gaps left by
             // deleted rows make the two differ.
-            var count = imsdb.InOutRegister.Select(io => io.IO_ID).Max();
-            return count;
+            var maxId = imsdb.InOutRegister.Select(io => io.IO_ID).Max();
+            return maxId;
         }
 
         public DataTable GetStockByStateMakeModel(int strstate,string strmake,string strmodel)

@@ -11,8 +11,6 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
     {
         public DataTable GetWarehouseTableByState(long wstate)
         {
-            DataTable table = new DataTable();
-
             IQueryable<dynamic> qry;
 
             // Zero means no state filter. Both branches inner join States, so a warehouse whose
@@ -30,7 +28,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
                            w.WareHouseName
                        }).Distinct();
 
-                return table = LINQToDataTable(qry);
+                return LINQToDataTable(qry);
             }
             else
             {
@@ -44,13 +42,13 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
                              w.WareHouseName
                          };
 
-                return table = LINQToDataTable(qry);
+                return LINQToDataTable(qry);
             }
         }
 
         public DataTable GetPartAgeingDashboard()
         {
-            DataTable docList = new DataTable();
+            DataTable ageingTickets = new DataTable();
 
             SqlConnection con = new SqlConnection(strconn);
 
@@ -61,9 +59,9 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
             cmd.CommandType = CommandType.StoredProcedure;
 
             SqlDataAdapter adapter = new SqlDataAdapter(cmd);
-            adapter.Fill(docList);
+            adapter.Fill(ageingTickets);
             con.Close();
-            return docList;
+            return ageingTickets;
         }
 
         //Method to Dispaly Part Ageing Tickets Dash Board
@@ -84,24 +82,21 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
         }
 
         //Method to Dispaly Part Request Tickets Details
-        public DataTable GetPartRequestTicket(String proid, String whid)
+        public DataTable GetPartRequestTicket(String requiredFor, String statusReason)
         {
-            DataTable docList = new DataTable();
+            DataTable partRequests = new DataTable();
 
             SqlConnection con = new SqlConnection(strconn);
 
             con.Open();
             SqlCommand cmd = new SqlCommand("Usp_PartRequestDetails", con);
             cmd.CommandType = CommandType.StoredProcedure;
-            // The product argument is bound to @RequiredFor and the warehouse argument to
-            // @StatusReason. The procedure sees them under these names, not under the argument
-            // names.
-            cmd.Parameters.AddWithValue("@RequiredFor", proid);
-            cmd.Parameters.AddWithValue("@StatusReason", whid);
+            cmd.Parameters.AddWithValue("@RequiredFor", requiredFor);
+            cmd.Parameters.AddWithValue("@StatusReason", statusReason);
             SqlDataAdapter adapter = new SqlDataAdapter(cmd);
-            adapter.Fill(docList);
+            adapter.Fill(partRequests);
             con.Close();
-            return docList;
+            return partRequests;
         }
 
 
@@ -142,9 +137,9 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
             return ds;
         }
 
-        public DataTable GetProductsByWarehouse(long proid)
+        public DataTable GetProductsByWarehouse(long whid)
         {
-            DataTable productid = new DataTable();
+            DataTable products = new DataTable();
 
             SqlConnection scon = new SqlConnection(strconn);
 
@@ -155,12 +150,12 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
 
             // Zero means every warehouse. Any other value is sent as text and compared with the
             // Warehouse column.
-            if (proid != 0)
+            if (whid != 0)
             {
                 // DISTINCT applies to the whole row, name and ProductID together. The same name
                 // can appear twice if it belongs to two product IDs.
                 strquery = "Select Distinct(Prd.ProductName), Items.ProductID from Product_Master Prd Inner Join Product_Items Items ON Prd.ProductID = Items.ProductID where Warehouse = @Warehouse";
-                cmd.Parameters.AddWithValue("@Warehouse", proid.ToString());
+                cmd.Parameters.AddWithValue("@Warehouse", whid.ToString());
             }
             else
             {
@@ -174,14 +169,14 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
             cmd.Connection = scon;
 
             SqlDataAdapter adapter = new SqlDataAdapter(cmd);
-            adapter.Fill(productid);
+            adapter.Fill(products);
             scon.Close();
-            return productid;
+            return products;
         }
 
         public DataTable GetTransferStatusReasons(string selectedid)
         {
-            DataTable productid = new DataTable();
+            DataTable statusReasons = new DataTable();
 
             SqlConnection scon = new SqlConnection(strconn);
 
@@ -216,9 +211,9 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
             cmd.Connection = scon;
 
             SqlDataAdapter adapter = new SqlDataAdapter(cmd);
-            adapter.Fill(productid);
+            adapter.Fill(statusReasons);
             scon.Close();
-            return productid;
+            return statusReasons;
         }
 
         /// <summary>

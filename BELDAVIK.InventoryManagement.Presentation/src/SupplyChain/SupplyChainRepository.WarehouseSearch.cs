@@ -16,7 +16,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
         {
             // Inner join on state, so a warehouse whose state has no matching row in States is
             // never returned by any branch.
-            var med = from wd in imsdb.WareHouse
+            var whs = from wd in imsdb.WareHouse
                       join s in imsdb.States on wd.State equals s.StateID
                       select new
                       {
@@ -49,7 +49,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
             // compares equal to null.
             if (bl.wstate == 0 && bl.wcity == "" && bl.warea == "" && bl.wpin == "")
             {
-                med = from wd in imsdb.WareHouse
+                whs = from wd in imsdb.WareHouse
                       join s in imsdb.States on wd.State equals s.StateID 
                           select new
                           {
@@ -75,7 +75,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
                 // Conditions are OR'd, so passing a city and a postal code widens the result
                 // rather than narrowing it. Only the criteria given take part: an empty city does
                 // not match warehouses whose city is stored empty.
-                med = from wd in imsdb.WareHouse
+                whs = from wd in imsdb.WareHouse
                       join s in imsdb.States on wd.State equals s.StateID 
                       
                       where ((bl.wstate != 0 && wd.State==bl.wstate) || (bl.wcity != "" && wd.City==bl.wcity) || (bl.warea != "" && wd.Area==bl.warea) || (bl.wpin != "" && wd.Pincode==bl.wpin))
@@ -99,7 +99,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
             }
 
             // Materialised: a paged GridView on Mono takes only an ICollection.
-            return LINQToDataTable(med);
+            return LINQToDataTable(whs);
         }
         #endregion
         #region Products
@@ -109,14 +109,14 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
         /// </summary>
         public IQueryable GetProductCategory()
         {  
-            var med = from p in imsdb.Product_Category
+            var categories = from p in imsdb.Product_Category
                         select new
                         {
                             p.CatID,
                             p.CatName                           
                         };
 
-            return med;
+            return categories;
         }
 
 

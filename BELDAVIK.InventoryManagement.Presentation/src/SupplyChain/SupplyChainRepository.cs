@@ -8,11 +8,9 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain
     {
         public DataTable GetUserBylogin(string loginid, string loginpassword)
         {
-            DataTable userbyloginresult = new DataTable();
-
    var q = from u in imsdb.SystemUsers where u.LoginID == loginid && u.Password == loginpassword 
    select new { u.FullName, u.RoleID, u.UserID };
-userbyloginresult = this.LINQToDataTable(q);
+DataTable userbyloginresult = this.LINQToDataTable(q);
 
 
             return userbyloginresult;
