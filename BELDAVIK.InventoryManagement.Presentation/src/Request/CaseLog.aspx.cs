@@ -18,8 +18,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
         protected void PopulateForm(string type, string caseid)
         {
             CaseLogs clog = new CaseLogs();
-            DataTable dt = new DataTable();
-            dt = clog.GetCaseDetails(type, caseid);
+            DataTable dt = clog.GetCaseDetails(type, caseid);
             if (dt.Rows.Count > 0)
             {
                 lblCreatedBy.Text = HttpUtility.HtmlEncode(Convert.ToString(dt.Rows[0]["CreatedBy"]));

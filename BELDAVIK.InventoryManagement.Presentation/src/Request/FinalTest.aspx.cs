@@ -82,8 +82,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             long stateID = int.Parse(ddlState1.SelectedItem.Value);
             if (stateID > 0)
             {
-                DataTable Dt = new DataTable();
-                Dt = scr.GetWarehouseTableByState(stateID);
+                DataTable Dt = scr.GetWarehouseTableByState(stateID);
                 ddlWarehouse.DataSource = Dt;
                 ddlWarehouse.DataValueField = "WareHouseID";
                 ddlWarehouse.DataTextField = "WareHouseName";
@@ -97,8 +96,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             long stateID = int.Parse(ddlState2.SelectedItem.Value);
             if (stateID > 0)
             {
-                DataTable Dt = new DataTable();
-                Dt = scr.GetWarehouseTableByState(stateID);
+                DataTable Dt = scr.GetWarehouseTableByState(stateID);
                 ddlWarehouse2.DataSource = Dt;
                 ddlWarehouse2.DataValueField = "WareHouseID";
                 ddlWarehouse2.DataTextField = "WareHouseName";
@@ -118,9 +116,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
         protected void ddlWarehouse_SelectedIndexChanged(object sender, EventArgs e)
         {
             DivSelectRows.Visible = true;
-            string ss = "0";
-            ss = ddlWarehouse.SelectedValue;
-            SqlDataAdapter da = new SqlDataAdapter();
+            string ss = ddlWarehouse.SelectedValue;
             DataSet ds = scr.GetWarehouseStock(ss);
             DataTable dt = ds.Tables[0];
             //Binding the details in the grid-view
@@ -136,8 +132,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
         protected void gvdetails_PageIndexChanging(object sender, GridViewPageEventArgs e)
         {
             SaveCheckedValues();
-            string ss = "0";
-            ss = ddlWarehouse.SelectedValue;
+            string ss = ddlWarehouse.SelectedValue;
             gvlist.PageIndex = e.NewPageIndex;
             gvlist.DataSource = scr.GetWarehouseStock(ss);
             gvlist.DataBind();
@@ -145,7 +140,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
         }
         private void SaveCheckedValues()
         {
-            ArrayList userdetails = new ArrayList();
+            ArrayList checkedItems = new ArrayList();
             int index = -1;
             foreach (GridViewRow gvrow in gvlist.Rows)
             {
@@ -154,30 +149,30 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
 
                 // Check in the Session
                 if (Session["CHECKED_ITEMS"] != null)
-                    userdetails = (ArrayList)Session["CHECKED_ITEMS"];
+                    checkedItems = (ArrayList)Session["CHECKED_ITEMS"];
                 if (result)
                 {
-                    if (!userdetails.Contains(index))
-                        userdetails.Add(index);
+                    if (!checkedItems.Contains(index))
+                        checkedItems.Add(index);
                 }
                 else
-                    userdetails.Remove(index);
+                    checkedItems.Remove(index);
             }
-            if (userdetails != null && userdetails.Count > 0)
-                Session["CHECKED_ITEMS"] = userdetails;
+            if (checkedItems != null && checkedItems.Count > 0)
+                Session["CHECKED_ITEMS"] = checkedItems;
         }
         private void PopulateCheckedValues()
         {
-            ArrayList userdetails = (ArrayList)Session["CHECKED_ITEMS"];
-            if (userdetails != null && userdetails.Count > 0)
+            ArrayList checkedItems = (ArrayList)Session["CHECKED_ITEMS"];
+            if (checkedItems != null && checkedItems.Count > 0)
             {
                 foreach (GridViewRow gvrow in gvlist.Rows)
                 {
                     int index = Convert.ToInt32(gvlist.DataKeys[gvrow.RowIndex].Value);
-                    if (userdetails.Contains(index))
+                    if (checkedItems.Contains(index))
                     {
-                        CheckBox result = (CheckBox)gvrow.FindControl("chkRow");
-                        result.Checked = true;
+                        CheckBox chkRow = (CheckBox)gvrow.FindControl("chkRow");
+                        chkRow.Checked = true;
                     }
                 }
             }
@@ -213,9 +208,8 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             if (Session["UserID"] != null)
             {
                 string editedid = Convert.ToString(GridRejectRequest.SelectedDataKey.Value);
-                DataTable result = new DataTable();
                 PnlRejectRequest.Visible = true;
-                result = scr.GetViewRejectedTicketByID(editedid);
+                DataTable result = scr.GetViewRejectedTicketByID(editedid);
                 PopulateRejectedForm(result, editedid);
             }
             
@@ -227,23 +221,23 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
         }
         protected void gvRejectDetails_OnRowDataBound(object sender, GridViewRowEventArgs e)
         {
-            SqlConnection com = new SqlConnection(strconn);
+            SqlConnection con = new SqlConnection(strconn);
             if (e.Row.RowType == DataControlRowType.DataRow)
             {
                 Label lblEmpID = (Label)e.Row.FindControl("lblEmpID");
                 GridView gvReject_Child = (GridView)e.Row.FindControl("gvReject_Child");
-                string whname = Convert.ToString(txtRejFrom.Text);
+                string whname = txtRejFrom.Text;
                 string proid = lblEmpID.Text;
                 DataSet ds = new DataSet();
-                com.Open();
+                con.Open();
                 string strQuery = "Select Pt.ItemID, Pt.ProductID, Pm.ProductName, Pt.AssetCode, Pt.SerialNumber, Pt.ItemStatus, Pt.CostPrice, Pt.SellingPrice, WH.WareHouseName from Product_Items Pt inner Join Product_Master Pm ON Pt.ProductID = Pm.ProductID Inner Join WareHouse WH ON WH.WareHouseID = Pt.Warehouse where Pt.itemstatus = 'Available' and Wh.WareHouseName=@WareHouseName and Pt.ProductID=@ProductID";
-                SqlCommand cmd = new SqlCommand(strQuery, com);
+                SqlCommand cmd = new SqlCommand(strQuery, con);
                 cmd.Parameters.AddWithValue("@WareHouseName", whname);
                 cmd.Parameters.AddWithValue("@ProductID", proid);
                 SqlDataAdapter sqlda = new SqlDataAdapter(cmd);
                 sqlda.Fill(ds);
                 cmd.ExecuteNonQuery();
-                com.Close();
+                con.Close();
                 gvReject_Child.DataSource = ds;
                 gvReject_Child.DataBind();
             }
@@ -253,8 +247,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             if (Session["UserID"] != null)
             {
                 string u = Convert.ToString(Session["UserID"]);
-                DataTable Dt = new DataTable();
-                Dt = scr.GetRejectRequestTicketByID(u);
+                DataTable Dt = scr.GetRejectRequestTicketByID(u);
                 GridRejectRequest.DataSource = Dt;
                 GridRejectRequest.PageIndex = e.NewPageIndex;
                 GridRejectRequest.DataBind();
@@ -288,10 +281,6 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                 CheckBox chkChecked = row.FindControl("chkRow") as CheckBox;
                 if (chkChecked.Checked)
                 {
-                    String ReID = txtRequisitionid.Text;
-                    String Requisition_Decription = txtRequisition_Decription.Text;
-                    String ToWareHouseName = ddlWarehouse2.SelectedItem.Text;
-                    String ToWareHouseID = ddlWarehouse2.SelectedItem.Value;
                     Label ProductID = row.FindControl("lblProductID") as Label;
                     Label ProductName = row.FindControl("lblProductName") as Label;
                     Label WareHouseID = row.FindControl("lblWareHouseID") as Label;
@@ -304,7 +293,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                     String StatusReasonName = "Pending Approval";
                     String UserID = Convert.ToString(Session["UserID"]);
                     String CreatedBy = Convert.ToString(Session["UserID"]);
-                    DateTime Created_on = Convert.ToDateTime(System.DateTime.Now);
+                    DateTime Created_on = System.DateTime.Now;
                     int IsActive = 1;
                     int Approve = 0;
                     int Courier = 0;
@@ -331,16 +320,15 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                     com.Parameters.AddWithValue("Rejected", Rejected);
                     com.Parameters.AddWithValue("CreatedOn", Created_on);
                     com.Parameters.AddWithValue("CreatedBy", CreatedBy);
-                    int p = com.ExecuteNonQuery();
+                    com.ExecuteNonQuery();
                 }
             }
             SqlCommand comsp = new SqlCommand("usp_Create_Requisition_Ticket", con);
             comsp.CommandType = CommandType.StoredProcedure;
-            DateTime Created_on1 = Convert.ToDateTime(System.DateTime.Now);
+            DateTime Created_on1 = System.DateTime.Now;
             comsp.Parameters.AddWithValue("@Date", Created_on1);
             comsp.ExecuteNonQuery();
-            DataTable dt = new DataTable();
-            dt = null;
+            DataTable dt = null;
             gvlist.DataSource = dt;
             gvlist.DataBind();
             con.Close();
@@ -370,7 +358,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             SqlCommand com = new SqlCommand("Select * from TransferRequestLogs Where REID=@REID", con);
             com.Parameters.AddWithValue("@REID", ss);
             DataTable dt = new DataTable();
-            int i = com.ExecuteNonQuery();
+            com.ExecuteNonQuery();
             con.Close();
             SqlDataAdapter sqlda = new SqlDataAdapter(com);
             sqlda.Fill(dt);
@@ -388,7 +376,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             SqlConnection con = new SqlConnection(strconn);
             con.Open();
             int IsActive = 1;
-            DateTime Created_on = Convert.ToDateTime(System.DateTime.Now);
+            DateTime Created_on = System.DateTime.Now;
             SqlCommand com1 = new SqlCommand("Insert into TransferRequestLogs (ReID, Log_Type, Log_Title, Log_Description, Created_on, Isactive) values (@ReID, @Log_Type, @Log_Title, @Log_Description, @Created_on, @Isactive)", con);
             com1.Parameters.AddWithValue("REID", txtrejRequisition.Text);
             com1.Parameters.AddWithValue("Log_Type", DdlviewLog_Type.SelectedItem.Text);
@@ -396,7 +384,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             com1.Parameters.AddWithValue("Log_Description", txtViewDescription.Text);
             com1.Parameters.AddWithValue("Created_on", Created_on);
             com1.Parameters.AddWithValue("Isactive", IsActive);
-            int i1 = com1.ExecuteNonQuery();
+            com1.ExecuteNonQuery();
             con.Close();
             Label38.Visible = true;
             Label38.Text = "Logs Data is added Successfully";
@@ -408,8 +396,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
         {
             DivRejectRequest.Visible = true;
             string ss = Convert.ToString(Session["UserID"]);
-            DataTable Dt = new DataTable();
-            Dt = scr.GetRejectRequestTicketByID(ss);
+            DataTable Dt = scr.GetRejectRequestTicketByID(ss);
             GridRejectRequest.DataSource = Dt;
             GridRejectRequest.DataBind();
             Div12.Visible = true;
@@ -422,8 +409,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
         public void Manager()
         {
             string ss = Convert.ToString(Session["UserID"]);
-            DataTable Dt = new DataTable();
-            Dt = scr.SearchPendingRequestWarehouse(ss);
+            DataTable Dt = scr.SearchPendingRequestWarehouse(ss);
             GridViewPending.DataSource = Dt;
             GridViewPending.DataBind();
         }
@@ -432,8 +418,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             if (Session["UserID"] != null)
             {
                 string u = Convert.ToString(Session["UserID"]);
-                DataTable Dt = new DataTable();
-                Dt = scr.SearchPendingRequestWarehouse(u);
+                DataTable Dt = scr.SearchPendingRequestWarehouse(u);
                 GridViewPending.DataSource = Dt;
                 GridViewPending.PageIndex = e.NewPageIndex;
                 GridViewPending.DataBind();
@@ -474,9 +459,8 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             if (Session["UserID"] != null)
             {
                 string editedid = Convert.ToString(GridViewPending.SelectedDataKey.Value);
-                DataTable result = new DataTable();
                 pnlDetail.Visible = true;
-                result = scr.GetViewPTicketByID(editedid);
+                DataTable result = scr.GetViewPTicketByID(editedid);
                 PopulateForm(result, editedid);
                 Divscmmanager.Visible = true;
 
@@ -507,7 +491,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             SqlCommand com = new SqlCommand("Select * from TransferRequestLogs Where REID=@REID", con);
             com.Parameters.AddWithValue("@REID", ss);
             DataTable dt = new DataTable();
-            int i = com.ExecuteNonQuery();
+            com.ExecuteNonQuery();
             con.Close();
             SqlDataAdapter sqlda = new SqlDataAdapter(com);
             sqlda.Fill(dt);
@@ -519,7 +503,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             SqlConnection con = new SqlConnection(strconn);
             con.Open();
             int IsActive = 1;
-            DateTime Created_on = Convert.ToDateTime(System.DateTime.Now);
+            DateTime Created_on = System.DateTime.Now;
             SqlCommand com1 = new SqlCommand("Insert into TransferRequestLogs (ReID, Log_Type, Log_Title, Log_Description, Created_on, Isactive) values (@ReID, @Log_Type, @Log_Title, @Log_Description, @Created_on, @Isactive)", con);
 
             com1.Parameters.AddWithValue("REID", txtRequisition.Text);
@@ -529,7 +513,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             com1.Parameters.AddWithValue("Created_on", Created_on);
             com1.Parameters.AddWithValue("Isactive", IsActive);
 
-            int i1 = com1.ExecuteNonQuery();
+            com1.ExecuteNonQuery();
             con.Close();
             LabelLogs.Visible = true;
             LabelLogs.Text = "Logs Data is added Successfully";
@@ -558,20 +542,14 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                         if (chkChecked.Checked)
                         {
                             // Retrieve the values from the gridview
-                            String ReID = txtRequisition.Text;
-                            String Requisition_Decription = txtRequisition_Dec.Text;
                             String StatusName = "Open";
                             String StatusReasonName = "Transfer Material";
-                            String ItemID = gvrows.Cells[1].Text;
-                            String ProductName = gvrows.Cells[2].Text;
-                            String FromWareHouseName = txtFromWareHouseName.Text;
-                            String ToWareHouseName = txtToWareHouseName.Text;
                             String ProductID = row.Cells[4].Text;
                             String AssetCode = gvrows.Cells[4].Text;
                             String SerialNumber = gvrows.Cells[5].Text;
                             String ItemStatus = gvrows.Cells[6].Text;
                             String UserID = Convert.ToString(Session["UserID"]);
-                            DateTime Created_on = Convert.ToDateTime(System.DateTime.Now);
+                            DateTime Created_on = System.DateTime.Now;
                             int IsActive = 1;
                             int Approve = 1;
                             int Courier = 1;
@@ -596,18 +574,18 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                             com.Parameters.AddWithValue("@Rejected", Rejected);
                             com.Parameters.AddWithValue("@CreatedOn", Created_on);
                             com.CommandType = CommandType.Text;
-                            int i1 = com.ExecuteNonQuery();
+                            com.ExecuteNonQuery();
                             SqlCommand com1 = new SqlCommand("Update Product_Items Set ItemStatus='Transfer' where ItemID=@ItemID and ProductID =@ProductID", con);
 
                             com1.Parameters.AddWithValue("@ProductID", ProductID);
                             com1.Parameters.AddWithValue("@ItemID", gvrows.Cells[1].Text);
-                            int k1 = com1.ExecuteNonQuery();
+                            com1.ExecuteNonQuery();
                             SqlCommand com2 = new SqlCommand("Update Internal_transfer Set Approve=@Approve, Courier=@Courier where ReID=@ReID", con);
 
                             com2.Parameters.AddWithValue("@ReID", txtRequisition.Text);
                             com2.Parameters.AddWithValue("@Approve", Approve);
                             com2.Parameters.AddWithValue("@Courier", Courier);
-                            int k2 = com2.ExecuteNonQuery();
+                            com2.ExecuteNonQuery();
                         }
                     }
                 }
@@ -637,12 +615,9 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                     CheckBox chkChecked = row.FindControl("CheckBox1") as CheckBox;
                     if (chkChecked.Checked)
                     {
-                        string ReID = txtRequisition.Text;
                         string StatusName = "On Hold";
                         string StatusReasonName = "Transfer Rejected";
                         string ProductID = row.Cells[4].Text;
-                        string UserID = Convert.ToString(Session["UserID"]);
-                        DateTime Created_on = Convert.ToDateTime(System.DateTime.Now);
                         int Approve = 0;
                         int Rejected = 1;
                         SqlCommand com = new SqlCommand("Update Internal_transfer Set StatusName=@StatusName, StatusReasonName =@StatusReasonName, Approve=@Approve, Rejected=@Rejected where ReID=@ReID and ProductID =@ProductID", con);
@@ -653,7 +628,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                         com.Parameters.AddWithValue("@Approve", Approve);
                         com.Parameters.AddWithValue("@Rejected", Rejected);
                         com.CommandType = CommandType.Text;
-                        int i1 = com.ExecuteNonQuery();
+                        com.ExecuteNonQuery();
                     }
                     else
                     {
@@ -671,12 +646,9 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             {
                 if (row.RowType == DataControlRowType.DataRow)
                  {
-                    string ReID = txtRequisition.Text;
                     string StatusName = "On Hold";
                     string StatusReasonName = "Transfer Rejected";
                     string ProductID = row.Cells[4].Text;
-                    string UserID = Convert.ToString(Session["UserID"]);
-                    DateTime Created_on = Convert.ToDateTime(System.DateTime.Now);
                     int Approve = 0;
                     int Rejected = 1;
                     SqlCommand com = new SqlCommand("Update Internal_transfer Set StatusName=@StatusName, StatusReasonName =@StatusReasonName, Approve=@Approve, Rejected=@Rejected where ReID=@ReID and ProductID =@ProductID", con);
@@ -687,7 +659,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                     com.Parameters.AddWithValue("@Approve", Approve);
                     com.Parameters.AddWithValue("@Rejected", Rejected);
                     com.CommandType = CommandType.Text;
-                    int i1 = com.ExecuteNonQuery();
+                    com.ExecuteNonQuery();
                     ScriptManager.RegisterStartupScript(this, this.GetType(), "script", "alert('Transaction is Cancelled Successfully ...');", true);
                 }
             }
@@ -704,8 +676,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
         public void Courier()
         {
             string ss = Convert.ToString(Session["UserID"]);
-            DataTable Dt = new DataTable();
-            Dt = scr.GetCourierTicketByID(ss);
+            DataTable Dt = scr.GetCourierTicketByID(ss);
             gvCourier.DataSource = Dt;
             gvCourier.DataBind();
         }
@@ -743,9 +714,8 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             if (Session["UserID"] != null)
             {
                 string editedid = Convert.ToString(gvCourier.SelectedDataKey.Value);
-                DataTable result = new DataTable();
                 PnlCourier.Visible = true;
-                result = scr.GetViewPTicketByID(editedid);
+                DataTable result = scr.GetViewPTicketByID(editedid);
                 PopulateCourierForm(result, editedid);
             }
             
@@ -759,8 +729,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             if (Session["UserID"] != null)
             {
                 string u = Convert.ToString(Session["UserID"]);
-                DataTable Dt = new DataTable();
-                Dt = scr.GetCourierTicketByID(u);
+                DataTable Dt = scr.GetCourierTicketByID(u);
                 gvCourier.DataSource = Dt;
                 gvCourier.PageIndex = e.NewPageIndex;
                 gvCourier.DataBind();
@@ -773,23 +742,23 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
         }
         protected void GridCourier_OnRowDataBound(object sender, GridViewRowEventArgs e)
         {
-            SqlConnection com = new SqlConnection(strconn);
+            SqlConnection con = new SqlConnection(strconn);
             if (e.Row.RowType == DataControlRowType.DataRow)
             {
                 Label lblEmpID = (Label)e.Row.FindControl("lblEmpID");
                 GridView gvCourier_Child = (GridView)e.Row.FindControl("gvCourier_Child");
-                string whname = Convert.ToString(txtCFromWareHouseName.Text);
+                string whname = txtCFromWareHouseName.Text;
                 string proid = lblEmpID.Text;
                 DataSet ds = new DataSet();
-                com.Open();
+                con.Open();
                 string strQuery = "Select Pt.ItemID, Pt.ProductID, Pm.ProductName, Pt.AssetCode, Pt.SerialNumber, Pt.ItemStatus, Pt.CostPrice, Pt.SellingPrice, WH.WareHouseName from Product_Items Pt inner Join Product_Master Pm ON Pt.ProductID = Pm.ProductID Inner Join WareHouse WH ON WH.WareHouseID = Pt.Warehouse where Pt.itemstatus = 'Transfer' and Wh.WareHouseName=@WareHouseName and Pt.ProductID=@ProductID";
-                SqlCommand cmd = new SqlCommand(strQuery, com);
+                SqlCommand cmd = new SqlCommand(strQuery, con);
                 cmd.Parameters.AddWithValue("@WareHouseName", whname);
                 cmd.Parameters.AddWithValue("@ProductID", proid);
                 SqlDataAdapter sqlda = new SqlDataAdapter(cmd);
                 sqlda.Fill(ds);
                 cmd.ExecuteNonQuery();
-                com.Close();
+                con.Close();
                 gvCourier_Child.DataSource = ds;
                 gvCourier_Child.DataBind();
             }
@@ -799,11 +768,8 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
         {
             SqlConnection con = new SqlConnection(strconn);
             con.Open();
-            string ReID = txtCRequisition.Text;
             string StatusName = "Open";
             string StatusReasonName = "Pending Dispatch";
-            string UserID = Convert.ToString(Session["UserID"]);
-            DateTime Created_on = Convert.ToDateTime(System.DateTime.Now);
             int Approve = 1;
             int Courier = 1;
             int Rejected = 0;
@@ -816,7 +782,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             com.Parameters.AddWithValue("@Courier", Approve);
             com.Parameters.AddWithValue("@Rejected", Rejected);
             com.CommandType = CommandType.Text;
-            int i1 = com.ExecuteNonQuery();
+            com.ExecuteNonQuery();
             SqlCommand com1 = new SqlCommand("Insert Into TransferDCreceipt(REID, Delivery_Type, ddlProofType, Delivery_By, Delivery_Proof_No, ETD_Date, ETD) values(@REID, @Delivery_Type, @ddlProofType, @Delivery_By, @Delivery_Proof_No, @ETD_Date, @ETD)", con);
 
             com1.Parameters.AddWithValue("@ReID", txtCRequisition.Text);
@@ -827,7 +793,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             com1.Parameters.AddWithValue("@ETD_Date", txtEndDate.Text);
             com1.Parameters.AddWithValue("@ETD", ddlETDTime.SelectedItem.Text);
             com.CommandType = CommandType.Text;
-            int i2 = com1.ExecuteNonQuery();
+            com1.ExecuteNonQuery();
             con.Close();
             LabelCourier.Text = "Transaction is Ready For Dispatch";
             string reqid = txtCRequisition.Text;
@@ -880,7 +846,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             SqlCommand com = new SqlCommand("Select * from TransferRequestLogs Where REID=@REID", con);
             com.Parameters.AddWithValue("@REID", ss);
             DataTable dt = new DataTable();
-            int i = com.ExecuteNonQuery();
+            com.ExecuteNonQuery();
             con.Close();
             SqlDataAdapter sqlda = new SqlDataAdapter(com);
             sqlda.Fill(dt);
@@ -892,7 +858,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             SqlConnection con = new SqlConnection(strconn);
             con.Open();
             int IsActive = 1;
-            DateTime Created_on = Convert.ToDateTime(System.DateTime.Now);
+            DateTime Created_on = System.DateTime.Now;
             SqlCommand com1 = new SqlCommand("Insert into TransferRequestLogs (ReID, Log_Type, Log_Title, Log_Description, Created_on, Isactive) values (@ReID, @Log_Type, @Log_Title, @Log_Description, @Created_on, @Isactive)", con);
             com1.Parameters.AddWithValue("REID", txtCRequisition.Text);
             com1.Parameters.AddWithValue("Log_Type", DropDownList2.SelectedItem.Text);
@@ -900,7 +866,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             com1.Parameters.AddWithValue("Log_Description", txtCDescription.Text);
             com1.Parameters.AddWithValue("Created_on", Created_on);
             com1.Parameters.AddWithValue("Isactive", IsActive);
-            int i1 = com1.ExecuteNonQuery();
+            com1.ExecuteNonQuery();
             con.Close();
             Label42.Visible = true;
             Label42.Text = "Logs Data is added Successfully";
@@ -922,8 +888,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
         public void Receiver()
         {
             string ss = Convert.ToString(Session["UserID"]);
-            DataTable Dt = new DataTable();
-            Dt = scr.GetReceiverTicketByID(ss);
+            DataTable Dt = scr.GetReceiverTicketByID(ss);
             gvReceived.DataSource = Dt;
             gvReceived.DataBind();
         }
@@ -933,8 +898,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             if (Session["UserID"] != null)
             {
                 string u = Convert.ToString(Session["UserID"]);
-                DataTable Dt = new DataTable();
-                Dt = scr.GetReceiverTicketByID(u);
+                DataTable Dt = scr.GetReceiverTicketByID(u);
                 gvReceived.DataSource = Dt;
                 gvReceived.PageIndex = e.NewPageIndex;
                 gvReceived.DataBind();
@@ -950,8 +914,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             if (Session["UserID"] != null)
             {
                 string editedid = Convert.ToString(gvReceived.SelectedDataKey.Value);
-                DataTable result = new DataTable();
-                result = scr.GetViewPTicketByID(editedid);
+                DataTable result = scr.GetViewPTicketByID(editedid);
                 PopulategvReceivedForm(result, editedid);
                 PnlReceived.Visible = true;
                 Div7.Visible = true;
@@ -1033,7 +996,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             SqlCommand com = new SqlCommand("Select * from TransferRequestLogs Where REID=@REID", con);
             com.Parameters.AddWithValue("@REID", ss);
             DataTable dt = new DataTable();
-            int i = com.ExecuteNonQuery();
+            com.ExecuteNonQuery();
             con.Close();
             SqlDataAdapter sqlda = new SqlDataAdapter(com);
             sqlda.Fill(dt);
@@ -1052,7 +1015,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             SqlConnection con = new SqlConnection(strconn);
             con.Open();
             int IsActive = 1;
-            DateTime Created_on = Convert.ToDateTime(System.DateTime.Now);
+            DateTime Created_on = System.DateTime.Now;
             SqlCommand com1 = new SqlCommand("Insert into TransferRequestLogs (ReID, Log_Type, Log_Title, Log_Description, Created_on, Isactive) values (@ReID, @Log_Type, @Log_Title, @Log_Description, @Created_on, @Isactive)", con);
             com1.Parameters.AddWithValue("REID", txtReRequisition.Text);
             com1.Parameters.AddWithValue("Log_Type", DropDownList3.SelectedItem.Text);
@@ -1060,7 +1023,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             com1.Parameters.AddWithValue("Log_Description", txtRecDescription.Text);
             com1.Parameters.AddWithValue("Created_on", Created_on);
             com1.Parameters.AddWithValue("Isactive", IsActive);
-            int i1 = com1.ExecuteNonQuery();
+            com1.ExecuteNonQuery();
             con.Close();
             Label46.Visible = true;
             Label46.Text = "Logs Data is added Successfully";
@@ -1074,8 +1037,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
         public void Other()
         {
             string ss = Convert.ToString(Session["UserID"]);
-            DataTable Dt = new DataTable();
-            Dt = scr.GetCourierTicketByID(ss);
+            DataTable Dt = scr.GetCourierTicketByID(ss);
             GridViewAll.DataSource = Dt;
             GridViewAll.DataBind();
         }
@@ -1083,8 +1045,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
         {
             if (Session["UserID"] != null)
             {
-                DataTable Dt = new DataTable();
-                Dt = scr.GetCourierTicketByID(Convert.ToString(Session["UserID"]));
+                DataTable Dt = scr.GetCourierTicketByID(Convert.ToString(Session["UserID"]));
                 GridViewAll.DataSource = Dt;
                 GridViewAll.PageIndex = e.NewPageIndex;
                 GridViewAll.DataBind();
@@ -1100,9 +1061,8 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             if (Session["UserID"] != null)
             {
                 string editedid = Convert.ToString(GridViewAll.SelectedDataKey.Value);
-                DataTable result = new DataTable();
                 PnlView.Visible = true;
-                result = scr.GetViewTicketByID(editedid);
+                DataTable result = scr.GetViewTicketByID(editedid);
                 PopulateViewForm(result, editedid);
             }
             
@@ -1146,8 +1106,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             {
                 string editedid = Convert.ToString(gvCourier.SelectedDataKey.Value);
                 string u = Convert.ToString(Session["UserID"]);
-                DataTable Dt = new DataTable();
-                Dt = scr.GetCourierTicketByID(u);
+                DataTable Dt = scr.GetCourierTicketByID(u);
                 gvCourier.DataSource = Dt;
                 gvCourier.DataBind();
             }
@@ -1159,46 +1118,46 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
         }
         protected void gvEmployeeDetails_OnRowDataBound(object sender, GridViewRowEventArgs e)
         {
-            SqlConnection com = new SqlConnection(strconn);
+            SqlConnection con = new SqlConnection(strconn);
             if (e.Row.RowType == DataControlRowType.DataRow)
             {
                 Label lblEmpID = (Label)e.Row.FindControl("lblEmpID");
                 GridView gv_Child = (GridView)e.Row.FindControl("gv_Child");
-                string whname = Convert.ToString(txtFromWareHouseName.Text);
+                string whname = txtFromWareHouseName.Text;
                 string proid = lblEmpID.Text;
                 DataSet ds = new DataSet();
-                com.Open();
+                con.Open();
                 string strQuery = "Select Pt.ItemID, Pt.ProductID, Pm.ProductName, Pt.AssetCode, Pt.SerialNumber, Pt.ItemStatus, Pt.CostPrice, Pt.SellingPrice, WH.WareHouseName from Product_Items Pt inner Join Product_Master Pm ON Pt.ProductID = Pm.ProductID Inner Join WareHouse WH ON WH.WareHouseID = Pt.Warehouse where Pt.itemstatus = 'Available' and Wh.WareHouseName=@WareHouseName and Pt.ProductID=@ProductID";
-                SqlCommand cmd = new SqlCommand(strQuery, com);
+                SqlCommand cmd = new SqlCommand(strQuery, con);
                 cmd.Parameters.AddWithValue("@WareHouseName", whname);
                 cmd.Parameters.AddWithValue("@ProductID", proid);
                 SqlDataAdapter sqlda = new SqlDataAdapter(cmd);
                 sqlda.Fill(ds);
                 cmd.ExecuteNonQuery();
-                com.Close();
+                con.Close();
                 gv_Child.DataSource = ds;
                 gv_Child.DataBind();
             }
         }
         protected void gvViewallDetails_OnRowDataBound(object sender, GridViewRowEventArgs e)
         {
-            SqlConnection com = new SqlConnection(strconn);
+            SqlConnection con = new SqlConnection(strconn);
             if (e.Row.RowType == DataControlRowType.DataRow)
             {
                 Label lblEmpID = (Label)e.Row.FindControl("lblEmpID");
                 GridView gvView_Child = (GridView)e.Row.FindControl("gvView_Child");
-                string whname = Convert.ToString(txtViewFrom.Text);
+                string whname = txtViewFrom.Text;
                 string proid = lblEmpID.Text;
                 DataSet ds = new DataSet();
-                com.Open();
+                con.Open();
                 string strQuery = "Select Pt.ItemID, Pt.ProductID, Pm.ProductName, Pt.AssetCode, Pt.SerialNumber, Pt.ItemStatus, Pt.CostPrice, Pt.SellingPrice, WH.WareHouseName from Product_Items Pt inner Join Product_Master Pm ON Pt.ProductID = Pm.ProductID Inner Join WareHouse WH ON WH.WareHouseID = Pt.Warehouse where Pt.itemstatus = 'Available' and Wh.WareHouseName=@WareHouseName and Pt.ProductID=@ProductID";
-                SqlCommand cmd = new SqlCommand(strQuery, com);
+                SqlCommand cmd = new SqlCommand(strQuery, con);
                 cmd.Parameters.AddWithValue("@WareHouseName", whname);
                 cmd.Parameters.AddWithValue("@ProductID", proid);
                 SqlDataAdapter sqlda = new SqlDataAdapter(cmd);
                 sqlda.Fill(ds);
                 cmd.ExecuteNonQuery();
-                com.Close();
+                con.Close();
                 gvView_Child.DataSource = ds;
                 gvView_Child.DataBind();
             }
@@ -1218,7 +1177,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             SqlCommand com = new SqlCommand("Select * from TransferRequestLogs Where REID=@REID", con);
             com.Parameters.AddWithValue("@REID", ss);
             DataTable dt = new DataTable();
-            int i = com.ExecuteNonQuery();
+            com.ExecuteNonQuery();
             con.Close();
             SqlDataAdapter sqlda = new SqlDataAdapter(com);
             sqlda.Fill(dt);
@@ -1230,7 +1189,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             SqlConnection con = new SqlConnection(strconn);
             con.Open();
             int IsActive = 1;
-            DateTime Created_on = Convert.ToDateTime(System.DateTime.Now);
+            DateTime Created_on = System.DateTime.Now;
             SqlCommand com1 = new SqlCommand("Insert into TransferRequestLogs (ReID, Log_Type, Log_Title, Log_Description, Created_on, Isactive) values (@ReID, @Log_Type, @Log_Title, @Log_Description, @Created_on, @Isactive)", con);
             com1.Parameters.AddWithValue("REID", txtviewRequisition.Text);
             com1.Parameters.AddWithValue("Log_Type", DropDownList4.SelectedItem.Text);
@@ -1238,7 +1197,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             com1.Parameters.AddWithValue("Log_Description", TextBox9.Text);
             com1.Parameters.AddWithValue("Created_on", Created_on);
             com1.Parameters.AddWithValue("Isactive", IsActive);
-            int i1 = com1.ExecuteNonQuery();
+            com1.ExecuteNonQuery();
             con.Close();
             Label50.Text = "Logs Data is added Successfully";
             DropDownList4.SelectedIndex = 0;

@@ -79,8 +79,8 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
         {
             PartRequest pr = new PartRequest();
             pr.Category = Convert.ToInt32(ddlProductCategory.SelectedValue);
-            pr.Make = Convert.ToString(ddlProductMake.SelectedValue);
-            pr.Model = Convert.ToString(ddlProductModel.SelectedValue);
+            pr.Make = ddlProductMake.SelectedValue;
+            pr.Model = ddlProductModel.SelectedValue;
             pr.Customer = txtCustomer.Text.Trim();
             pr.Client = txtClient.Text.Trim();
             pr.SiteIncharge = txtSiteIncharge.Text.Trim();
@@ -91,13 +91,13 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             pr.StatusReason = 1;
             pr.DispatchLocation = ddlDispatchLoca.SelectedValue;
             pr.RequiredFor = ddlReqFor.SelectedValue;
-            pr.BELDAVIKTicketID = Convert.ToString(txtDSMID.Text);
+            pr.BELDAVIKTicketID = txtDSMID.Text;
             pr.ProjectGroup = txtPrjGrp.Text.Trim() ;
             pr.ClientCaseId = txtClientCaseID.Text.Trim();
             pr.CreatedOn = System.DateTime.Now;
             pr.PRCode = "PR " + System.DateTime.Now;
             pr.CreatedBy = Convert.ToInt32(Session["UserID"]);
-            pr.DispatchAddress = Convert.ToString(txtDispatchAddress.Text.Trim());
+            pr.DispatchAddress = txtDispatchAddress.Text.Trim();
             
             rr.AddPartRequest(pr);
             ddlDispatchLoca.SelectedIndex = 0;
@@ -118,9 +118,8 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
 
         protected void txtDSMID_TextChanged(object sender, EventArgs e)
         {
-            string beldavikID = Convert.ToString(txtDSMID.Text.Trim());
-            DataTable dt = new DataTable();
-            dt = rr.GetTicketDetails(beldavikID);
+            string beldavikID = txtDSMID.Text.Trim();
+            DataTable dt = rr.GetTicketDetails(beldavikID);
                 if (dt.Rows.Count > 0)
                 {
                     lblMessage.Text = "";
@@ -177,8 +176,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
         protected void ddlBELDAVIKTicket_SelectedIndexChanged(object sender, EventArgs e)
         {
             string beldavikID = "";
-            DataTable dt = new DataTable();
-            dt = rr.GetTicketDetails(beldavikID);
+            DataTable dt = rr.GetTicketDetails(beldavikID);
             if (dt.Rows.Count > 0)
             {
                 lblMessage.Text = "";
@@ -243,7 +241,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
         protected void ddlProductMake_SelectedIndexChanged(object sender, EventArgs e)
         {                           
                 int catid = Convert.ToInt32(ddlProductCategory.SelectedValue);
-                string make = Convert.ToString(ddlProductMake.SelectedValue);
+                string make = ddlProductMake.SelectedValue;
                 ddlProductModel.DataSource = scr.GetProductModel(catid, make);
                 ddlProductModel.DataTextField = "Model_Type";
                 ddlProductModel.DataValueField = "Model_Type";

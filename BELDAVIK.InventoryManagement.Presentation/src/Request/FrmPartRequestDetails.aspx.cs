@@ -50,7 +50,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                 trDispatched.Visible = false;
                 trDelivered.Visible = false;
 
-                ddlStatusReason.DataSource = rr.GetStatusReason(Convert.ToString("Blank"));
+                ddlStatusReason.DataSource = rr.GetStatusReason("Blank");
                 ddlStatusReason.DataValueField = "SRID";
                 ddlStatusReason.DataTextField = "SRName";
                 ddlStatusReason.DataBind();
@@ -112,9 +112,9 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             caselogs.RequestID = Convert.ToInt64(txtPRID.Text.Trim());
             caselogs.LogType = ddltype.SelectedValue;
             caselogs.RequestID = Convert.ToInt64(txtPRID.Text.Trim());
-            caselogs.LogTitle = Convert.ToString(txtTitle.Text.Trim());
-            caselogs.LogDescription = Convert.ToString(txtDescription.Text.Trim());
-            caselogs.NextStep = Convert.ToString(txtNextStep.Text.Trim());
+            caselogs.LogTitle = txtTitle.Text.Trim();
+            caselogs.LogDescription = txtDescription.Text.Trim();
+            caselogs.NextStep = txtNextStep.Text.Trim();
             caselogs.CreatedBy = Session["UserName"].ToString();
 
 
@@ -162,7 +162,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
         }
         protected void btnUpdate_Click(object sender, EventArgs e)
         {
-            ddlStatusReason.DataSource = rr.GetStatusReason(Convert.ToString(ddlStatusReason.SelectedValue));
+            ddlStatusReason.DataSource = rr.GetStatusReason(ddlStatusReason.SelectedValue);
             ddlStatusReason.DataValueField = "SRID";
             ddlStatusReason.DataTextField = "SRName";
             ddlStatusReason.DataBind();
@@ -193,7 +193,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             btnCancel.Visible = false;
             btnUpdate.Visible = true;
             
-            string Status = Convert.ToString(txtStatus.Text);
+            string Status = txtStatus.Text;
             int ReasonID = Convert.ToInt32(ddlStatusReason.SelectedValue);
          
 
@@ -231,16 +231,13 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             {
                 pr.PRStatus = Status;
                 pr.StatusReason = Convert.ToInt32(ddlStatusReason.SelectedValue);
-                pr.SerialNo = Convert.ToString(txtSN.Text);
-                pr.AssetCode = Convert.ToString(txtAssetCode.Text);
+                pr.SerialNo = txtSN.Text;
+                pr.AssetCode = txtAssetCode.Text;
                 pr.ApprovedOn = DateTime.Now;
                 pr.FaultyCollection = true;
 
-                string si = Convert.ToString(txtSiteIncharge.Text);
-                string sc = Convert.ToString(txtDisCost.Text);
-                string ac = Convert.ToString(txtDisAssetCode.Text);
-                string query = "";
-                query="Update PartRequest set SiteIncharge = @SiteIncharge Where PRID = @PRID";
+                string si = txtSiteIncharge.Text;
+                string query="Update PartRequest set SiteIncharge = @SiteIncharge Where PRID = @PRID";
                 SqlConnection cnn = new SqlConnection(strconn);
                 cnn.Open();
                 SqlCommand cmd = new SqlCommand(query,cnn);
@@ -251,7 +248,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
 
                 imsdb.SaveChanges();
 
-                string strcode = Convert.ToString(txtAssetCode.Text);
+                string strcode = txtAssetCode.Text;
                 Product_Items pri = imsdb.Product_Items.Where(i => i.AssetCode == strcode).First();
                 pri.ItemStatus = "Assigned";
                 
@@ -266,7 +263,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                 pr.PRStatus = Status;
                 pr.StatusReason = Convert.ToInt32(ddlStatusReason.SelectedValue);
 
-                string strcode = Convert.ToString(txtAAssetCode.Text);
+                string strcode = txtAAssetCode.Text;
                 Product_Items pri = imsdb.Product_Items.Where(i => i.AssetCode == strcode).First();
                 pri.ItemStatus = "Testing";
             }
@@ -276,7 +273,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                 pr.PRStatus = Status;
                 pr.StatusReason = Convert.ToInt32(ddlStatusReason.SelectedValue);
 
-                string strcode = Convert.ToString(txtAAssetCode.Text);
+                string strcode = txtAAssetCode.Text;
                 Product_Items pri = imsdb.Product_Items.Where(i => i.AssetCode == strcode).First();
                 pri.ItemStatus = "Repair";
 
@@ -287,15 +284,13 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                 pr.PRStatus = Status;
                 pr.StatusReason = Convert.ToInt32(ddlStatusReason.SelectedValue);
 
-                string strcode = Convert.ToString(txtAAssetCode.Text);
+                string strcode = txtAAssetCode.Text;
                 Product_Items pri = imsdb.Product_Items.Where(i => i.AssetCode == strcode).First();
                 pri.ItemStatus = "Tested-OK";
 
             }
             else if (ddlStatusReason.SelectedValue == "7")
             {
-                DateTime mydate = DateTime.Now;
-                string d1 = mydate.ToString("ddMMyyyy");
                 pr.PRStatus = Status;
                 pr.StatusReason = Convert.ToInt32(ddlStatusReason.SelectedValue);
 
@@ -307,30 +302,29 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
 
                 InOutRegister iom = new InOutRegister();
                 iom.CreatedDate = DateTime.Now;
-                iom.Delivery_Type = Convert.ToString(ddlDeliveryType.SelectedValue);
-                iom.Delivery_By = Convert.ToString(txtDeliveryBy.Text);
-                iom.Delivery_Proof_Type = Convert.ToString(ddlProofType.SelectedValue);
-                iom.Delivery_Proof_No = Convert.ToString(txtProofNo.Text);
-                iom.IO_Against = Convert.ToString(txtDSMID.Text);
+                iom.Delivery_Type = ddlDeliveryType.SelectedValue;
+                iom.Delivery_By = txtDeliveryBy.Text;
+                iom.Delivery_Proof_Type = ddlProofType.SelectedValue;
+                iom.Delivery_Proof_No = txtProofNo.Text;
+                iom.IO_Against = txtDSMID.Text;
                 iom.IO_Code = "OUT " + Convert.ToString(DateTime.Now);
-                iom.IO_Note = Convert.ToString(txtNote.Text);
-                iom.IO_ReasonType = Convert.ToString(txtReqFor.Text);
+                iom.IO_Note = txtNote.Text;
+                iom.IO_ReasonType = txtReqFor.Text;
                 iom.IO_Type = "OUT";
-                iom.Product_AssetCode = Convert.ToString(txtDisAssetCode.Text);
-                iom.Product_Category = Convert.ToString(txtCat.Text);
-                iom.Product_Make = Convert.ToString(txtMake.Text);
-                iom.Product_Model = Convert.ToString(txtModel.Text);
-                iom.Product_SerialNo = Convert.ToString(txtDisSN.Text);
-                iom.Product_SubCategory = Convert.ToString(txtASerialNo.Text);
-                iom.Warehouse = Convert.ToString(txtDisWarehouse.Text);
-                iom.Product_ItemCode = Convert.ToString(txtDisAssetCode.Text);
+                iom.Product_AssetCode = txtDisAssetCode.Text;
+                iom.Product_Category = txtCat.Text;
+                iom.Product_Make = txtMake.Text;
+                iom.Product_Model = txtModel.Text;
+                iom.Product_SerialNo = txtDisSN.Text;
+                iom.Product_SubCategory = txtASerialNo.Text;
+                iom.Warehouse = txtDisWarehouse.Text;
+                iom.Product_ItemCode = txtDisAssetCode.Text;
                 iom.PartRequestID = prreqid;
                 iom.ETD = Convert.ToDateTime(deliverydatetime);
                 scr.AddRegisterEntry(iom);
-                string sc = Convert.ToString(txtDisCost.Text);
-                string ac = Convert.ToString(txtDisAssetCode.Text);
-                string query = "";
-                query = "Update Product_Items set CostPrice = @CostPrice where AssetCode = @AssetCode";
+                string sc = txtDisCost.Text;
+                string ac = txtDisAssetCode.Text;
+                string query = "Update Product_Items set CostPrice = @CostPrice where AssetCode = @AssetCode";
                 SqlConnection cnn = new SqlConnection(strconn);
                 cnn.Open();
                 SqlCommand cmd = new SqlCommand(query, cnn);
@@ -338,7 +332,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                 cmd.Parameters.AddWithValue("@AssetCode", ac);
                 cmd.ExecuteNonQuery();
                 
-                string ioagainst = Convert.ToString(txtDSMID.Text);
+                string ioagainst = txtDSMID.Text;
 
                 
 
@@ -381,28 +375,28 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                 pr.PRStatus = Status;
                 pr.StatusReason = Convert.ToInt32(ddlStatusReason.SelectedValue);
                 pr.DispatchedOn = DateTime.Now;
-                string strcollection = Convert.ToString(txtCollection.Text.Trim());
+                string strcollection = txtCollection.Text.Trim();
 
                 if (strcollection == "True")
                 {
                     CollectionRequest collection = new CollectionRequest();
                     collection.Status = "Open";
-                    collection.Customer = Convert.ToString(txtCustomer.Text.Trim());
-                    collection.Client = Convert.ToString(txtClient.Text.Trim());
-                    collection.Category = Convert.ToString(txtCat.Text.Trim());
-                    collection.SubCategory = Convert.ToString(txtASerialNo.Text.Trim());
-                    collection.Make = Convert.ToString(txtMake.Text.Trim());
-                    collection.Model = Convert.ToString(txtModel.Text.Trim());
-                    collection.SiteIncharge = Convert.ToString(txtSiteIncharge.Text.Trim());
-                    collection.SiteContactNo = Convert.ToString(txtSiteContactNo.Text.Trim());
-                    collection.SiteAddress = Convert.ToString(TxtSiteAddr.Text.Trim());
-                    collection.State = Convert.ToString(TxtState.Text.Trim());
+                    collection.Customer = txtCustomer.Text.Trim();
+                    collection.Client = txtClient.Text.Trim();
+                    collection.Category = txtCat.Text.Trim();
+                    collection.SubCategory = txtASerialNo.Text.Trim();
+                    collection.Make = txtMake.Text.Trim();
+                    collection.Model = txtModel.Text.Trim();
+                    collection.SiteIncharge = txtSiteIncharge.Text.Trim();
+                    collection.SiteContactNo = txtSiteContactNo.Text.Trim();
+                    collection.SiteAddress = TxtSiteAddr.Text.Trim();
+                    collection.State = TxtState.Text.Trim();
                     collection.CreatedOn = DateTime.Now;
                     collection.PRID = Convert.ToInt64(txtPRID.Text.Trim());
                     rr.AddCollectionRequest(collection);
                 }
 
-                string strcode = Convert.ToString(txtAAssetCode.Text);
+                string strcode = txtAAssetCode.Text;
                 Product_Items pri = imsdb.Product_Items.Where(i => i.AssetCode == strcode).First();
                 pri.ItemStatus = "Dispatched";
             }
@@ -413,21 +407,21 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
 
                 CollectionRequest collection = new CollectionRequest();
                 collection.Status = "Open";
-                collection.Customer = Convert.ToString(txtCustomer.Text.Trim());
-                collection.Client = Convert.ToString(txtClient.Text.Trim());
-                collection.Category = Convert.ToString(txtCat.Text.Trim());
-                collection.SubCategory = Convert.ToString(txtASerialNo.Text.Trim());
-                collection.Make = Convert.ToString(txtMake.Text.Trim());
-                collection.Model = Convert.ToString(txtModel.Text.Trim());
-                collection.SiteIncharge = Convert.ToString(txtSiteIncharge.Text.Trim());
-                collection.SiteContactNo = Convert.ToString(txtSiteContactNo.Text.Trim());
-                collection.SiteAddress = Convert.ToString(TxtSiteAddr.Text.Trim());
-                collection.State = Convert.ToString(TxtState.Text.Trim());
+                collection.Customer = txtCustomer.Text.Trim();
+                collection.Client = txtClient.Text.Trim();
+                collection.Category = txtCat.Text.Trim();
+                collection.SubCategory = txtASerialNo.Text.Trim();
+                collection.Make = txtMake.Text.Trim();
+                collection.Model = txtModel.Text.Trim();
+                collection.SiteIncharge = txtSiteIncharge.Text.Trim();
+                collection.SiteContactNo = txtSiteContactNo.Text.Trim();
+                collection.SiteAddress = TxtSiteAddr.Text.Trim();
+                collection.State = TxtState.Text.Trim();
                 collection.CreatedOn = DateTime.Now;
                 collection.PRID = Convert.ToInt64(txtPRID.Text.Trim());
                 rr.AddCollectionRequest(collection);
 
-                string strcode = Convert.ToString(txtAAssetCode.Text);
+                string strcode = txtAAssetCode.Text;
                 Product_Items pri = imsdb.Product_Items.Where(i => i.AssetCode == strcode).First();
                 pri.ItemStatus = "Faulty";
             }
@@ -441,10 +435,10 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                 string actualdatetime = deliverydate + ' ' + deliverytime;
                 
                 InOutRegister iom=imsdb.InOutRegister.Where(r=>r.PartRequestID==prreqid).First();
-                    iom.RecieverName=Convert.ToString(txtReceiverName.Text);
-                    iom.RecieverContact=Convert.ToString(txtReceiverContact.Text);
+                    iom.RecieverName=txtReceiverName.Text;
+                    iom.RecieverContact=txtReceiverContact.Text;
                     iom.ATD = Convert.ToDateTime(actualdatetime);
-                string strcode = txtAAssetCode.Text.ToString().Trim();
+                string strcode = txtAAssetCode.Text.Trim();
                 Product_Items pri = imsdb.Product_Items.Where(i => i.AssetCode == strcode).First();
                 pri.ItemStatus = "Delivered";
             }
@@ -536,7 +530,6 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
 
         protected void PendingDispatch(string Ioagainst,long prreqid)
         {
-            DataTable dt = new DataTable();
             SqlConnection cnn = new SqlConnection(strconn);
             cnn.Open();
             SqlCommand cmd = new SqlCommand("usp_CreateTicket", cnn);
@@ -567,9 +560,9 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
         protected void btnPDF_Click(object sender, EventArgs e)
         {
             long partreq = Convert.ToInt64(txtPRID.Text);
-            string refff = imsdb.InOutRegister.Where(i => i.PartRequestID == partreq).Select(i => i.DC_FileName).First();
-            string path = Server.MapPath("~/IMSPDF/DC/" + refff);
-            if (refff!=null)
+            string dcFileName = imsdb.InOutRegister.Where(i => i.PartRequestID == partreq).Select(i => i.DC_FileName).First();
+            string path = Server.MapPath("~/IMSPDF/DC/" + dcFileName);
+            if (dcFileName!=null)
             {
                 // Read the file into a byte array
                 byte[] buffer = System.IO.File.ReadAllBytes(path);

@@ -27,9 +27,9 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             populategrid(RoleID);
         }
 
-        protected void populategrid(Int32 valstr)
+        protected void populategrid(Int32 roleID)
         {
-            gvlist.DataSource = rr.GetPartRequestTickets(valstr, Convert.ToInt32(Session["UserID"]));
+            gvlist.DataSource = rr.GetPartRequestTickets(roleID, Convert.ToInt32(Session["UserID"]));
             gvlist.DataBind();
 
         }

@@ -72,8 +72,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             long.TryParse(ddlState1.SelectedItem.Value, out StateID);
             if (StateID > 0)
             {
-                DataTable dt = new DataTable();
-               dt = scr.GetWarehouseTableByState(StateID);
+                DataTable dt = scr.GetWarehouseTableByState(StateID);
                 ddlWarehouse.DataSource = dt;
                 ddlWarehouse.DataValueField = "WareHouseID";
                 ddlWarehouse.DataTextField = "WareHouseName";
@@ -92,8 +91,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             long.TryParse(ddlState2.SelectedItem.Value, out StateID);
             if (StateID > 0)
             {
-                DataTable dt = new DataTable();
-                dt = scr.GetWarehouseTableByState(StateID);
+                DataTable dt = scr.GetWarehouseTableByState(StateID);
                 ddlWarehouse2.DataSource = dt;
                 ddlWarehouse2.DataValueField = "WareHouseID";
                 ddlWarehouse2.DataTextField = "WareHouseName";
@@ -108,11 +106,10 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             // Ticks must be saved before the page changes, because rebinding drops the current
             // rows' checkbox state.
             SaveCheckedValues();
-            string State = "0";
-            State = ddlWarehouse.SelectedValue;
+            string Warehouse = ddlWarehouse.SelectedValue;
             gvlist.PageIndex = e.NewPageIndex;
             // Paging refetches stock for the currently selected source warehouse.
-            gvlist.DataSource = scr.GetWarehouseStock( State);
+            gvlist.DataSource = scr.GetWarehouseStock( Warehouse);
             gvlist.DataBind();
             // This runs after DataBind so the new page's rows exist when their ticks are restored.
             PopulateCheckedValues();
@@ -124,9 +121,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             // A missing UserID becomes an empty string, not null.
             string UserID = Convert.ToString(Session["UserID"]);
 
-            DataTable dt = new DataTable();
-
-            dt = scr.SearchPendingRequestWarehouse(UserID);
+            DataTable dt = scr.SearchPendingRequestWarehouse(UserID);
             GridViewPending.DataSource = dt;
             GridViewPending.PageIndex = e.NewPageIndex;
             GridViewPending.DataBind();
@@ -138,7 +133,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
         /// </summary>
         private void SaveCheckedValues()
         {
-            ArrayList userdetails = new ArrayList();
+            ArrayList checkedItems = new ArrayList();
             int index = -1;
             bool result;
             foreach (GridViewRow gvrow in gvlist.Rows)
@@ -150,31 +145,31 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
 
                 // Check in the Session
                 if (Session["CHECKED_ITEMS"] != null)
-                    userdetails = (ArrayList)Session["CHECKED_ITEMS"];
+                    checkedItems = (ArrayList)Session["CHECKED_ITEMS"];
                 if (result)
                 {
-                    if (!userdetails.Contains(index))
-                        userdetails.Add(index);
+                    if (!checkedItems.Contains(index))
+                        checkedItems.Add(index);
                 }
                 else
-                    userdetails.Remove(index);
+                    checkedItems.Remove(index);
             }
             // An empty list is never written back, so unticking every row leaves the earlier
             // session list as it was.
-            if (userdetails != null && userdetails.Count > 0)
-                Session["CHECKED_ITEMS"] = userdetails;
+            if (checkedItems != null && checkedItems.Count > 0)
+                Session["CHECKED_ITEMS"] = checkedItems;
         }
 
         private void PopulateCheckedValues()
         {
             // A null or empty list means nothing to restore.
-            ArrayList userdetails = (ArrayList)Session["CHECKED_ITEMS"];
-            if (userdetails != null && userdetails.Count > 0)
+            ArrayList checkedItems = (ArrayList)Session["CHECKED_ITEMS"];
+            if (checkedItems != null && checkedItems.Count > 0)
             {
                 foreach (GridViewRow gvrow in gvlist.Rows)
                 {
                     int index = Convert.ToInt32(gvlist.DataKeys[gvrow.RowIndex].Value);
-                    if (userdetails.Contains(index))
+                    if (checkedItems.Contains(index))
                     {
                         CheckBox myCheckBox = (CheckBox)gvrow.FindControl("chkSelect");
                         myCheckBox.Checked = true;
@@ -279,8 +274,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
         protected void ddlWarehouse_SelectedIndexChanged(object sender, EventArgs e)
         {
             DivSelectRows.Visible = true;
-            string Warehouse = "0";
-            Warehouse = ddlWarehouse.SelectedValue;
+            string Warehouse = ddlWarehouse.SelectedValue;
 
             // The table at index 0 must exist, or the next line throws.
             DataSet ds1 = scr.GetWarehouseStock(Warehouse);
@@ -390,7 +384,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                     string Requisition_Decription = txtRequisition_Decription.Text;
 
                     string ToWareHouseID = ddlWarehouse2.SelectedItem.Value;
-                    string ToWareHouseCode = ddlWarehouse2.SelectedItem.Text;
+                    string ToWareHouseName = ddlWarehouse2.SelectedItem.Text;
                     string lblProductID = ((Label)gvRow.Cells[1].FindControl("lblProductID")).Text;
                     string lblProductName = ((Label)gvRow.Cells[2].FindControl("lblProductName")).Text;
                     string lblFromWareHouseID = ((Label)gvRow.Cells[3].FindControl("lblWareHouseID")).Text;
@@ -404,20 +398,19 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                     string UserID = Convert.ToString(Session["UserID"]);
                     string CreatedBy = Convert.ToString(Session["UserID"]);
 
-                    DateTime CreatedOn = Convert.ToDateTime(System.DateTime.Now);
+                    DateTime CreatedOn = System.DateTime.Now;
                     int IsActive = 1;
                     int Approve = 0;
 
 
-                    InsertData(ReqID, Requisition_Decription, lblProductID, lblProductName, lblFromWareHouseID, lblFromWareHouseName, ToWareHouseID, ToWareHouseCode, lblItemStatus, lblTotalQuantity, lblAvailableQuantity, lblRequireQuantity, UserID, IsActive, Approve, CreatedOn, CreatedBy);
+                    InsertData(ReqID, Requisition_Decription, lblProductID, lblProductName, lblFromWareHouseID, lblFromWareHouseName, ToWareHouseID, ToWareHouseName, lblItemStatus, lblTotalQuantity, lblAvailableQuantity, lblRequireQuantity, UserID, IsActive, Approve, CreatedOn, CreatedBy);
 
                 }
             }
             // The success alert shows even if no row was ticked, but not when an insert failed.
             string script = insertFailed ? "alert('Some rows could not be added');" : "alert('Data is added Successfully...');";
             ScriptManager.RegisterStartupScript(this, this.GetType(), "script", script, true);
-            DataTable dt = new DataTable();
-            dt = null;
+            DataTable dt = null;
             // Binding null clears the grid after saving.
             gvlist.DataSource = dt;
             gvlist.DataBind();
@@ -445,9 +438,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             string TicketSno = Convert.ToString(gvCourier.SelectedDataKey.Value);
             string UserID = Convert.ToString(Session["UserID"]);
             
-            DataTable dt = new DataTable();
-
-            dt = scr.GetCourierTicketByID(UserID);
+            DataTable dt = scr.GetCourierTicketByID(UserID);
             gvCourier.DataSource = dt;
             gvCourier.DataBind();
             }

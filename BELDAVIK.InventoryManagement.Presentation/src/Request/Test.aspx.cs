@@ -34,9 +34,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
 
                 // On first load the warehouse list is still empty, so this reads an empty
                 // selection; the result is not bound to any grid here.
-                string id = "0";
-                id = ddlWarehouse.SelectedValue;
-                SqlDataAdapter da = new SqlDataAdapter();
+                string id = ddlWarehouse.SelectedValue;
                 DataSet ds = scr.GetWarehouseStock(id);
                 DataTable Result = ds.Tables[0];
             }
@@ -69,8 +67,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             // otherwise.
             if (ID > 0)
             {
-                DataTable dt = new DataTable();
-                dt = scr.GetWarehouseTableByState(ID);
+                DataTable dt = scr.GetWarehouseTableByState(ID);
                 ddlWarehouse.DataSource = dt;
                 ddlWarehouse.DataValueField = "WareHouseID";
                 ddlWarehouse.DataTextField = "WareHouseName";
@@ -86,8 +83,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
             long ID = int.Parse(ddlState2.SelectedItem.Value);
             if (ID > 0)
             {
-                DataTable dt = new DataTable();
-                dt = scr.GetWarehouseTableByState(ID);
+                DataTable dt = scr.GetWarehouseTableByState(ID);
                 ddlWarehouse2.DataSource = dt;
                 ddlWarehouse2.DataValueField = "WareHouseID";
                 ddlWarehouse2.DataTextField = "WareHouseName";
@@ -102,9 +98,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
         /// </summary>
         protected void ddlWarehouse_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string id = "0";
-            id = ddlWarehouse.SelectedValue;
-            SqlDataAdapter da = new SqlDataAdapter();
+            string id = ddlWarehouse.SelectedValue;
             DataSet ds = scr.GetWarehouseStock(id);
             DataTable Result = ds.Tables[0];
             gvlist.DataSource = Result;
