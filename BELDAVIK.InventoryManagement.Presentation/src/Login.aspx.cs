@@ -54,18 +54,17 @@ namespace BELDAVIK.InventoryManagement.Presentation
 
         protected void btnLogin_Click(object sender, EventArgs e)
         {
-            string un =Convert.ToString( txtUserName.Text.Trim());
-            string ps = Convert.ToString(txtPassword.Text.Trim());
+            string un = txtUserName.Text.Trim();
+            string ps = txtPassword.Text.Trim();
            
             lblError.Text = "";
             lblError.Visible = false;
 
           
 
-            System.Data.DataTable dt = new System.Data.DataTable();
             // Any row counts as a match and only the first is read; zero rows means the details
             // were rejected.
-            dt = scr.GetUserBylogin(un,ps);
+            System.Data.DataTable dt = scr.GetUserBylogin(un,ps);
 
             if (dt.Rows.Count > 0)
             {

@@ -30,19 +30,19 @@ namespace BELDAVIK.InventoryManagement.Presentation.Dashboard
         }
         protected void btnSearch_Click(object sender, EventArgs e)
         {
-            string RequiredFor = Convert.ToString(ddl_Request_Status.SelectedValue);
-            string StatusReason = Convert.ToString(ddl_Status_Reason.SelectedValue);
-            DataTable custDataTable = new DataTable();
+            string RequiredFor = ddl_Request_Status.SelectedValue;
+            string StatusReason = ddl_Status_Reason.SelectedValue;
+            DataTable dt = new DataTable();
             SqlConnection con = new SqlConnection(strconn);
             con.Open();
             SqlCommand cmd = new SqlCommand("Usp_PartRequestDetails", con);
             cmd.CommandType = CommandType.StoredProcedure;
-            SqlDataAdapter custDataAdapter = new SqlDataAdapter(cmd);
+            SqlDataAdapter da = new SqlDataAdapter(cmd);
             cmd.Parameters.AddWithValue("@RequiredFor", RequiredFor);
             cmd.Parameters.AddWithValue("@StatusReason", StatusReason);
 
-            custDataAdapter.Fill(custDataTable);
-            GridView1.DataSource = custDataTable;
+            da.Fill(dt);
+            GridView1.DataSource = dt;
             GridView1.DataBind();
             DashGridView1.Visible = true;
             con.Close();
@@ -51,8 +51,8 @@ namespace BELDAVIK.InventoryManagement.Presentation.Dashboard
         protected void GridView1_PageIndexChanging(object sender, GridViewPageEventArgs e)
         {
             GridView1.PageIndex = e.NewPageIndex;
-            string RequiredFor = Convert.ToString(ddl_Request_Status.SelectedValue);
-            string StatusReason = Convert.ToString(ddl_Status_Reason.SelectedValue); 
+            string RequiredFor = ddl_Request_Status.SelectedValue;
+            string StatusReason = ddl_Status_Reason.SelectedValue; 
             GridView1.DataSource = scr.GetPartRequestTicket(RequiredFor, StatusReason);
             GridView1.DataBind();
             DashGridView1.Visible = true;
@@ -61,19 +61,19 @@ namespace BELDAVIK.InventoryManagement.Presentation.Dashboard
 
         protected void Button1_Click(object sender, EventArgs e)
         {
-            string RequiredFor = Convert.ToString(ddl_Request_Status.SelectedValue);
-            string StatusReason = Convert.ToString(ddl_Status_Reason.SelectedValue);
-            DataTable custDataTable = new DataTable();
+            string RequiredFor = ddl_Request_Status.SelectedValue;
+            string StatusReason = ddl_Status_Reason.SelectedValue;
+            DataTable dt = new DataTable();
             SqlConnection con = new SqlConnection(strconn);
             con.Open();
             SqlCommand cmd = new SqlCommand("Usp_PartRequestDetails", con);
             cmd.CommandType = CommandType.StoredProcedure;
-            SqlDataAdapter custDataAdapter = new SqlDataAdapter(cmd);
+            SqlDataAdapter da = new SqlDataAdapter(cmd);
             cmd.Parameters.AddWithValue("@RequiredFor", RequiredFor);
             cmd.Parameters.AddWithValue("@StatusReason", StatusReason);
 
-            custDataAdapter.Fill(custDataTable);
-            GridView1.DataSource = custDataTable;
+            da.Fill(dt);
+            GridView1.DataSource = dt;
             GridView1.DataBind();
             DashGridView1.Visible = true;
             con.Close();

@@ -89,8 +89,8 @@ namespace BELDAVIK.InventoryManagement.Presentation.Dashboard
 
             String Name = GridView1.SelectedRow.Cells[0].Text;
 
-            String Status = (GridView1.SelectedRow.FindControl("lblCountry") as Label).Text;
-            lblValues.Text = "<b>Name:</b> " + Name + " <b>Total Count :</b> " + Status;
+            String TotalCount = (GridView1.SelectedRow.FindControl("lblCountry") as Label).Text;
+            lblValues.Text = "<b>Name:</b> " + Name + " <b>Total Count :</b> " + TotalCount;
             if (Name == "On Call")
             {
                 Oncall.Visible = true;

@@ -37,7 +37,6 @@ namespace BELDAVIK.InventoryManagement.Presentation.Dashboard
 
         protected void gvDashboard_PageIndexChanging(object sender, GridViewPageEventArgs e)
         {
-            int selindex = gvDashboard.SelectedIndex;
             string  Selname = Convert.ToString(Session["Selname"]);
             string SelStatus = Convert.ToString(Session["SelStatus"]);
             gvDashboard.PageIndex = e.NewPageIndex;

@@ -35,21 +35,17 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
 
             if (Session["RoleID"] != null)
             {
-                DateTime dt = DateTime.Now;
-                string dtstrToday = dt.ToString("dd/MM/yyyy");
-
-                DataTable dtd = new DataTable();
                 // With no product chosen (an empty list or its prompt) TryParse leaves 0, which has
                 // no make/model row. Saving only goes on when the product has one; otherwise
                 // nothing is saved and no message is shown.
                 long productid;
                 long.TryParse(ddlStocks.SelectedValue, out productid);
-                dtd = scr.GetMakeModelByProduct(productid);
+                DataTable dtd = scr.GetMakeModelByProduct(productid);
 
                 if(dtd.Rows.Count > 0)
                 {
-                    string purchasetype = Convert.ToString(ddlPurchaseType.SelectedValue);
-                    string warranty = Convert.ToString(txtWarrantyMonths.Text.Trim());
+                    string purchasetype = ddlPurchaseType.SelectedValue;
+                    string warranty = txtWarrantyMonths.Text.Trim();
                     // Pads to two digits so the asset code has a fixed warranty part: "6" becomes
                     // "06".
                     if (warranty.Length < 2)
@@ -57,7 +53,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
                         warranty = "0" + warranty;
                     }
 
-                    string strPurchaseDt = Convert.ToString(TxtInvDt.Text.Trim());
+                    string strPurchaseDt = TxtInvDt.Text.Trim();
                     // The entry date must be exactly MM/dd/yyyy; other input throws
                     // FormatException.
                     DateTime dtPurchase = DateTime.ParseExact(strPurchaseDt, "MM/dd/yyyy", CultureInfo.InvariantCulture);
@@ -77,7 +73,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
                     // type throws in Substring.
                     db.AssetCode = strFormattedPurchaseDt + '-' + purchasetype.Substring(0, 1) + '-' + warranty + '-' + SRpart + '-' + string.Concat(Supplier.Take(4));
 
-                    string strWarExpDt = Convert.ToString(TxtWarExpDt.Text.Trim());
+                    string strWarExpDt = TxtWarExpDt.Text.Trim();
                     DateTime dtWarExpDt = DateTime.ParseExact(strWarExpDt, "MM/dd/yyyy", CultureInfo.InvariantCulture);
                     // Round-trips through a culture-dependent string, so the parse depends on the
                     // server's current culture.
@@ -86,7 +82,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
                     
                     db.Created_On = DateTime.Now;
 
-                    db.PurchaseType = Convert.ToString(ddlPurchaseType.SelectedValue);
+                    db.PurchaseType = ddlPurchaseType.SelectedValue;
                     db.PONumber = TxtPONO.Text.Trim();
                     db.SerialNumber = TxtSrNo.Text.Trim();
                     db.Warehouse = Convert.ToInt32(ddlWarehouse.SelectedValue);
@@ -177,7 +173,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
                 // calculation.
                 if (TxtInvDt.Text.Length  == 10 && txtWarrantyMonths.Text.Length < 3)
                 {
-                    string strInvDt = Convert.ToString(TxtInvDt.Text.Trim());
+                    string strInvDt = TxtInvDt.Text.Trim();
                     DateTime dtInvDt = DateTime.ParseExact(strInvDt, "MM/dd/yyyy", CultureInfo.InvariantCulture);
                     int iWarrantMonths = Int32.Parse(txtWarrantyMonths.Text);
                     // Expiry is the day before the same date after the warranty period: 01/15/2023

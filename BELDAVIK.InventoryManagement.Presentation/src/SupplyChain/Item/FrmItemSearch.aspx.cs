@@ -44,8 +44,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
 
         protected void PopulateWarehouse(int catid, long proid)
         {
-            DataTable dt = new DataTable();
-            dt = scr.GetWarehouseByCategoryProduct(catid, proid);
+            DataTable dt = scr.GetWarehouseByCategoryProduct(catid, proid);
             if (dt.Rows.Count > 0)
             {
                 ddlWarehouse.DataSource = dt;

@@ -28,7 +28,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
 
         protected void BtnSearch_Click(object sender, EventArgs e)
         {
-            string Ser = Convert.ToString(TxtSerial.Text.Trim());
+            string Ser = TxtSerial.Text.Trim();
             if (Ser != "")
             {
                 DataSet ds =  scr.SearchProductSerialwise(Ser);
@@ -53,7 +53,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
 
         protected void gvlist_PageIndexChanging(object sender, GridViewPageEventArgs e)
         {
-            string Ser = Convert.ToString(TxtSerial.Text);
+            string Ser = TxtSerial.Text;
                     gvlist.PageIndex = e.NewPageIndex;
                     // Paging repeats the same term choice as the search button, so the page
                     // matches the current serial box.
@@ -67,11 +67,9 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
         protected void gvlist_SelectedIndexChanged(object sender, EventArgs e)
         {
             int index = gvlist.SelectedIndex;
-            string WarehouseID = "0";
-            string ProductID = "0";
              // The grid's data keys must list product ID first and warehouse ID second.
-             ProductID = gvlist.DataKeys[index].Values[0].ToString();
-            WarehouseID = gvlist.DataKeys[index].Values[1].ToString();
+             string ProductID = gvlist.DataKeys[index].Values[0].ToString();
+            string WarehouseID = gvlist.DataKeys[index].Values[1].ToString();
             Session["ProductID"] = ProductID;
             Session["WareHouseID"] = WarehouseID;
             Response.Redirect("~/SupplyChain/Item/Test2.aspx");

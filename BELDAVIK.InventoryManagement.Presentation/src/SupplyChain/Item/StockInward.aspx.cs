@@ -41,13 +41,13 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
          {
              InOutRegister INO = new InOutRegister();
              INO.CreatedDate = DateTime.Now;
-             INO.IO_Against = Convert.ToString(txtAgainst.Text);
+             INO.IO_Against = txtAgainst.Text;
              INO.PartRequestID = Convert.ToInt64(txtAgainst.Text);
              // The code carries the server's current culture date format, so its text differs
              // between machines with different regional settings.
              INO.IO_Code = "IN "+Convert.ToString(DateTime.Now);
-             INO.IO_Note = Convert.ToString(txtNote.Text);
-             INO.IO_ReasonType = Convert.ToString(ddlReason.SelectedValue);
+             INO.IO_Note = txtNote.Text;
+             INO.IO_ReasonType = ddlReason.SelectedValue;
              INO.IO_Type = "IN";
              scr.AddRegisterEntry(INO);
 
@@ -62,7 +62,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
              PI.WarantyInMonths = txtWarMonths.Text.Trim();
              PI.ExpiryDate = Convert.ToDateTime(txtExpiryDate.Text.Trim());
              PI.Created_On = DateTime.Now;
-             PI.PurchaseType = Convert.ToString(ddlPurchaseType.SelectedValue);
+             PI.PurchaseType = ddlPurchaseType.SelectedValue;
              PI.PurchaseDate = Convert.ToDateTime(txtPurchaseDate.Text.Trim());
              PI.PONumber = txtAgainst.Text.Trim();
              // Asset code is product/sequence/date, e.g. product 12, fifth item, 2024/03/15 gives
@@ -128,9 +128,8 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
         /// </summary>
         protected void txtAgainst_TextChanged(object sender, EventArgs e)
         {
-            DataTable dt = new DataTable();
             long id = Convert.ToInt64(txtAgainst.Text);
-            dt = scr.GetPartRequestByID(id);
+            DataTable dt = scr.GetPartRequestByID(id);
             if (dt.Rows.Count > 0)
             {
 

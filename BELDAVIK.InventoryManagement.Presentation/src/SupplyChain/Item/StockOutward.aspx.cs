@@ -50,25 +50,25 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
              }
              InOutRegister OUT = new InOutRegister();
              OUT.CreatedDate = DateTime.Now;
-             OUT.Delivery_Type = Convert.ToString(ddlDeliveryType.SelectedValue);
-             OUT.Delivery_By = Convert.ToString(txtDeliveryBy.Text);
-             OUT.Delivery_Proof_Type = Convert.ToString(ddlProofType.SelectedValue);
-             OUT.Delivery_Proof_No = Convert.ToString(txtProofNo.Text);
-             OUT.IO_Against = Convert.ToString(txtAgainst.Text);
+             OUT.Delivery_Type = ddlDeliveryType.SelectedValue;
+             OUT.Delivery_By = txtDeliveryBy.Text;
+             OUT.Delivery_Proof_Type = ddlProofType.SelectedValue;
+             OUT.Delivery_Proof_No = txtProofNo.Text;
+             OUT.IO_Against = txtAgainst.Text;
              // Requires the "against" text to be numeric; anything else throws before any save.
              OUT.PartRequestID = Convert.ToInt64(txtAgainst.Text);
              OUT.IO_Code ="OUT "+  Convert.ToString(DateTime.Now);
-             OUT.IO_Note = Convert.ToString(txtNote.Text);
-             OUT.IO_ReasonType = Convert.ToString(ddlReason.SelectedValue);
+             OUT.IO_Note = txtNote.Text;
+             OUT.IO_ReasonType = ddlReason.SelectedValue;
              OUT.IO_Type = "OUT";
-             OUT.Product_ItemCode = Convert.ToString(txtAssetCode.Text);
-             OUT.Product_AssetCode = Convert.ToString(txtAssetCode.Text);
-             OUT.Product_Category = Convert.ToString(txtCategory.Text);
-             OUT.Product_Make = Convert.ToString(txtMake.Text);
-             OUT.Product_Model = Convert.ToString(txtModel.Text);
-             OUT.Product_SerialNo = Convert.ToString(txtSN.Text);
-             OUT.Product_SubCategory = Convert.ToString(txtSubCategory.Text);
-             OUT.Warehouse = Convert.ToString(txtWarehouse.Text);
+             OUT.Product_ItemCode = txtAssetCode.Text;
+             OUT.Product_AssetCode = txtAssetCode.Text;
+             OUT.Product_Category = txtCategory.Text;
+             OUT.Product_Make = txtMake.Text;
+             OUT.Product_Model = txtModel.Text;
+             OUT.Product_SerialNo = txtSN.Text;
+             OUT.Product_SubCategory = txtSubCategory.Text;
+             OUT.Warehouse = txtWarehouse.Text;
              scr.AddRegisterEntry(OUT);
              //---Report Start----
              // The ID the database gave the row just added.
@@ -125,7 +125,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
         /// Exports once to the PDF folder on disk and once to the browser as an attachment named
         /// "Delivery Challan"; the folder must exist and be writable.
         /// </summary>
-        protected void GenerateReport(long reqid, string filename)
+        protected void GenerateReport(long ioid, string filename)
         {
             string PDFfolder = Server.MapPath("~/PDF Files");
             string filepath = PDFfolder + "//" + filename;
@@ -134,7 +134,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
             using (ReportDocument rptdoc = new ReportDocument())
             {
                 rptdoc.Load(Server.MapPath("~/Print/DeliveryChallan.rpt"));
-                rptdoc.SetDataSource(scr.GetOutwardRegisterByID(reqid));
+                rptdoc.SetDataSource(scr.GetOutwardRegisterByID(ioid));
                 rptdoc.ExportToDisk(ExportFormatType.PortableDocFormat, filepath);
                 rptdoc.ExportToHttpResponse(ExportFormatType.PortableDocFormat, Response, true, "Delivery Challan");
                 crvdc.ReportSource = rptdoc;
@@ -143,9 +143,8 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
         }
         protected void txtAgainst_TextChanged(object sender, EventArgs e)
         {
-            DataTable dt = new DataTable();
             long id = Convert.ToInt64(txtAgainst.Text);
-            dt = scr.GetPartRequestByID(id);
+            DataTable dt = scr.GetPartRequestByID(id);
             if (dt.Rows.Count > 0)
             {
                 txtCustomer.Text = Convert.ToString(dt.Rows[0]["Customer"]);
@@ -163,9 +162,8 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
         /// </summary>
         protected void txtAssetCode_TextChanged(object sender, EventArgs e)
         {
-            DataTable dt = new DataTable();
-            string asid = Convert.ToString(txtAssetCode.Text);
-            dt = scr.GetItemDetailsByItemCode(asid);
+            string asid = txtAssetCode.Text;
+            DataTable dt = scr.GetItemDetailsByItemCode(asid);
             if (dt.Rows.Count > 0)
             {
                 txtItemID.Text = Convert.ToString(dt.Rows[0]["ItemID"]);

@@ -47,9 +47,8 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
             long.TryParse(ddlState.SelectedItem.Value, out stateid);
             if (stateid > 0)
             {
-                DataTable dt = new DataTable();
                 // Warehouses of the chosen state; the products of a previous warehouse are cleared.
-                dt = scr.GetWarehouseTableByState(stateid);
+                DataTable dt = scr.GetWarehouseTableByState(stateid);
                 ddlWarehouse.DataSource = dt;
                 ddlWarehouse.DataValueField = "WareHouseID";
                 ddlWarehouse.DataTextField = "WareHouseName";
@@ -65,8 +64,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
             long.TryParse(ddlWarehouse.SelectedItem.Value, out warehouseid);
             if (warehouseid > 0)
             {
-                DataTable dt = new DataTable();
-                dt = scr.GetProductsByWarehouse(warehouseid);
+                DataTable dt = scr.GetProductsByWarehouse(warehouseid);
                 ddlStocks.DataSource = dt;
                 ddlStocks.DataValueField = "ProductID";
                 ddlStocks.DataTextField = "ProductName";
@@ -83,29 +81,22 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
         /// </summary>
         protected void gvlist_PageIndexChanging(object sender, GridViewPageEventArgs e)
         {
-            string warehouseid = "0";
-            string prodid = "0";
-            prodid = Convert.ToString(ddlStocks.SelectedValue);
-            warehouseid = Convert.ToString(ddlWarehouse.SelectedValue);
+            string prodid = ddlStocks.SelectedValue;
+            string warehouseid = ddlWarehouse.SelectedValue;
 
             gvlist.PageIndex = e.NewPageIndex;
             DataSet ds = scr.GetWarehouseProductStock(warehouseid, prodid);
-            gvlist.DataSource = (DataTable)ds.Tables[0];
+            gvlist.DataSource = ds.Tables[0];
             gvlist.DataBind();
             gvCenter.Visible = true;
         }
         protected void gvlist_SelectedIndexChanged(object sender, EventArgs e)
         {
             int rowIndex = gvlist.SelectedIndex;
-            string prodid = "0";
-            string warehouseid = "0";
-            prodid = Convert.ToString(ddlStocks.SelectedValue);
-            warehouseid = Convert.ToString(ddlWarehouse.SelectedValue);
 
-            // Values read from the dropdowns above are replaced by the row's data keys: key 0 is
-            // product, key 1 warehouse.
-            prodid = gvlist.DataKeys[rowIndex].Values[0].ToString();
-            warehouseid = gvlist.DataKeys[rowIndex].Values[1].ToString();
+            // The selection comes from the row's data keys: key 0 is product, key 1 warehouse.
+            string prodid = gvlist.DataKeys[rowIndex].Values[0].ToString();
+            string warehouseid = gvlist.DataKeys[rowIndex].Values[1].ToString();
 
             Session["ProductID"] = prodid;
             Session["WareHouseID"] = warehouseid;
@@ -114,13 +105,11 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
         }
         protected void Button1_Click(object sender, EventArgs e)
         {
-            string warehouseid = "0";
-            string prodid = "0";
-            prodid = Convert.ToString(ddlStocks.SelectedValue);
-            warehouseid = Convert.ToString(ddlWarehouse.SelectedValue);
+            string prodid = ddlStocks.SelectedValue;
+            string warehouseid = ddlWarehouse.SelectedValue;
 
             DataSet ds = scr.GetWarehouseProductStock(warehouseid, prodid);
-            gvlist.DataSource = (DataTable)ds.Tables[0];
+            gvlist.DataSource = ds.Tables[0];
             gvlist.DataBind();
             gvCenter.Visible = true;
         }
@@ -165,7 +154,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
             if ((e.Row.RowType == DataControlRowType.DataRow))
             {
                 TableCell cell;
-                if (Convert.ToString(e.Row.Cells[3].Text.Trim()) == "ZZZZ")
+                if (e.Row.Cells[3].Text.Trim() == "ZZZZ")
                 {
                     cell = e.Row.Cells[3];
                     if ((cell.Text == "ZZZZ"))
@@ -176,7 +165,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Item
                     }
                 }
 
-                if (Convert.ToString(e.Row.Cells[2].Text.Trim()) == "ZZZZ")
+                if (e.Row.Cells[2].Text.Trim() == "ZZZZ")
                 {
                     cell = e.Row.Cells[2];
                     if ((cell.Text == "ZZZZ"))

@@ -72,8 +72,8 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Product
 
 
                 DataRow dataRow = dataTable.NewRow();
-                dataRow["Parameter Name"] = Convert.ToString(txtParaName.Text.Trim());
-                dataRow["Parameter Value"] = Convert.ToString(txtParaValue.Text.Trim());
+                dataRow["Parameter Name"] = txtParaName.Text.Trim();
+                dataRow["Parameter Value"] = txtParaValue.Text.Trim();
 
                 dataTable.Rows.Add(dataRow);
                 txtParaName.Text = "";
@@ -88,8 +88,8 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Product
                 // Rows are added to the table held in view state, so the stored list grows.
                 DataTable dataTable = (DataTable)(this.ViewState["ParameterList"]);
                 DataRow dataRow = dataTable.NewRow();
-                dataRow["Parameter Name"] = Convert.ToString(txtParaName.Text.Trim());
-                dataRow["Parameter Value"] = Convert.ToString(txtParaValue.Text.Trim());
+                dataRow["Parameter Name"] = txtParaName.Text.Trim();
+                dataRow["Parameter Value"] = txtParaValue.Text.Trim();
 
                 dataTable.Rows.Add(dataRow);
                 txtParaName.Text = "";
@@ -114,7 +114,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Product
             // ROL must be a whole number; other text throws before anything is saved.
             pm.ROL = Convert.ToInt32(TxtStkROL.Text.Trim());
             pm.PartNumber = txtPartNo.Text.Trim();
-            pm.Description = Convert.ToString(txtDesp.Text.Trim());
+            pm.Description = txtDesp.Text.Trim();
             pm.CreatedBy = Convert.ToInt32(Session["UserID"]);
             pm.CreatedOn = DateTime.Now;
             pm.IsActive = true;

@@ -53,21 +53,21 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Product
             {
                 if (CboStkProduct.SelectedIndex != -1)
                 {
-                    proid = Convert.ToString(CboStkProduct.SelectedValue);
+                    proid = CboStkProduct.SelectedValue;
                 }
             } 
             if (ddlParameters.SelectedIndex != 0)
             {
                 if (ddlParameters.SelectedIndex != -1)
                 {
-                    paraname = Convert.ToString(ddlParameters.SelectedValue);
+                    paraname = ddlParameters.SelectedValue;
                 }
             }
             if (ddlValue.SelectedIndex != 0)
             {
                 if (ddlValue.SelectedIndex != -1)
                 {
-                    paraval = Convert.ToString(ddlValue.SelectedValue);
+                    paraval = ddlValue.SelectedValue;
                 }
             }
             
@@ -186,8 +186,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Product
             // This relies on DataKeyNames being set on gvlist; the key is read as a 64-bit product
             // id.
             Int64 bmid = Convert.ToInt64(gvlist.SelectedDataKey.Value);
-           DataTable dt= new DataTable();
-           dt = scr.GetProductDetails(bmid);
+           DataTable dt = scr.GetProductDetails(bmid);
            if (dt.Rows.Count > 0)
            {
                gvParameter.DataSource = dt;
@@ -215,12 +214,12 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Product
             {
                 if (CboStkCat.SelectedIndex == 0)
                 {
-                    PopulateParametersByModel(0, Convert.ToString(CboStkProduct.SelectedValue));
+                    PopulateParametersByModel(0, CboStkProduct.SelectedValue);
                     PopulateParameterValues("0", 0);
                 }
                 else
                 {
-                    PopulateParametersByModel(Convert.ToInt32(CboStkCat.SelectedValue), Convert.ToString(CboStkProduct.SelectedValue));
+                    PopulateParametersByModel(Convert.ToInt32(CboStkCat.SelectedValue), CboStkProduct.SelectedValue);
                     PopulateParameterValues("0", Convert.ToInt32(CboStkCat.SelectedValue));
                 }                
             }
@@ -250,7 +249,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Product
             if (ddlParameters.SelectedIndex != 0)
             {
                 int catid = CboStkCat.SelectedIndex == 0 ? 0 : Convert.ToInt32(CboStkCat.SelectedValue);
-                PopulateParameterValues(Convert.ToString(ddlParameters.SelectedValue), catid);
+                PopulateParameterValues(ddlParameters.SelectedValue, catid);
             } 
             else
             {

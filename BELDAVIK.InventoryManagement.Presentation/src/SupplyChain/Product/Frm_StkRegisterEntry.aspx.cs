@@ -50,7 +50,7 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Product
             }
             else
             {
-                pg = Convert.ToString(ddlProjectGroup.SelectedValue);
+                pg = ddlProjectGroup.SelectedValue;
             }
 
             ddlCategory.DataSource = scr.GetHelpDeskCategory(pg);
@@ -102,24 +102,24 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Product
             }
             InOutRegister Inout = new InOutRegister();
             Inout.CreatedDate = DateTime.Now;
-            Inout.Delivery_Type = Convert.ToString(ddlDeliveryType.SelectedValue);
-            Inout.Delivery_By = Convert.ToString(txtDeliveryBy.Text);
-            Inout.Delivery_Proof_Type = Convert.ToString(ddlProofType.SelectedValue);
-            Inout.Delivery_Proof_No = Convert.ToString(txtProofNo.Text);
-            Inout.IO_Against = Convert.ToString(txtAgainst.Text);
+            Inout.Delivery_Type = ddlDeliveryType.SelectedValue;
+            Inout.Delivery_By = txtDeliveryBy.Text;
+            Inout.Delivery_Proof_Type = ddlProofType.SelectedValue;
+            Inout.Delivery_Proof_No = txtProofNo.Text;
+            Inout.IO_Against = txtAgainst.Text;
             // The code is the entry type plus the current time in the server culture's default
             // format, so two entries of the same type saved within the same second get the same
             // code.
-            Inout.IO_Code = Convert.ToString(ddlEntryType.SelectedValue) + " " + Convert.ToString(DateTime.Now);
-            Inout.IO_Note = Convert.ToString(txtNote.Text);
-            Inout.IO_ReasonType = Convert.ToString(ddlReason.SelectedValue);
-            Inout.IO_Type = Convert.ToString(ddlEntryType.SelectedValue);
-            Inout.Product_AssetCode = Convert.ToString(txtAsset.Text);
-            Inout.Product_Category = Convert.ToString(ddlCategory.SelectedValue);
-            Inout.Product_Make = Convert.ToString(txtMake.Text);
-            Inout.Product_Model = Convert.ToString(txtModel.Text);
-            Inout.Product_SerialNo = Convert.ToString(txtSN.Text);
-            Inout.Product_SubCategory = Convert.ToString(ddlSubCategory.SelectedValue);
+            Inout.IO_Code = ddlEntryType.SelectedValue + " " + Convert.ToString(DateTime.Now);
+            Inout.IO_Note = txtNote.Text;
+            Inout.IO_ReasonType = ddlReason.SelectedValue;
+            Inout.IO_Type = ddlEntryType.SelectedValue;
+            Inout.Product_AssetCode = txtAsset.Text;
+            Inout.Product_Category = ddlCategory.SelectedValue;
+            Inout.Product_Make = txtMake.Text;
+            Inout.Product_Model = txtModel.Text;
+            Inout.Product_SerialNo = txtSN.Text;
+            Inout.Product_SubCategory = ddlSubCategory.SelectedValue;
             // The prompt item cannot be selected here: the RequiredFieldValidators, checked above,
             // refuse it.
             Inout.WH_ID = Convert.ToInt32(ddlWarehouse.SelectedValue);

@@ -54,24 +54,24 @@ namespace BELDAVIK.InventoryManagement.Presentation.SupplyChain.Wearhouse
             WareHouse wh = new WareHouse();
             // The name joins the state text, city and area with slashes. For example, state "S1",
             // city "C1" and area "A1" give "S1/C1/A1".
-            wh.WareHouseName = Convert.ToString(ddlState.SelectedItem + "/" + txtCity.Text.Trim() + "/" + txtArea.Text.Trim());
-            wh.InchargeName = Convert.ToString(txtInchargeName.Text.Trim());
-            wh.InchargeContact = Convert.ToString(txtInchargeContact.Text.Trim());
-            wh.SCMCoordinatorName = Convert.ToString(txtCoordinatorName.Text.Trim());
-            wh.SCMCoordinatorContact = Convert.ToString(txtCoordinatorContact.Text.Trim());
-            wh.Address = Convert.ToString(TxtAddress.Text.Trim());
-            wh.City = Convert.ToString(txtCity.Text.Trim());
-            wh.Pincode = Convert.ToString(TxtPincode.Text.Trim());
-            wh.Area = Convert.ToString(txtArea.Text.Trim());
+            wh.WareHouseName = ddlState.SelectedItem + "/" + txtCity.Text.Trim() + "/" + txtArea.Text.Trim();
+            wh.InchargeName = txtInchargeName.Text.Trim();
+            wh.InchargeContact = txtInchargeContact.Text.Trim();
+            wh.SCMCoordinatorName = txtCoordinatorName.Text.Trim();
+            wh.SCMCoordinatorContact = txtCoordinatorContact.Text.Trim();
+            wh.Address = TxtAddress.Text.Trim();
+            wh.City = txtCity.Text.Trim();
+            wh.Pincode = TxtPincode.Text.Trim();
+            wh.Area = txtArea.Text.Trim();
             // This expects a numeric StateID from the bound list.
             wh.State = Convert.ToInt32(ddlState.SelectedValue);
-            wh.Region = Convert.ToString(ddlRegion.SelectedValue);
-            wh.Remarks = Convert.ToString(TxtRemark.Text.Trim());
+            wh.Region = ddlRegion.SelectedValue;
+            wh.Remarks = TxtRemark.Text.Trim();
             // If the session has no UserID entry, the null converts to 0 rather than throwing.
             wh.CreatedBy = Convert.ToInt32(Session["UserID"]);
-            wh.CreatedOn = Convert.ToDateTime(DateTime.Now);
+            wh.CreatedOn = DateTime.Now;
             // New warehouses are always stored as active.
-            wh.IsActive = Convert.ToBoolean(true);
+            wh.IsActive = true;
 
             scr.AddWareHouse(wh);
 
