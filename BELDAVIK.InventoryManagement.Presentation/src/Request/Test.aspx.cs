@@ -9,7 +9,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using BELDAVIK.InventoryManagement.Presentation.SupplyChain;
-using System.Data.SqlClient;
 
 namespace BELDAVIK.InventoryManagement.Presentation.Request
 {
