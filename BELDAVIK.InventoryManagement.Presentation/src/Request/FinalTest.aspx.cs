@@ -464,7 +464,6 @@ namespace BELDAVIK.InventoryManagement.Presentation.Request
                 PopulateForm(result, editedid);
                 Divscmmanager.Visible = true;
 
-                scr.GetTransferStatusReasons(editedid);
                 DataTable Dt = scr.GetTransferStatusReasons(editedid);
                 ddlStatusReason.DataSource = Dt;
                 ddlStatusReason.DataValueField = "StatusReasonID";
